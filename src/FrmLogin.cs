@@ -166,7 +166,7 @@ namespace LanteNix
             DataTable allTables = SqliteBll.GetAllTables();
             if (allTables.Rows.Count > 0)
             {
-                int num = int.Parse(allTables.Rows[0][0].ToString());
+                int num = allTables.Rows.Count;
                 if (num <= 0)
                 {
                     SqliteBll.Create2Tb();

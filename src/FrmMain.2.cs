@@ -14,8 +14,6 @@ using Newtonsoft.Json;
 using System.Security.Cryptography;
 using LanteNix.Common;
 using CefSharp;
-using LanteNix.Entity;
-using LanteNix.DbHelp;
 using System.Management;
 using System.Runtime.CompilerServices;
 using System.Net.NetworkInformation;

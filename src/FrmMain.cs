@@ -11,8 +11,6 @@
 using CefSharp;
 using CefSharp.WinForms;
 using LanteNix.Common;
-using LanteNix.Listening;
-using LanteNix.model;
 using LanteNix.NewFrm;
 using LanteNix.Properties;
 using System;
@@ -25,12 +23,7 @@ using System.Linq;
 using System.Windows.Forms;
 using WeChat.NET;
 using WeChat.NET.BLL;
-using WeChat.NET.Common;
-using LanteNix.Common.serialporComm;
-using LanteNix.NewFrm.SerialPortComm;
 using System.Runtime.CompilerServices;
-using LanteNix.Common.MyThreadPool;
-using LanteNix.Index;
 
 namespace LanteNix
 {

@@ -2,10 +2,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using LanteNix.SQLHelper.Entry;
-using LanteNix.DBA;
 using LanteNix.Common;
 using System.Management;
-using LanteNix.IconShadow;
 namespace LanteNix
 {
     public partial class FrmMain : Form

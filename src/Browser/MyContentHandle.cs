@@ -7,7 +7,6 @@ using CefSharp;
 using System.Management;
 using System.Security;
 using System.Security.Principal;
-using LanteNix.Util;
 using LanteNix.Common;
 using LanteNix.Event;
 

@@ -2,7 +2,6 @@
  * Redirects every download into a folder named after the current Windows account.
  */
 using CefSharp;
-using LanteNix.Util;
 using LanteNix.Common;
 
 namespace LanteNix.Browser

@@ -6,8 +6,6 @@
 using CefSharp;
 using System.Windows.Forms;
 using LanteNix.Common;
-using LanteNix.Util;
-using System.Windows;
 using LanteNix.Event;
 
 

@@ -1,6 +1,5 @@
 using System;
 using System.Net;
-using System.Web;
 using LanteNix.API;
 using LanteNix.Common;
 using Newtonsoft.Json;

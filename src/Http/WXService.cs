@@ -18,7 +18,6 @@ using System.Drawing;
 using LanteNix.Common;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using System.Windows;
 
 namespace LanteNix.Http
 {

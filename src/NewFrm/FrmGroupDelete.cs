@@ -22,7 +22,6 @@ using WeChat.NET.BLL;
 using LanteNix.Event;
 using System.Drawing;
 using WeChat.NET;
-using WeChat.NET.ModelMsg;
 using LanteNix.Objects;
 
 namespace LanteNix.NewFrm

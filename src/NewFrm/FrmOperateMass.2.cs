@@ -873,5 +873,18 @@ namespace LanteNix.NewFrm
                 picSatday.Tag = 0;
             }
         }
+
+        /// <summary>
+        /// The group search: fn keeps the groups whose name contains txt.
+        /// </summary>
+        private class fnMod
+        {
+            public string txt;
+
+            public bool fn(object obj)
+            {
+                return ((WXUser)obj).ShowName.Contains(this.txt);
+            }
+        }
     }
 }

@@ -435,9 +435,9 @@ namespace LanteNix.NewFrm
                 {
                     SqliteBll.UpdateMassInfoByID(msEntry.Id, msEntry);
                 }
-                if (jw != null)
+                if (EventMass != null)
                 {
-                    this.jw(this, new EventMass(addOrEdit, msEntry));
+                    this.EventMass(this, new EventMass(addOrEdit, msEntry));
                 }
             }
         }

@@ -17,6 +17,16 @@ namespace LanteNix.NewFrm
 		private sealed partial class bi
 		{
 			/// <summary>
+			/// The picked emoji's name, then its code.
+			/// </summary>
+			public string emjoy;
+
+			/// <summary>
+			/// The form whose message box receives the emoji.
+			/// </summary>
+			public FrmOperateMass jx;
+
+			/// <summary>
 			/// The (object, EventArgs) shape fits the EventHandler delegate, but neither sender nor
 			/// e is read. All input comes from the emjoy field and from what is reached through jx.
 			/// NoInlining keeps the JIT from folding this method into its callers, so it always
@@ -626,5 +636,13 @@ namespace LanteNix.NewFrm
 				this.jx.panEmo.Visible = this.jx.emotionFlag;
 			}
 		}
+	}
+
+	/// <summary>
+	/// The emoji name table, built on the first pick.
+	/// </summary>
+	internal static class dg
+	{
+		public static Dictionary<string, int> pf;
 	}
 }

@@ -13,29 +13,17 @@ using LanteNix.Common;
 using System;
 using System.Collections.Generic;
 using LanteNix.Objects;
-using LanteNix.Messages;
 using System.Data;
-using LanteNix.Page;
 using System.Drawing;
-using TableKeeper.DB.Helpers;
 using WeChat.NET.BLL;
-using WeChat.NET.Helpers;
 using Newtonsoft.Json.Linq;
-using LanteNix.AutoReplay;
-using WeChat.NET.DB;
-using LanteNix.MessageHelper;
 using LanteNix.SQLHelper.Entry;
-using LanteNix.Forms;
 using LanteNix.Controls;
 
 namespace LanteNix.NewFrm
 {
     public partial class FrmOperateMass : BaseFrm
     {
-        /// <summary>
-        /// Signature of EventMass; it takes no arguments and returns nothing.
-        /// </summary>
-        public delegate void DelMass();
         /// <summary>
         /// -1 means the dialog creates a new entry; any other value makes FrmOperateMas_Load
         /// restore the saved entry in msEntry.

@@ -14,7 +14,6 @@ using System.Windows.Forms;
 using System.IO;
 using WeChat.NET.BLL;
 using LanteNix.Common;
-using LanteNix.ChromeWeChat;
 using LanteNix.Event;
 using System.Drawing;
 using System.Drawing.Imaging;

@@ -152,7 +152,7 @@ namespace WeChat.NET.BLL
                                       };
             SQLliteHelper sqlHelper = new SQLliteHelper();
             DataTableCollection tables = sqlHelper.GetTableText
-                ("select  [from],[to],[time],[text],[type] from tb_message (NOLOCK) where [user]=@user and `text` like @text and [from]=@search;", pramary);
+                ("select  [from],[to],[time],[text],[type] from tb_message where [user]=@user and `text` like @text and [from]=@search;", pramary);
             // GetTable hands back the first result table, or null when the helper returned no
             // table at all.
             return GetTable(tables);
@@ -172,7 +172,7 @@ namespace WeChat.NET.BLL
                           new SQLiteParameter("@user",nickName)
                                       };
             DataTableCollection tables = sqlHelper.GetTableText
-                ("select count(1) from tb_message (NOLOCK) where [user]=@user;", pramary);
+                ("select count(1) from tb_message where [user]=@user;", pramary);
             return tables;
         }
         /// <summary>
@@ -196,7 +196,7 @@ namespace WeChat.NET.BLL
                                       };
             SQLliteHelper sqlHelper = new SQLliteHelper();
             DataTableCollection tables = sqlHelper.GetTableText
-                ("select  [from],[to],[time],[text],[type] from tb_message (NOLOCK) where user=@user and time>=@starttime and time<@endtime and [from]=@search;", pramary);
+                ("select  [from],[to],[time],[text],[type] from tb_message where user=@user and time>=@starttime and time<@endtime and [from]=@search;", pramary);
             return GetTable(tables);
         }
         /// <summary>
@@ -217,7 +217,7 @@ namespace WeChat.NET.BLL
                                       };
             SQLliteHelper sqlHelper = new SQLliteHelper();
             DataTableCollection tables = sqlHelper.GetTableText
-                ("select  [from],[to],[time],[text],[type] from tb_message (NOLOCK) where [user]=@user and ([from]=@fromto or [to]=@fromto);", pramary);
+                ("select  [from],[to],[time],[text],[type] from tb_message where [user]=@user and ([from]=@fromto or [to]=@fromto);", pramary);
             return GetTable(tables);
         }
         /// <summary>
@@ -236,8 +236,8 @@ namespace WeChat.NET.BLL
             // tables[0], then the distinct receivers in tables[1]. Both indexes are read below, so
             // both statements must stay in this order.
             DataTableCollection tables = sqlHelper.GetTableText
-                ("select distinct([from]) from tb_message (NOLOCK) where [user]=@user;"+
-                 "select distinct([to]) from tb_message (NOLOCK) where [user]=@user;", pramary);
+                ("select distinct([from]) from tb_message where [user]=@user;"+
+                 "select distinct([to]) from tb_message where [user]=@user;", pramary);
             List<string> list = new List<string>();
             // Senders come first and receivers after them. Duplicates and the userName value
             // itself are skipped. For example, senders {A, me} and receivers {B, A} with userName
@@ -275,7 +275,7 @@ namespace WeChat.NET.BLL
             // Returns each distinct stored time value once for the account. No sort is applied, so
             // the row order is whatever SQLite produces.
             DataTableCollection tables = sqlHelper.GetTableText
-                ("select distinct([time]) from tb_message (NOLOCK) where [user]=@user;", pramary);
+                ("select distinct([time]) from tb_message where [user]=@user;", pramary);
             return GetTable(tables);
         }
 
@@ -297,8 +297,8 @@ namespace WeChat.NET.BLL
                                       };
             SQLliteHelper sqlHelper = new SQLliteHelper();
             DataTableCollection tables = sqlHelper.GetTableText
-                ("select distinct([from]) from tb_message (NOLOCK) where [user]=@user and [time]>=@starttime and [time]<=@endtime;"+
-                 "select distinct([to]) from tb_message (NOLOCK) where [user]=@user and  [time]>=@starttime and [time]<=@endtime;", pramary);
+                ("select distinct([from]) from tb_message where [user]=@user and [time]>=@starttime and [time]<=@endtime;"+
+                 "select distinct([to]) from tb_message where [user]=@user and  [time]>=@starttime and [time]<=@endtime;", pramary);
             List<string> list = new List<string>();
             // The merge is the same as in GetDistinctGroup: senders first, then receivers, with
             // duplicates and userName left out.
@@ -401,7 +401,7 @@ namespace WeChat.NET.BLL
                                       };
             SQLliteHelper sqlHelper = new SQLliteHelper();
             DataTableCollection tables = sqlHelper.GetTableText
-                ("select id,mass_timeing,mass_re_type,mass_createtime,mass_timespan,send_flg,mass_date_start,mass_date_end,mass_time_week from tb_timeMass (NOLOCK) where mass_user=@user;", pramary);
+                ("select id,mass_timeing,mass_re_type,mass_createtime,mass_timespan,send_flg,mass_date_start,mass_date_end,mass_time_week from tb_timeMass where mass_user=@user;", pramary);
             return GetTable(tables);
         }
 
@@ -420,7 +420,7 @@ namespace WeChat.NET.BLL
                                       };
             SQLliteHelper sqlHelper = new SQLliteHelper();
             DataTableCollection tables = sqlHelper.GetTableText
-                ("select mass_date_start,mass_date_end,mass_time_start,mass_time_end,mass_time_week,mass_re_type,send_flg from tb_timeMass (NOLOCK) where Id=@id;", pramary);
+                ("select mass_date_start,mass_date_end,mass_time_start,mass_time_end,mass_time_week,mass_re_type,send_flg from tb_timeMass where Id=@id;", pramary);
             return GetTable(tables);
         }
         /// <summary>
@@ -435,7 +435,7 @@ namespace WeChat.NET.BLL
             // records.
             SQLliteHelper sqlHelper = new SQLliteHelper();
             DataTableCollection tables = sqlHelper.GetTableText
-                ("select mass_date_start,mass_date_end,mass_time_start,mass_time_end,mass_time_week,mass_re_type,send_flg from tb_timeMass (NOLOCK);", null);
+                ("select mass_date_start,mass_date_end,mass_time_start,mass_time_end,mass_time_week,mass_re_type,send_flg from tb_timeMass;", null);
             return GetTable(tables);
         }
       
@@ -450,7 +450,7 @@ namespace WeChat.NET.BLL
                                       };
             SQLliteHelper sqlHelper = new SQLliteHelper();
             DataTableCollection tables = sqlHelper.GetTableText
-                ("select Id,mass_user,mass_timeing,mass_createtime,mass_receivers,mass_content,mass_type,mass_mediaid,mass_re_type,mass_timespan,send_flg,mass_date_start,mass_date_end,mass_time_start,mass_time_end,mass_time_week from tb_timeMass (NOLOCK) where Id=@id;", pramary);
+                ("select Id,mass_user,mass_timeing,mass_createtime,mass_receivers,mass_content,mass_type,mass_mediaid,mass_re_type,mass_timespan,send_flg,mass_date_start,mass_date_end,mass_time_start,mass_time_end,mass_time_week from tb_timeMass where Id=@id;", pramary);
             DataTable table = new DataTable();
             MassEntry mass=new MassEntry();
             // The method returns null both when the helper returns no table and when the table has

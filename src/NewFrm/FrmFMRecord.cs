@@ -1,0 +1,12 @@
+/*
+ * PLACEHOLDER
+ */
+using System.Windows.Forms;
+
+namespace LanteNix.NewFrm
+{
+    public class FrmFMRecord : Form
+    {
+        public FrmFMRecord(string user, string nickName) { }
+    }
+}

@@ -1,0 +1,11 @@
+/*
+ * PLACEHOLDER
+ */
+using System.Windows.Forms;
+
+namespace LanteNix.NewFrm
+{
+    public class FrmFriendManager : Form
+    {
+    }
+}

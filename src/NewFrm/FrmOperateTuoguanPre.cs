@@ -1,0 +1,10 @@
+/*
+ * PLACEHOLDER
+ */
+namespace LanteNix.NewFrm
+{
+    public class FrmOperateTuoguanPre : BaseFrm
+    {
+        public FrmOperateTuoguanPre(string userName, int index) { }
+    }
+}

@@ -1,0 +1,13 @@
+-- The program's SQLite database as it ships: run once when the database file does not exist yet.
+CREATE TABLE [tb_message] ([Id] INTEGER NOT NULL PRIMARY KEY AUTOINCREMENT UNIQUE, [user] VARCHAR, [from] VARCHAR, [to] VARCHAR, [time] DATETIME, [text] TEXT, [type] INTEGER);
+CREATE TABLE [tb_phrases] ([Id] INTEGER NOT NULL PRIMARY KEY AUTOINCREMENT UNIQUE, [phrase_key] TEXT, [phrase_value] TEXT, [phrase_group] INTEGER);
+CREATE TABLE [tb_del] ([Id] INTEGER NOT NULL PRIMARY KEY AUTOINCREMENT UNIQUE, [Del_name] VARCHAR, [Del_key] TEXT);
+CREATE TABLE [tb_timeMass] ([Id] INTEGER NOT NULL PRIMARY KEY AUTOINCREMENT UNIQUE, [mass_user] VARCHAR, [mass_timeing] TEXT, [mass_createtime] TEXT, [mass_receivers] TEXT, [mass_content] TEXT, [mass_type] TEXT, [mass_mediaid] TEXT, [mass_re_type] TEXT, [mass_timespan] TEXT, [send_flg] TEXT, [mass_date_start] TEXT, [mass_date_end] TEXT, [mass_time_start] TEXT, [mass_time_end] TEXT, [mass_time_week] TEXT);
+CREATE TABLE [tb_strate_help] ([Id] INTEGER NOT NULL PRIMARY KEY AUTOINCREMENT UNIQUE, [strate_user] VARCHAR(20) NOT NULL, [strate_strate] TEXT NOT NULL, [strate_strate_g] INTEGER NOT NULL, [strate_type] INTEGER DEFAULT (1), [strate_sta] INTEGER DEFAULT (1), [strate_sta_mes] TEXT, [strate_sta_at] TEXT);
+CREATE TABLE [tb_deletehelp] ([Id] INTEGER NOT NULL PRIMARY KEY AUTOINCREMENT UNIQUE, [del_user] VARCHAR, [del_groups] INTEGER, [del_friends] TEXT, [del_sta] INTEGER, [del_sta_g] INTEGER);
+CREATE TABLE [tb_ruleResp] ([Id] INTEGER NOT NULL PRIMARY KEY AUTOINCREMENT UNIQUE, [rule_name] VARCHAR, [rule_key] VARCHAR, [rule_content] TEXT, [rule_type] INTEGER DEFAULT 0);
+CREATE TABLE [tb_keyass] ('Id' INTEGER NOT NULL PRIMARY KEY AUTOINCREMENT UNIQUE, [KEY_USER] VARCHAR(20), [KEY_USER_TYPE] INTEGER, [KEY_USER_RULE] VARCHAR(20), [KEY_USER_COLU] VARCHAR(20), [KEY_USER_TIME] DATE);
+CREATE TABLE [tb_automalpha] ([Id] INTEGER NOT NULL PRIMARY KEY AUTOINCREMENT UNIQUE, [rule_user] VARCHAR (20), [rule_rules] TEXT, [rule_type] INTEGER, [rule_sel] INTEGER, [rule_sel_fri] TEXT);
+CREATE TABLE [tb_phrase_group] ([Id] INTEGER NOT NULL PRIMARY KEY AUTOINCREMENT UNIQUE, [phrase_group] TEXT, [phrase_group_flg] INTEGER, [phrase_group_parent] INTEGER DEFAULT 0);
+CREATE TABLE [tb_strate] ([Id] INTEGER NOT NULL PRIMARY KEY AUTOINCREMENT UNIQUE, [strate_name] VARCHAR (255), [strate_key] VARCHAR (255), [strate_type] INTEGER NOT NULL);
+CREATE TABLE [tb_agree_apply] ([Id] INTEGER NOT NULL PRIMARY KEY AUTOINCREMENT UNIQUE, [apply_user] VARCHAR (20), [apply_type] INTEGER NOT NULL, [apply_agreetime] DATE, [apply_applyer] VARCHAR (20), [apply_provence] VARCHAR (20), [apply_city] VARCHAR (20), [apply_sex] VARCHAR, [apply_signature] TEXT, [apply_timstamp] VARCHAR (20));

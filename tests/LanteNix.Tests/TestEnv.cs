@@ -1,0 +1,30 @@
+/*
+ * Gives the test run a fresh working directory before the program's shared state is first
+ * touched, so its database, settings and logs start empty.
+ */
+using System;
+using System.IO;
+
+namespace LanteNix.Tests
+{
+    public static class TestEnv
+    {
+        private static readonly object locker = new object();
+        private static bool ready;
+
+        public static void Init()
+        {
+            lock (locker)
+            {
+                if (ready)
+                {
+                    return;
+                }
+                string dir = Path.Combine(Path.GetTempPath(), "lantenix-tests-" + Guid.NewGuid().ToString("N"));
+                Directory.CreateDirectory(dir);
+                Environment.CurrentDirectory = dir;
+                ready = true;
+            }
+        }
+    }
+}
