@@ -93,7 +93,8 @@ namespace LanteNix.Common
         }
 
         /// <summary>
-        /// True when version is later than the running one.
+        /// True when version is later than the running one; a version that cannot be compared as
+        /// numbers counts as later when it differs from the running one.
         /// </summary>
         public static bool GetCompareVersion(string version)
         {
@@ -103,7 +104,7 @@ namespace LanteNix.Common
             {
                 return newer > current;
             }
-            return string.CompareOrdinal(version, CommonSysPara.current_version) > 0;
+            return !string.IsNullOrEmpty(version) && version != CommonSysPara.current_version;
         }
 
         /// <summary>
