@@ -208,16 +208,10 @@ namespace LanteNix
         }
 
         /// <summary>
-        /// Opens a new account page on the home page. The top bar has four slots, so a fifth
-        /// account is refused.
+        /// Opens a new account page on the home page.
         /// </summary>
         private void btnAddNewUser_Click(object sender, EventArgs e)
         {
-            if (dicAccount.Count >= 4)
-            {
-                CommonHelper.ShowWarnInfo("亲~最多只能添加4个微信账号。");
-                return;
-            }
             if (currentFuc != (int)EnumMenu.MainPage)
             {
                 btnMainPage_Click(null, null);
