@@ -356,14 +356,14 @@ namespace LanteNix
 					this.mulAccount.SessionInfo.Login_CookieContainer = cookieContainer;
 					if (!string.IsNullOrEmpty(respondBody))
 					{
-						// Each of the four tokens is read by splitting on its opening tag, taking
-						// the text after it, and trimming leading '>' and trailing '<' and '/'
-						// characters. A body missing a tag makes the index throw out of the
-						// handler, leaving that token and the later ones unset.
+						// Each of the four tokens is read by splitting on its opening tag and
+						// taking the text after it up to the next tag. A body missing a tag makes
+						// the index throw out of the handler, leaving that token and the later
+						// ones unset.
 						this.mulAccount.SessionInfo.Passticket = respondBody.Split(new string[]
 						{
 							"<pass_ticket>"
-						}, StringSplitOptions.None)[1].TrimStart(new char[]
+						}, StringSplitOptions.None)[1].Split(new char[] { '<' })[0].TrimStart(new char[]
 						{
 							'>'
 						}).TrimEnd(new char[]
@@ -374,7 +374,7 @@ namespace LanteNix
 						this.mulAccount.SessionInfo.Skey = respondBody.Split(new string[]
 						{
 							"<skey>"
-						}, StringSplitOptions.None)[1].TrimStart(new char[]
+						}, StringSplitOptions.None)[1].Split(new char[] { '<' })[0].TrimStart(new char[]
 						{
 							'>'
 						}).TrimEnd(new char[]
@@ -385,7 +385,7 @@ namespace LanteNix
 						this.mulAccount.SessionInfo.Sid = respondBody.Split(new string[]
 						{
 							"<wxsid>"
-						}, StringSplitOptions.None)[1].TrimStart(new char[]
+						}, StringSplitOptions.None)[1].Split(new char[] { '<' })[0].TrimStart(new char[]
 						{
 							'>'
 						}).TrimEnd(new char[]
@@ -396,7 +396,7 @@ namespace LanteNix
 						this.mulAccount.SessionInfo.Uin = respondBody.Split(new string[]
 						{
 							"<wxuin>"
-						}, StringSplitOptions.None)[1].TrimStart(new char[]
+						}, StringSplitOptions.None)[1].Split(new char[] { '<' })[0].TrimStart(new char[]
 						{
 							'>'
 						}).TrimEnd(new char[]

@@ -90,7 +90,7 @@ namespace LanteNix.Common {
         /// <summary>
         /// webwx网址
         /// </summary>
-        public string wxUrl = "https://wx.qq.com";
+        public string wxUrl = "wx.qq.com";
         /// <summary>
         /// 加好友开关
         /// </summary>

@@ -33,6 +33,20 @@ namespace LanteNix.Http
         }
 
         /// <summary>
+        /// A file field: its name, the file's name and type, and its bytes.
+        /// </summary>
+        public void AddFile(string name, string fileName, string contentType, byte[] data)
+        {
+            string head = "--" + this.Boundary + "\r\n"
+                + "Content-Disposition: form-data; name=\"" + name + "\"; filename=\"" + fileName + "\"\r\n"
+                + "Content-Type: " + contentType + "\r\n\r\n";
+            byte[] bytes = Encoding.UTF8.GetBytes(head);
+            this.stream.Write(bytes, 0, bytes.Length);
+            this.stream.Write(data, 0, data.Length);
+            this.stream.Write(new byte[] { 13, 10 }, 0, 2);
+        }
+
+        /// <summary>
         /// The whole body, closed by the final boundary.
         /// </summary>
         public byte[] GetBytes()

@@ -374,8 +374,8 @@ namespace LanteNix.Http
 
             MultiAccount multiAccount = CommonSysPara.dicMulAccount[from];
 
-            string json = "{\"BaseRequest\":{\"Sid\":\"{0}\",\"Uin\":\"{1}\",\"Skey\":\"{6}\",\"DeviceID\":\"{10}\"},"
-                                + "\"Msg\":{\"Type\":{5},\"Content\":\"{2}\",\"FromUserName\":\"{3}\",\"ToUserName\":\"{4}\",\"LocalID\":\"{7}\",\"ClientMsgId\":\"{8}\",\"MediaId\":\"\"}, \"Scene\":{9}}";
+            string json = "{{\"BaseRequest\":{{\"Sid\":\"{0}\",\"Uin\":\"{1}\",\"Skey\":\"{6}\",\"DeviceID\":\"{10}\"}},"
+                                + "\"Msg\":{{\"Type\":{5},\"Content\":\"{2}\",\"FromUserName\":\"{3}\",\"ToUserName\":\"{4}\",\"LocalID\":\"{7}\",\"ClientMsgId\":\"{8}\",\"MediaId\":\"\"}}, \"Scene\":{9}}}";
 
             if (multiAccount.SessionInfo.Uin != null && multiAccount.SessionInfo.Sid != null)
             {
@@ -386,7 +386,7 @@ namespace LanteNix.Http
                                         msg, from, to, type, multiAccount.SessionInfo.Skey, DateTime.Now.Millisecond,
                                         DateTime.Now.Millisecond, DateTime.Now.Millisecond, multiAccount.SessionInfo.DeviceID);
                 BaseService baseService = new BaseService();
-                byte[] result = baseService.SendPostRequest(_sendmsg_url + multiAccount.SessionInfo.Sid + "&lang=zh_CN&pass_ticket=" + multiAccount.SessionInfo.Passticket, json, from);
+                byte[] result = baseService.SendPostRequest(_sendmsg_url + "?sid=" + multiAccount.SessionInfo.Sid + "&lang=zh_CN&pass_ticket=" + multiAccount.SessionInfo.Passticket, json, from);
                 if (result != null)
                 {
                     string res = Encoding.UTF8.GetString(result);
@@ -406,16 +406,13 @@ namespace LanteNix.Http
 
             MultiAccount multiAccount = CommonSysPara.dicMulAccount[from];
 
-            // In this template, slot 2 fills MediaId and slot 10 fills Content. This is the
-            // reverse of SendMsg, where msg is slot 2 in Content.
-            string json = "{\"BaseRequest\":{\"Sid\":\"{0}\",\"Uin\":\"{1}\",\"Skey\":\"{6}\",\"DeviceID\":\"{11}\"},"
-                                + "\"Msg\":{\"Type\":{5},\"Content\":\"{10}\",\"FromUserName\":\"{3}\",\"ToUserName\":\"{4}\",\"LocalID\":\"{7}\",\"ClientMsgId\":\"{8}\",\"MediaId\":\"{2}\"}, \"Scene\":{9}}";
+            // Slot 10 (msg, the media id) fills MediaId, and slot 2 (empty) fills Content.
+            string json = "{{\"BaseRequest\":{{\"Sid\":\"{0}\",\"Uin\":\"{1}\",\"Skey\":\"{6}\",\"DeviceID\":\"{11}\"}},"
+                                + "\"Msg\":{{\"Type\":{5},\"Content\":\"{2}\",\"FromUserName\":\"{3}\",\"ToUserName\":\"{4}\",\"LocalID\":\"{7}\",\"ClientMsgId\":\"{8}\",\"MediaId\":\"{10}\"}}, \"Scene\":{9}}}";
 
 
             if (multiAccount.SessionInfo.Uin != null && multiAccount.SessionInfo.Sid != null)
             {
-                // msg is argument 10, which the template places in Content. Argument 2 is an empty
-                // string, which goes into the MediaId slot.
                 json = string.Format(json, multiAccount.SessionInfo.Sid, multiAccount.SessionInfo.Uin,
                                 "", from, to, type, multiAccount.SessionInfo.Skey, DateTime.Now.Millisecond,
                                 DateTime.Now.Millisecond, DateTime.Now.Millisecond, msg, multiAccount.SessionInfo.DeviceID);
@@ -429,11 +426,11 @@ namespace LanteNix.Http
                 // sent.
                 if (type == 3)
                 {
-                    result = baseService.SendPostRequest(_sendmsgimg_url + "&lang=zh_CN&pass_ticket=" + multiAccount.SessionInfo.Passticket, json, from);
+                    result = baseService.SendPostRequest(_sendmsgimg_url + "?fun=async&f=json&lang=zh_CN&pass_ticket=" + multiAccount.SessionInfo.Passticket, json, from);
                 }
                 if (type == 43)
                 {
-                    result = baseService.SendPostRequest(_sendvideo_url + "&lang=zh_CN&pass_ticket=" + multiAccount.SessionInfo.Passticket, json, from);
+                    result = baseService.SendPostRequest(_sendvideo_url + "?fun=async&f=json&lang=zh_CN&pass_ticket=" + multiAccount.SessionInfo.Passticket, json, from);
                 }
                 if (result != null)
                 {
