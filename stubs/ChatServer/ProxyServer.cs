@@ -194,7 +194,7 @@ namespace ChatServer
                         request.Body = ReadBody(stream, int.Parse(headers["Content-Length"] ?? "0"));
                         HttpResponse response = this.Dispatch(request);
                         StringBuilder head = new StringBuilder();
-                        head.Append("HTTP/1.1 " + response.Status + " " + (response.Status == 200 ? "OK" : "Not Found") + "\r\n");
+                        head.Append("HTTP/1.1 " + response.Status + " " + (response.Status == 200 ? "OK" : response.Status == 404 ? "Not Found" : "Error") + "\r\n");
                         head.Append("Content-Type: " + response.ContentType + "\r\n");
                         head.Append("Content-Length: " + response.Body.Length + "\r\n");
                         foreach (string cookie in response.SetCookies)
