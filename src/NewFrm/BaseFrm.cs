@@ -1,5 +1,6 @@
 /*
- * PLACEHOLDER: the base of the program's dialog forms.
+ * Base class of the program's dialog forms (FrmOperate*, FrmOpeFriend, FrmOpeGroup). The derived
+ * forms use only what Form offers, so it adds nothing to Form.
  */
 using System.Windows.Forms;
 
