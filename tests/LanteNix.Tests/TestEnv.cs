@@ -4,6 +4,7 @@
  */
 using System;
 using System.IO;
+using LanteNix.Common;
 
 namespace LanteNix.Tests
 {
@@ -25,6 +26,16 @@ namespace LanteNix.Tests
                 Environment.CurrentDirectory = dir;
                 ready = true;
             }
+        }
+
+        /// <summary>
+        /// Forgets the accounts earlier tests logged in, so a test can log one in again.
+        /// </summary>
+        public static void ResetAccounts()
+        {
+            CommonSysPara.dicMulAccount.Clear();
+            CommonSysPara.dicMulName.Clear();
+            CommonSysPara.mulCurrentName = string.Empty;
         }
     }
 }

@@ -1,0 +1,44 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using LanteNix.Common;
+using Xunit;
+
+namespace LanteNix.Tests
+{
+    public class LoginTests : IClassFixture<ChatServerFixture>
+    {
+        public LoginTests()
+        {
+            TestEnv.Init();
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        [Fact]
+        public void StartShowsTheLoginWindowAndTheVendorRefusesTheSignIn()
+        {
+            using (Dialogs dialogs = new Dialogs("No"))
+            {
+                FrmLogin login = new FrmLogin();
+                login.Show();
+                // The update check at start found a version other than the program's: it offers it.
+                PagePlayer.WaitFor(() => dialogs.Texts.Count == 1);
+                Assert.Equal("1.0.0.0", CommonSysPara.new_Version);
+
+                Field<TextBox>(login, "txtUserName").Text = "13800000000";
+                Field<TextBox>(login, "txtUserPwd").Text = "secret";
+                Field<Button>(login, "btnLogin").PerformClick();
+
+                PagePlayer.WaitFor(() => dialogs.Texts.Count == 2);
+                Assert.Null(CommonSysPara.userLoginData.token);
+                Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is FrmMain);
+                Assert.True(login.Visible);
+                login.Close();
+            }
+        }
+    }
+}
