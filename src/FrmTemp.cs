@@ -1141,8 +1141,8 @@ namespace LanteNix
 						StrateEntry se = new StrateEntry
 						{
 							Id = allStrate.Rows[j][0].ToString(),
-							StrateName = allStrate.Rows[j][2].ToString(),
-							StrateKey = allStrate.Rows[j][3].ToString()
+							StrateName = allStrate.Rows[j][1].ToString(),
+							StrateKey = allStrate.Rows[j][2].ToString()
 						};
 						if (this.mulAccount.listStrateHelp.Count > 0)
 						{
@@ -1280,8 +1280,8 @@ namespace LanteNix
 						StrateEntry se = new StrateEntry
 						{
 							Id = allStrate.Rows[i][0].ToString(),
-							StrateName = allStrate.Rows[i][2].ToString(),
-							StrateKey = allStrate.Rows[i][3].ToString()
+							StrateName = allStrate.Rows[i][1].ToString(),
+							StrateKey = allStrate.Rows[i][2].ToString()
 						};
 						if (this.mulAccount.listStrateHelp.Count > 0)
 						{
