@@ -27,10 +27,17 @@ namespace LanteNix.Tests
     {
         private readonly ProxyServer server;
 
-        public ChatServerFixture()
+        public ChatServerFixture() : this("data.json")
+        {
+        }
+
+        /// <summary>
+        /// Starts the stand-in with the accounts of another data file of the test folder.
+        /// </summary>
+        protected ChatServerFixture(string dataFile)
         {
             string folder = AppDomain.CurrentDomain.BaseDirectory;
-            this.server = new ProxyServer(new WebChat(File.ReadAllText(Path.Combine(folder, "data.json"))), new VendorApi("1.0.0.0"), Path.Combine(folder, "server.pfx"));
+            this.server = new ProxyServer(new WebChat(File.ReadAllText(Path.Combine(folder, dataFile))), new VendorApi("1.0.0.0"), Path.Combine(folder, "server.pfx"));
             string proxy = "http://127.0.0.1:" + this.server.Start(0);
             Environment.SetEnvironmentVariable("http_proxy", proxy);
             // Mono reads http_proxy once; a proxy read before this point is replaced.
@@ -43,7 +50,7 @@ namespace LanteNix.Tests
         }
     }
 
-    public class PagePlayer
+    public partial class PagePlayer
     {
         private static long lastIdentifier;
         private readonly ChromiumWebBrowser browser;
