@@ -1932,9 +1932,11 @@ namespace LanteNix
 											applyEntry.Applier = useAp.NickName;
 											applyEntry.ApplierUserName = useAp.UserName;
 											DateTime now = DateTime.Now;
-											// AgreeTime is stored as display text and TimeStamp as
-											// the ConvertDateTimeToInt value of the same moment.
-											applyEntry.AgreeTime = now.ToString("yyyy.MM.dd  HH:mm");
+											// AgreeTime is stored as "yyyy-MM-dd HH:mm", which the
+											// DATE column reads back and FrmFM's date filters match,
+											// and TimeStamp as the ConvertDateTimeToInt value of the
+											// same moment.
+											applyEntry.AgreeTime = now.ToString("yyyy-MM-dd HH:mm");
 											applyEntry.Provence = useAp.Province;
 											applyEntry.City = useAp.City;
 											applyEntry.Sex = useAp.Sex;

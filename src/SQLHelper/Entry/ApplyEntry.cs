@@ -8,7 +8,7 @@ namespace LanteNix.SQLHelper.Entry
     {
         public string User { get; set; }
 
-        public string Type { get; set; }
+        public int Type { get; set; }
 
         public string AgreeTime { get; set; }
 
