@@ -411,9 +411,11 @@ namespace LanteNix.NewFrm
 				{
 				case 6:
 				{
-					// The record dialog is keyed by account name and the row's nickname. It is
+					// The record dialog is keyed by account name and the friend's shown name (its
+					// remark, else its nickname), the name tb_message logs the friend under. It is
 					// stored in CommonSysPara.frmRecord before being shown modally.
-					FrmFMRecord frmFMRecord = new FrmFMRecord(CommonSysPara.mulCurrentName, this.dgvData.Rows[e.RowIndex].Cells["NickName"].Value.ToString());
+					WXUser friend = CommonSysPara.dicMulAccount[this.userName].friendList.Find((object w) => ((WXUser)w).UserName == this.dgvData.Rows[e.RowIndex].Tag.ToString()) as WXUser;
+					FrmFMRecord frmFMRecord = new FrmFMRecord(CommonSysPara.mulCurrentName, friend.ShowName);
 					frmFMRecord.StartPosition = FormStartPosition.CenterParent;
 					CommonSysPara.frmRecord = frmFMRecord;
 					frmFMRecord.ShowDialog();
