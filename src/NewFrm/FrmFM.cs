@@ -411,11 +411,13 @@ namespace LanteNix.NewFrm
 				{
 				case 6:
 				{
-					// The record dialog is keyed by account name and the friend's shown name (its
-					// remark, else its nickname), the name tb_message logs the friend under. It is
-					// stored in CommonSysPara.frmRecord before being shown modally.
-					WXUser friend = CommonSysPara.dicMulAccount[this.userName].friendList.Find((object w) => ((WXUser)w).UserName == this.dgvData.Rows[e.RowIndex].Tag.ToString()) as WXUser;
-					FrmFMRecord frmFMRecord = new FrmFMRecord(CommonSysPara.mulCurrentName, friend.ShowName);
+					// The record dialog is keyed by account name and the name tb_message logs the
+					// friend under, its dicNameUser name (the shown name at login), or the row's
+					// nickname for a friend missing there. It is stored in CommonSysPara.frmRecord
+					// before being shown modally.
+					Dictionary<string, string> logNames = CommonSysPara.dicMulAccount[this.userName].dicNameUser;
+					string friendUser = this.dgvData.Rows[e.RowIndex].Tag.ToString();
+					FrmFMRecord frmFMRecord = new FrmFMRecord(CommonSysPara.mulCurrentName, logNames.ContainsKey(friendUser) ? logNames[friendUser] : this.dgvData.Rows[e.RowIndex].Cells["NickName"].Value.ToString());
 					frmFMRecord.StartPosition = FormStartPosition.CenterParent;
 					CommonSysPara.frmRecord = frmFMRecord;
 					frmFMRecord.ShowDialog();
