@@ -68,13 +68,13 @@ namespace LanteNix.NewFrm
             GetListContentUser(CommonSysPara.mulCurrentName);
         }
         /// <summary>
-        /// Builds dicMsg from SqliteBll.GetMsgTime: column 0 and column 1 of each row are the two
-        /// parties and column 2 is the time, and whichever party is not the current account becomes
-        /// the key. Rows where neither party is the current account are skipped.
+        /// Builds dicMsg from SqliteBll.GetMsgLastTime: column 0 and column 1 of each row are the
+        /// two parties and column 2 is the time, and whichever party is not the current account
+        /// becomes the key. Rows where neither party is the current account are skipped.
         /// </summary>
         private void GetNewTimeMsg(string p)
         {
-            DataTable dt = SqliteBll.GetMsgTime(p);
+            DataTable dt = SqliteBll.GetMsgLastTime(p);
             // Cleared first so a second call, from refresh, drops peers that are no longer
             // returned.
             this.dicMsg.Clear();
@@ -84,9 +84,9 @@ namespace LanteNix.NewFrm
                 {
                     if (dt.Rows[i][0].ToString() == CommonSysPara.mulCurrentName)
                     {
-                        // Only the first row seen for a peer is kept, so the stored time depends
-                        // on the order in which GetMsgTime returns rows. For example, rows (me, A,
-                        // t1) and then (A, me, t2) give dicMsg["A"] = t1.
+                        // Only the first row seen for a peer is kept; GetMsgLastTime returns the
+                        // newest first, so for rows (A, me, t2) and then (me, A, t1) with t2 later
+                        // dicMsg["A"] = t2.
                         if (!this.dicMsg.ContainsKey(dt.Rows[i][1].ToString()))
                         {
                             // DateTime.Parse throws on text it cannot read; the value is
@@ -477,7 +477,7 @@ namespace LanteNix.NewFrm
                 // button never stays in export mode without a file.
                 btnExportMsg.Text = "点击保存";
                 SaveFileDialog dialog = new SaveFileDialog();
-                dialog.Filter = "Word 文件(*.doc)|*.doc)";
+                dialog.Filter = "Word 文件(*.doc)|*.doc";
                 // The suggested name carries the current date and time to the minute.
                 dialog.FileName = "VXFriendInfo-" + DateTime.Now.ToString("yyyy-MM-dd HH:mm");
                 if (DialogResult.OK == dialog.ShowDialog())
@@ -509,7 +509,7 @@ namespace LanteNix.NewFrm
         /// Worker-thread export. For every row whose Tag is 1 it writes a header line, then one
         /// line per message. The query is the time-filtered one once recordFlag is set, and the
         /// whole history otherwise. Each message line is 【time】 sender:content, taken from columns
-        /// 4, 2 and 5 of the returned table.
+        /// 2, 0 and 3 of the returned table.
         /// </summary>
         private void ExportRecord()
         {
@@ -551,7 +551,7 @@ namespace LanteNix.NewFrm
                             {
                                 for (int j = 0; j < dt.Rows.Count; j++)
                                 {
-                                    sw.WriteLine("【" + DateTime.Parse(dt.Rows[j][4].ToString()).ToString("yyyy-MM-dd HH:mm:ss") + "】 " + dt.Rows[j][2].ToString() + ":" + dt.Rows[j][5].ToString());
+                                    sw.WriteLine("【" + DateTime.Parse(dt.Rows[j][2].ToString()).ToString("yyyy-MM-dd HH:mm:ss") + "】 " + dt.Rows[j][0].ToString() + ":" + dt.Rows[j][3].ToString());
                                 }
                             }
                         }
@@ -562,7 +562,7 @@ namespace LanteNix.NewFrm
                             {
                                 for (int j = 0; j < dt.Rows.Count; j++)
                                 {
-                                    sw.WriteLine("【" + DateTime.Parse(dt.Rows[j][4].ToString()).ToString("yyyy-MM-dd HH:mm:ss") + "】 " + dt.Rows[j][2].ToString() + ":" + dt.Rows[j][5].ToString());
+                                    sw.WriteLine("【" + DateTime.Parse(dt.Rows[j][2].ToString()).ToString("yyyy-MM-dd HH:mm:ss") + "】 " + dt.Rows[j][0].ToString() + ":" + dt.Rows[j][3].ToString());
                                 }
                             }
                         }
@@ -740,8 +740,9 @@ namespace LanteNix.NewFrm
         }
 
         /// <summary>
-        /// Header tick toggle. Ticking adds column 2 of every visible row to selectFris. Unticking
-        /// clears all of selectFris, including names on rows hidden by the current range or search.
+        /// Header tick toggle. Ticking adds the stored name of every visible row to selectFris.
+        /// Unticking clears all of selectFris, including names on rows hidden by the current range
+        /// or search.
         /// </summary>
         private void picSelectMode_Click(object sender, EventArgs e)
         {
@@ -754,9 +755,9 @@ namespace LanteNix.NewFrm
                 {
                     dgvData.Rows[i].Cells[0].Value = Resources.chk_selected;
                     dgvData.Rows[i].Cells[0].Tag = 1;
-                    if (!selectFris.Contains(dgvData.Rows[i].Cells[2].Value.ToString()))
+                    if (!selectFris.Contains(GetRowUser(i)))
                     {
-                        selectFris.Add(dgvData.Rows[i].Cells[2].Value.ToString());
+                        selectFris.Add(GetRowUser(i));
                     }
                 }
                 picSelectMode.Image = Resources.chk_selected;
@@ -783,11 +784,11 @@ namespace LanteNix.NewFrm
                 {
                     dgvData.Rows[e.RowIndex].Cells[0].Tag = 1;
                     dgvData.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = Resources.chk_selected;
-                    // The name in column 2, a nickname when the lookup matched, is what goes into
-                    // selectFris.
-                    if (!selectFris.Contains(dgvData.Rows[e.RowIndex].Cells[2].Value.ToString()))
+                    // The row's stored name, the one refresh and the range filter restore ticks
+                    // by, is what goes into selectFris.
+                    if (!selectFris.Contains(GetRowUser(e.RowIndex)))
                     {
-                        selectFris.Add(dgvData.Rows[e.RowIndex].Cells[2].Value.ToString());
+                        selectFris.Add(GetRowUser(e.RowIndex));
                     }
                 }
                 else
@@ -801,12 +802,26 @@ namespace LanteNix.NewFrm
                         picSelectMode.Tag = 0;
                         picSelectMode.Image = Resources.chk_unselect;
                     }
-                    if (selectFris.Contains(dgvData.Rows[e.RowIndex].Cells[2].Value.ToString()))
+                    if (selectFris.Contains(GetRowUser(e.RowIndex)))
                     {
-                        selectFris.Remove(dgvData.Rows[e.RowIndex].Cells[2].Value.ToString());
+                        selectFris.Remove(GetRowUser(e.RowIndex));
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// The name a row's conversation is stored under: the remark when set, otherwise column 2,
+        /// as the view and the export choose it.
+        /// </summary>
+        private string GetRowUser(int index)
+        {
+            object remark = dgvData.Rows[index].Cells[3].Value;
+            if (remark != null && !string.IsNullOrEmpty(remark.ToString()))
+            {
+                return remark.ToString();
+            }
+            return dgvData.Rows[index].Cells[2].Value.ToString();
         }
 
 
@@ -1044,13 +1059,13 @@ namespace LanteNix.NewFrm
                                 // Messages whose sender column equals the key are shown as
                                 // received; every other message is shown as sent by the current
                                 // account.
-                                if (dt.Rows[j][2].ToString() == selectUserName)
+                                if (dt.Rows[j][0].ToString() == selectUserName)
                                 {
-                                    ShowReceiveMsg(selectUserName, dt.Rows[j][5].ToString());
+                                    ShowReceiveMsg(selectUserName, dt.Rows[j][3].ToString());
                                 }
                                 else
                                 {
-                                    ShowSendMsg(CommonSysPara.mulCurrentName, dt.Rows[j][5].ToString());
+                                    ShowSendMsg(CommonSysPara.mulCurrentName, dt.Rows[j][3].ToString());
                                 }
                             }
                             // Reload so the browser picks up the bubbles just appended to the temp
@@ -1071,13 +1086,13 @@ namespace LanteNix.NewFrm
                         {
                             for (int j = 0; j < dt.Rows.Count; j++)
                             {
-                                if (dt.Rows[j][2].ToString() == selectUserName)
+                                if (dt.Rows[j][0].ToString() == selectUserName)
                                 {
-                                    ShowReceiveMsg(selectUserName, dt.Rows[j][5].ToString());
+                                    ShowReceiveMsg(selectUserName, dt.Rows[j][3].ToString());
                                 }
                                 else
                                 {
-                                    ShowSendMsg(CommonSysPara.mulCurrentName, dt.Rows[j][5].ToString());
+                                    ShowSendMsg(CommonSysPara.mulCurrentName, dt.Rows[j][3].ToString());
                                 }
                             }
                             if (browser != null)
@@ -1164,7 +1179,7 @@ namespace LanteNix.NewFrm
         /// </summary>
         private List<string> userList = new List<string>();
         /// <summary>
-        /// Ticked names taken from grid column 2; it survives refreshes and range changes.
+        /// Ticked rows by stored name (GetRowUser); it survives refreshes and range changes.
         /// </summary>
         List<string> selectFris = new List<string>();
         /// <summary>

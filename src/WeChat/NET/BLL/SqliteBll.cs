@@ -280,6 +280,25 @@ namespace WeChat.NET.BLL
         }
 
         /// <summary>
+        /// 获取各联系对象的最新聊天时间
+        /// </summary>
+        /// <param name="userName"></param>
+        /// <returns></returns>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static DataTable GetMsgLastTime(string userName)
+        {
+            // One row per sender and receiver pair, [from], [to] and the pair's latest [time],
+            // newest first, so the first row seen for a contact carries its latest time.
+            SQLiteParameter[] pramary ={ 
+                          new SQLiteParameter("@user",userName)
+                                      };
+            SQLliteHelper sqlHelper = new SQLliteHelper();
+            DataTableCollection tables = sqlHelper.GetTableText
+                ("select [from],[to],max([time]) from tb_message where [user]=@user group by [from],[to] order by max([time]) desc;", pramary);
+            return GetTable(tables);
+        }
+
+        /// <summary>
         /// 获取聊天记录联系对象
         /// </summary>
         /// <param name="userName"></param>
