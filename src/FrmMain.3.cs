@@ -132,9 +132,12 @@ namespace LanteNix
             btnExit_Click(sender, e);
         }
 
+        /// <summary>
+        /// Minimising goes straight to the tray, as FrmMain_Resize sends a minimised window there.
+        /// </summary>
         private void picMini_Click(object sender, EventArgs e)
         {
-            WindowState = FormWindowState.Minimized;
+            Hide();
         }
 
         private void picClose_Click(object sender, EventArgs e)

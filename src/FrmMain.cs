@@ -876,15 +876,11 @@ namespace LanteNix
                     break;
                 case (int)EnumMenu.MsgManger:
                     {
-                        // The message page is closed only when its browser exists and
-                        // IsBrowserInitialized is false. In every other case the form is left as
-                        // it is.
-                        if (CommonSysPara.frmMm.browser != null)
+                        // The message page is closed unless its browser exists and is not
+                        // initialised yet.
+                        if (CommonSysPara.frmMm.browser == null || CommonSysPara.frmMm.browser.IsBrowserInitialized)
                         {
-                            if (!CommonSysPara.frmMm.browser.IsBrowserInitialized)
-                            {
-                                CommonSysPara.frmMm.Close();
-                            }
+                            CommonSysPara.frmMm.Close();
                         }
                     }
                     break;
