@@ -526,10 +526,10 @@ namespace LanteNix
         {
             if (CheckWxAccountNum())
             {
-                // If the tag text equals the text of Resources.IconHoover, a modal
-                // FrmOperateTuoguan dialog asks for the choice, and fotg_EventTuoguan handles its
-                // answer. Otherwise only the current account's mode is turned off.
-                if (btnTuoGuan.Tag.ToString() == Resources.IconHoover.ToString())
+                // Unless the tag says hosting is on (0), a modal FrmOperateTuoguan dialog asks for
+                // the choice, and fotg_EventTuoguan handles its answer. Otherwise only the current
+                // account's mode is turned off.
+                if (btnTuoGuan.Tag.ToString() != "0")
                 {
                     FrmOperateTuoguan fotg = new FrmOperateTuoguan();
                     fotg.EventTuoguan += new FrmOperateTuoguan.DelTuoGuan(fotg_EventTuoguan);

@@ -190,7 +190,7 @@ namespace LanteNix.NewFrm
 							{
 								num = 0;
 							}
-							array[i] = string.Format(array[i], num);
+							array[i] = string.Format(array[i], num, num);
 							break;
 						// Row 5 takes no count; it only appends one of two suffixes chosen by
 						// isAPFlg.
