@@ -1111,8 +1111,9 @@ namespace LanteNix
 				this.mulAccount.isLoadDelStrate = true;
 			}
 			// Auto-invite strategies use bindings of type "0". A StrateEntry enters dicAtuoStrate
-			// only when some binding points at it; it takes that binding's groups and is started
-			// when the binding's status equals OPEN. Entries without a binding are dropped.
+			// only when some binding points at it; it takes that binding's groups and match type
+			// and is started when the binding's status equals OPEN. Entries without a binding are
+			// dropped.
 			if (!this.mulAccount.isLoadGroupStrate)
 			{
 				DataTable strateHelpByID = SqliteBll.GetStrateHelpByID(this._meself.NickName, "0");
@@ -1154,6 +1155,7 @@ namespace LanteNix
 									se.IsStart = true;
 								}
 								se.Groups = strateHelper.Group;
+								se.MatchType = int.Parse(strateHelper.MatchType);
 								if (!this.mulAccount.dicAtuoStrate.ContainsKey(se.Id))
 								{
 									this.mulAccount.dicAtuoStrate.Add(se.Id, se);
@@ -1783,8 +1785,9 @@ namespace LanteNix
 						}
 						// Auto-invite applies to private messages only, and the sender must be a
 						// key of dicNameUser or the lookup throws and is logged. In each started
-						// strategy, StrateKey is a '|' list of keywords: MatchType 0 needs the
-						// whole message to equal one, otherwise containing one is enough.
+						// strategy, StrateKey is a '|' list of keywords: MatchType 1 (FrmGroupAutoIn's
+						// 精确匹配) needs the whole message to equal one, otherwise containing one is
+						// enough.
 						if (this.mulAccount.autoInGFlg && !msg.From.Contains(CefSharpUrl.g_PATH))
 						{
 							try
@@ -1804,7 +1807,7 @@ namespace LanteNix
 												{
 													'|'
 												}));
-												if (strateEntry.MatchType == 0)
+												if (strateEntry.MatchType == 1)
 												{
 													list = list.FindAll((string s) => s == msg.Msg);
 													if (list.Count > 0)

@@ -80,6 +80,127 @@ namespace LanteNix.Tests
             Assert.True(CommonSysPara.dicMulAccount[he1.UserName].isTuoGuan);
         }
 
+        [Fact]
+        public void HostedAccountAnswersKeywordsWithTextAndPicture()
+        {
+            Reply("林托管", "价格", "价格|多少钱", "一百元", 0, 0);
+            PagePlayer you = this.main.AddAccount("ticket-linyou", 0);
+            PagePlayer lin = this.main.AddAccount("ticket-lin", 0);
+            // A picture rule made in this session: FrmOperateRules uploads the picture and saves
+            // the rule, FrmRespondFriKey switches it on.
+            string picture = Picture("price.png");
+            string mediaId = CommonHelper.GetMediaID(lin.UserName, "成功", "失败", picture);
+            int id = SqliteBll.InsertRuleResp("图片", "图片", "links#" + picture + "#" + mediaId + "#林托管", 1);
+            CommonSysPara.dicMulAccount[lin.UserName].listResFriRule.Add(id.ToString());
+            this.Host();
+
+            you.SendText(lin.UserName, "多少钱");
+            you.SendText(lin.UserName, "发个图片看看");
+            lin.Sync();
+
+            JObject[] replies = Received(you, 2);
+            Assert.Equal(new[] { "1:一百元", "3:" + mediaId }, replies.Select(m => m["MsgType"] + ":" + (m["MsgType"].ToString() == "1" ? m["Content"] : m["MediaId"])));
+        }
+
+        [Fact]
+        public void ExactAndFuzzyRulesMatchFriendGroupAndInviteMessages()
+        {
+            Reply("马托管", "问候", "你好", "您好", 0, 0);
+            Reply("马托管", "天气", "天气|下雨", "晴天", 1, 0);
+            Reply("马托管", "签到", "签到", "已签到", 0, 1);
+            // FrmGroupAutoIn stores 1 for 精确匹配 and 0 for 模糊匹配.
+            Invite("马托管", "进群", "马二群", 1);
+            Invite("马托管", "读书", "马三群", 0);
+            PagePlayer you = this.main.AddAccount("ticket-mayou", 1);
+            PagePlayer ma = this.main.AddAccount("ticket-ma", 3);
+            CommonSysPara.timeSpanType = ConstantUtil.OPEN;
+            CommonSysPara.timeSpan = 1;
+            this.Host();
+
+            string group = CommonSysPara.dicMulAccount[ma.UserName].dicGroupUserName["马家群"];
+            foreach (string text in new[] { "你好吗", "你好", "明天天气怎样", "我想进群", "进群", "想加读书会" })
+            {
+                you.SendText(ma.UserName, text);
+            }
+            you.SendText(group, "我签到了");
+            you.SendText(group, "签到");
+            ma.Sync();
+
+            string joined = ":马托管:<br/>\"马友\"加入了群聊";
+            Assert.Equal(new[] { "1:您好", "1:晴天", "马二群" + joined, "马三群" + joined, "马家群:" + ma.UserName + ":<br/>已签到" }, Received(you, 5).Select(m => Name(ma, m) + ":" + m["Content"]));
+        }
+
+        /// <summary>
+        /// A keyword auto-invite rule of the host, stored as FrmGroupAutoIn saves one.
+        /// </summary>
+        private static void Invite(string host, string keys, string groups, int matchType)
+        {
+            int id = SqliteBll.InsertStrate(keys, keys, 0);
+            SqliteBll.InsertStrateHelp(new StrateHelper { User = host, Strate = id.ToString(), Group = groups, Type = "0", Status = "1", MatchType = matchType.ToString() });
+        }
+
+        /// <summary>
+        /// A keyword reply rule of the host (flag 0 friends, 1 groups), stored as FrmOperateRules
+        /// saves it and switched on as FrmRespondFriKey/FrmRespondGroupKey switch it on.
+        /// </summary>
+        private static void Reply(string host, string name, string keys, string reply, int matchType, int flag)
+        {
+            int id = SqliteBll.InsertRuleResp(name, keys, reply, matchType);
+            SqliteBll.InsertResHelper(new ResHelper { User = host, Rules = id.ToString(), Type = flag.ToString(), Status = "1", SelectsFri = string.Empty });
+        }
+
+        /// <summary>
+        /// Turns hosting on for the current account through the hosting button's dialog.
+        /// </summary>
+        private void Host()
+        {
+            WhenShown<FrmOperateTuoguan>(dialog => MainWindow.Click(MainWindow.Find(dialog, "btnTuoguan")));
+            MainWindow.Click(this.main.Find("btnTuoGuan"));
+        }
+
+        /// <summary>
+        /// Syncs the account's page until count messages have come in or 20 s have passed; the
+        /// messages.
+        /// </summary>
+        private static JObject[] Received(PagePlayer player, int count)
+        {
+            JArray messages = new JArray();
+            try
+            {
+                PagePlayer.WaitFor(() =>
+                {
+                    foreach (JToken message in player.Sync()["AddMsgList"])
+                    {
+                        messages.Add(message);
+                    }
+                    return messages.Count >= count;
+                });
+            }
+            catch (TimeoutException)
+            {
+            }
+            return messages.Cast<JObject>().ToArray();
+        }
+
+        /// <summary>
+        /// The group a message came from, by the host's name for it, or its type for a friend's.
+        /// </summary>
+        private static string Name(PagePlayer host, JObject message)
+        {
+            string from = (string)message["FromUserName"];
+            return CommonSysPara.dicMulAccount[host.UserName].dicGroupUserName.Where(g => g.Value == from).Select(g => g.Key).DefaultIfEmpty(message["MsgType"].ToString()).First();
+        }
+
+        private static string Picture(string name)
+        {
+            string path = System.IO.Path.Combine(Environment.CurrentDirectory, name);
+            using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(8, 8))
+            {
+                bitmap.Save(path, System.Drawing.Imaging.ImageFormat.Png);
+            }
+            return path;
+        }
+
         /// <summary>
         /// A join and exit greeting of the host for its groups, stored as FrmRespondInGroup saves one.
         /// </summary>
