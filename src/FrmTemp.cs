@@ -1061,11 +1061,12 @@ namespace LanteNix
 		{
 			if (!this.mulAccount.isLoadDelStrate)
 			{
-				// Banned-word rules: column 4 of the first row lists whitelisted friend nicknames
-				// joined by ConstantUtil.JB. Each one found in friendList adds its UserName to
-				// whiteList, and DealMsg never removes whitelisted members. Every row becomes a
-				// DelHelper, and rows with status OPEN also enter dicDel keyed by their Del text,
-				// the first row winning on duplicates.
+				// Banned-word rules, read from the columns SqliteBll.InsertDelHelp fills: column 3
+				// (del_friends) of the first row lists whitelisted friend nicknames joined by
+				// ConstantUtil.JB. Each one found in friendList adds its UserName to whiteList, and
+				// DealMsg never removes whitelisted members. Every row becomes a DelHelper, and rows
+				// with status OPEN also enter dicDel keyed by their Del text (the tb_del rule id),
+				// with the rule's words from tb_del, the first row winning on duplicates.
 				DataTable delHelpByUser = SqliteBll.GetDelHelpByUser(this._meself.NickName);
 				if (delHelpByUser.Rows.Count > 0)
 				{
@@ -1073,7 +1074,7 @@ namespace LanteNix
 					{
 						if (i == 0)
 						{
-							string[] selects = delHelpByUser.Rows[i][4].ToString().Split(new string[]
+							string[] selects = delHelpByUser.Rows[i][3].ToString().Split(new string[]
 							{
 								ConstantUtil.JB
 							}, StringSplitOptions.None);
@@ -1091,8 +1092,8 @@ namespace LanteNix
 						}
 						DelHelper delHelper = new DelHelper();
 						delHelper.Id = delHelpByUser.Rows[i][0].ToString();
-						delHelper.Del = delHelpByUser.Rows[i][2].ToString();
-						delHelper.Groups = delHelpByUser.Rows[i][3].ToString();
+						delHelper.Del = delHelpByUser.Rows[i][4].ToString();
+						delHelper.Groups = delHelpByUser.Rows[i][2].ToString();
 						delHelper.Status = delHelpByUser.Rows[i][5].ToString();
 						if (delHelpByUser.Rows[i][5].ToString() == ConstantUtil.OPEN)
 						{
@@ -1101,6 +1102,7 @@ namespace LanteNix
 								this.mulAccount.dicDel.Add(delHelper.Del, new DelEntry
 								{
 									Groups = delHelper.Groups,
+									DelSensiKey = SqliteBll.GetDelByID(int.Parse(delHelper.Del)).Rows[0][2].ToString(),
 									Start = true
 								});
 							}
@@ -1582,9 +1584,9 @@ namespace LanteNix
 										this.SendUniMsg(msg);
 									}
 								}
-								// Group replies work the same way, skipping groups in listResGrous
-								// and sending no fallback.
-								if (this.mulAccount.resGroFlg && !this.mulAccount.listResGrous.Contains(msg.From) && msg.From.Contains(CefSharpUrl.g_PATH))
+								// Group replies work the same way under their own switch, skipping
+								// groups in listResGrous and sending no fallback.
+								if (this.mulAccount.resGrouFlg && !this.mulAccount.listResGrous.Contains(msg.From) && msg.From.Contains(CefSharpUrl.g_PATH))
 								{
 									if (this.mulAccount.listResGrouRule.Count > 0)
 									{
@@ -1932,6 +1934,8 @@ namespace LanteNix
 										{
 											ApplyEntry applyEntry = new ApplyEntry();
 											applyEntry.User = this.mulAccount.LoginUser.NickName;
+											// A friend's request, "0" as in the other rule tables.
+											applyEntry.Type = "0";
 											applyEntry.Applier = useAp.NickName;
 											applyEntry.ApplierUserName = useAp.UserName;
 											DateTime now = DateTime.Now;
