@@ -51,10 +51,10 @@ namespace LanteNix.Browser
                                 if (EventCapture != null)
                                     EventCapture(null, new EventCapture(flag));
                             }
-                            // The confirm is answered as false, so the page's confirm() call
-                            // returns false even when the camera result was true.
-                            callback.Continue(false, string.Empty);//继续执行
                         }
+                        // Every confirm is answered as false, so the page's confirm() call returns
+                        // false, even when the camera result was true.
+                        callback.Continue(false, string.Empty);//继续执行
                         
                         //处理完毕，不需要show
                         return true;

@@ -10,6 +10,9 @@ using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using CefSharp;
+using CefSharp.WinForms;
+using LanteNix.Browser;
 using LanteNix.Common;
 using LanteNix.NewFrm;
 using LanteNix.SQLHelper.Entry;
@@ -337,6 +340,62 @@ namespace LanteNix.Tests
             you.SendText(group, "签到");
             feng.Sync();
             Assert.Empty(Received(you, 1));
+        }
+
+        [Fact]
+        public void CaptureConfirmReachesTheCaptureAndSendsNothingWithoutAPictureOrAScript()
+        {
+            PagePlayer you = this.main.AddAccount("ticket-chenyou", 0);
+            PagePlayer chen = this.main.AddAccount("ticket-chen", 0);
+            ChromiumWebBrowser browser = CommonSysPara.dicMulAccount[chen.UserName].frmWx.browser;
+            bool captured = false;
+            ((MyJSDialogHandle)browser.JsDialogHandler).EventCapture += (sender, e) => captured = e.IsCapture;
+            OnStaThread(() => Clipboard.SetImage(new System.Drawing.Bitmap(16, 12)));
+
+            // Any other confirm is answered too, without a capture.
+            Assert.False(Confirm(browser, "确定离开此页？"));
+            Assert.False(captured);
+            Assert.False(Confirm(browser, "capture"));
+            Assert.True(captured);
+
+            // Mono's clipboard hands back no picture, so the account form saves nothing; picResult
+            // would name no chat target either (no script engine): nothing is uploaded or sent.
+            System.Threading.Thread.Sleep(1000);
+            Assert.Empty(you.Sync()["AddMsgList"]);
+        }
+
+        /// <summary>
+        /// The page's confirm(text) as the browser hands it to the account form's dialog handler;
+        /// the answer the page's confirm gets.
+        /// </summary>
+        private static bool Confirm(ChromiumWebBrowser browser, string text)
+        {
+            DialogCallback callback = new DialogCallback();
+            bool suppress = false;
+            Assert.True(browser.JsDialogHandler.OnJSDialog(browser, null, "https://wx.qq.com/", "zh_CN", CefJsDialogType.Confirm, text, string.Empty, callback, ref suppress));
+            return callback.Answer.Value;
+        }
+
+        private static void OnStaThread(Action act)
+        {
+            System.Threading.Thread thread = new System.Threading.Thread(() => act());
+            thread.SetApartmentState(System.Threading.ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+        }
+
+        private class DialogCallback : IJsDialogCallback
+        {
+            public bool? Answer { get; private set; }
+
+            public void Continue(bool success, string userInput)
+            {
+                this.Answer = success;
+            }
+
+            public void Dispose()
+            {
+            }
         }
 
         /// <summary>
