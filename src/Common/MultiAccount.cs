@@ -120,7 +120,7 @@ namespace LanteNix.Common {
         /// </summary>
         public List<string> whiteList = new List<string>();
         /// <summary>
-        /// 关键词回复群聊开关
+        /// 入群欢迎开关
         /// </summary>
         public bool resGroFlg = true;
         /// <summary>
