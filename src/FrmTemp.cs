@@ -1934,9 +1934,6 @@ namespace LanteNix
 										{
 											ApplyEntry applyEntry = new ApplyEntry();
 											applyEntry.User = this.mulAccount.LoginUser.NickName;
-											// apply_type is NOT NULL: "0" for a friend's request, as the rule tables
-											// use 0 for friends and 1 for groups.
-											applyEntry.Type = "0";
 											applyEntry.Applier = useAp.NickName;
 											applyEntry.ApplierUserName = useAp.UserName;
 											DateTime now = DateTime.Now;

@@ -76,9 +76,8 @@ namespace LanteNix.NewFrm
 
 		/// <summary>
 		/// Merges apply-table rows into listApply. A row is kept only when column 4 matches a
-		/// friend's nickname, and applicants already present by Applier are skipped. Column 3, read
-		/// as a date, is written into AgreeTime as yyyy-MM-dd HH:mm, whose yyyy-MM-dd prefix
-		/// FilterData matches.
+		/// friend's nickname, and applicants already present by Applier are skipped. Column 3 is
+		/// copied as text into AgreeTime, which FilterData matches by its yyyy-MM-dd prefix.
 		/// Province, city and sex are copied from the friend record, not from the table.
 		/// </summary>
 		private void GetAppData()
@@ -101,7 +100,7 @@ namespace LanteNix.NewFrm
 							applyEntry.User = CommonSysPara.mulCurrentName;
 							applyEntry.Applier = wXUser.NickName;
 							applyEntry.ApplierUserName = wXUser.UserName;
-							applyEntry.AgreeTime = Convert.ToDateTime(apTable.Rows[i][3]).ToString("yyyy-MM-dd HH:mm");
+							applyEntry.AgreeTime = apTable.Rows[i][3].ToString();
 							applyEntry.Provence = wXUser.Province;
 							applyEntry.City = wXUser.City;
 							applyEntry.Sex = wXUser.Sex;
