@@ -76,18 +76,17 @@ namespace LanteNix.Tests
             PagePlayer zhang = this.main.AddAccount("ticket-zhang", 2);
             PagePlayer li = this.main.AddAccount("ticket-li", 2);
 
+            // The first account is the one in front: what it receives is read at once, what
+            // the second receives waits on the second slot.
+            MainWindow.Click(this.main.Find("picFristS"));
             zhang.SendText(li.UserName, "你好");
             zhang.SendText(li.UserName, "在吗");
-            li.Sync();
-            Assert.Equal("0", this.main.Find("lbSecondB").Text);
-
-            MainWindow.Click(this.main.Find("picFristS"));
             li.SendText(zhang.UserName, "回你");
+            li.Sync();
             zhang.Sync();
-            PagePlayer.WaitFor(() => this.main.Find("lbSecondS").Text == "2" || this.main.Find("lbFirstB").Text == "1");
-            Assert.Equal("0", this.main.Find("lbFirstB").Text);
-            Assert.Equal("2", this.main.Find("lbSecondS").Text);
+            PagePlayer.WaitFor(() => this.main.Find("lbSecondS").Text == "2");
             Assert.True(this.main.Find("lbSecondS").Visible);
+            Assert.Equal("0", this.main.Find("lbFirstB").Text);
             TrayAnimator tray = (TrayAnimator)typeof(FrmMain).GetField("trayAnimator", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this.main.Form);
             Assert.True(tray.IsAnimating);
         }

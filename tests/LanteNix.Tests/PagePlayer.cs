@@ -212,7 +212,7 @@ namespace LanteNix.Tests
         public static void WaitFor(Func<bool> done)
         {
             DateTime end = DateTime.Now.AddSeconds(20);
-            while (!done())
+            while (!Check(done))
             {
                 if (DateTime.Now > end)
                 {
@@ -220,6 +220,22 @@ namespace LanteNix.Tests
                 }
                 Application.DoEvents();
                 Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>
+        /// The program's threads fill its dictionaries while the test looks: a look that meets one
+        /// being changed counts as not yet.
+        /// </summary>
+        private static bool Check(Func<bool> done)
+        {
+            try
+            {
+                return done();
+            }
+            catch (InvalidOperationException)
+            {
+                return false;
             }
         }
 
