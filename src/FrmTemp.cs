@@ -972,10 +972,12 @@ namespace LanteNix
 								CommonSysPara.dicMulAccount.Add(this._meself.UserName, this.mulAccount);
 							}
 						}
-						// GetHisData also runs after a parsing failure, provided _meself exists.
+						// GetHisData also runs after a parsing failure, provided _meself exists. Once
+						// the contacts are in, the account's stored schedules are picked up.
 						if (this._meself != null)
 						{
 							this.GetHisData();
+							this.GetMassData();
 						}
 					}
 					catch (Exception ex)
@@ -1324,7 +1326,7 @@ namespace LanteNix
 		}
 		/// <summary>
 		/// Loads every scheduled broadcast into listTimeMass and starts a MassSend thread for each
-		/// one whose date range includes today. Inside the time window it sends at once, when the
+		/// of this account's ones whose date range includes today. Inside the time window it sends at once, when the
 		/// entry has no weekday filter or its TimeWeek contains today's token. Before the window it
 		/// starts a thread that waits for TimeStart.
 		/// </summary>
@@ -1335,27 +1337,14 @@ namespace LanteNix
 			{
 				for (int i = 0; i < timeMassInfo.Rows.Count; i++)
 				{
-					MassEntry massEntry = new MassEntry();
-					massEntry.Id = int.Parse(timeMassInfo.Rows[i][0].ToString());
-					massEntry.User = timeMassInfo.Rows[i][1].ToString();
-					massEntry.Timeing = timeMassInfo.Rows[i][2].ToString();
-					massEntry.Createtime = timeMassInfo.Rows[i][3].ToString();
-					massEntry.Massreceivers = timeMassInfo.Rows[i][4].ToString();
-					massEntry.Masscontent = timeMassInfo.Rows[i][5].ToString();
-					massEntry.Masstype = timeMassInfo.Rows[i][6].ToString();
-					massEntry.Massmediaid = timeMassInfo.Rows[i][7].ToString();
-					massEntry.MassReType = timeMassInfo.Rows[i][8].ToString();
-					massEntry.TimeSpan = timeMassInfo.Rows[i][9].ToString();
-					massEntry.SendFlg = timeMassInfo.Rows[i][10].ToString();
-					massEntry.DateStart = timeMassInfo.Rows[i][11].ToString();
-					massEntry.DateEnd = timeMassInfo.Rows[i][12].ToString();
-					massEntry.TimeStart = timeMassInfo.Rows[i][13].ToString();
-					massEntry.TimeEnd = timeMassInfo.Rows[i][14].ToString();
-					massEntry.TimeWeek = timeMassInfo.Rows[i][15].ToString();
+					// The schedule query holds no dates, times or weekdays, so each task is read whole
+					// by its Id (the last column).
+					MassEntry massEntry = SqliteBll.GetMassInfoById(int.Parse(timeMassInfo.Rows[i][10].ToString()));
 					this.mulAccount.listTimeMass.Add(massEntry);
-					// Dates are compared in yyyy-MM-dd form with mode 0 and times in HH:mm:ss form
-					// with mode 1, as both operands are formatted that way.
-					if (CommonHelper.GetCompare(massEntry.DateStart, DateTime.Now.ToString("yyyy-MM-dd"), 0) && CommonHelper.GetCompare(DateTime.Now.ToString("yyyy-MM-dd"), massEntry.DateEnd, 0))
+					// Only this account's tasks are sent from it. Dates are compared in yyyy-MM-dd form
+					// with mode 0 and times in HH:mm:ss form with mode 1, as both operands are
+					// formatted that way.
+					if (massEntry.User == this._meself.NickName && CommonHelper.GetCompare(massEntry.DateStart, DateTime.Now.ToString("yyyy-MM-dd"), 0) && CommonHelper.GetCompare(DateTime.Now.ToString("yyyy-MM-dd"), massEntry.DateEnd, 0))
 					{
 						if (CommonHelper.GetCompare(massEntry.TimeStart, DateTime.Now.ToString("HH:mm:ss"), 1) && CommonHelper.GetCompare(DateTime.Now.ToString("HH:mm:ss"), massEntry.TimeEnd, 1))
 						{
@@ -1411,7 +1400,7 @@ namespace LanteNix
 		}
 		/// <summary>
 		/// Sends one scheduled broadcast. Receivers are '|'-separated display names and the content
-		/// is split on ','. It sends to each receiver in order, sleeping TimeSpan milliseconds
+		/// is split on ','. It sends to each receiver in order, sleeping TimeSpan seconds
 		/// between receivers.
 		/// </summary>
 		private void MassSend(object obj)
@@ -1436,10 +1425,10 @@ namespace LanteNix
 				for (int i = 0; i < massUser.Length; i++)
 				{
 					List<object> list = new List<object>();
-					// RecType 0 looks receivers up in friendList and any other value in groupList,
-					// matching on ShowName. A receiver with no match leaves wXUser null; the
-					// exception ends the whole run, and the catch logs it.
-					if (massEntry.RecType == 0)
+					// MassReType "0" looks receivers up in friendList and any other value in
+					// groupList, matching on ShowName. A receiver with no match leaves wXUser null;
+					// the exception ends the whole run, and the catch logs it.
+					if (massEntry.MassReType == "0")
 					{
 						list = this.mulAccount.friendList;
 					}
@@ -1464,7 +1453,7 @@ namespace LanteNix
 							wXUser.SendMsg(wXMsg, false);
 						}
 					}
-					Thread.Sleep(int.Parse(massEntry.TimeSpan));
+					Thread.Sleep(int.Parse(massEntry.TimeSpan) * 1000);
 				}
 			}
 			catch (Exception ex)

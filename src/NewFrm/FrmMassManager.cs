@@ -49,26 +49,9 @@ namespace LanteNix.NewFrm
                 lbTaskFlg.Visible = false;
                 for (int i = 0; i < dtmessinfo.Rows.Count; i++)
                 {
-                    MassEntry massInfo = new MassEntry();
-                    // Columns are read by position, 0 to 15, so the query's column order must
-                    // match these assignments exactly; a non-numeric value in column 0 makes
-                    // int.Parse throw and stops the load.
-                    massInfo.Id = int.Parse(dtmessinfo.Rows[i][0].ToString());
-                    massInfo.User = dtmessinfo.Rows[i][1].ToString();
-                    massInfo.Timeing = dtmessinfo.Rows[i][2].ToString();
-                    massInfo.Createtime = dtmessinfo.Rows[i][3].ToString();
-                    massInfo.Massreceivers = dtmessinfo.Rows[i][4].ToString();
-                    massInfo.Masscontent = dtmessinfo.Rows[i][5].ToString();
-                    massInfo.Masstype = dtmessinfo.Rows[i][6].ToString();
-                    massInfo.Massmediaid = dtmessinfo.Rows[i][7].ToString();
-                    massInfo.MassReType = dtmessinfo.Rows[i][8].ToString();
-                    massInfo.TimeSpan = dtmessinfo.Rows[i][9].ToString();
-                    massInfo.SendFlg = dtmessinfo.Rows[i][10].ToString();
-                    massInfo.DateStart = dtmessinfo.Rows[i][11].ToString();
-                    massInfo.DateEnd = dtmessinfo.Rows[i][12].ToString();
-                    massInfo.TimeStart = dtmessinfo.Rows[i][13].ToString();
-                    massInfo.TimeEnd = dtmessinfo.Rows[i][14].ToString();
-                    massInfo.TimeWeek = dtmessinfo.Rows[i][15].ToString();
+                    // The list query holds no receivers, content or times, so each task is read
+                    // whole by its Id (column 0).
+                    MassEntry massInfo = SqliteBll.GetMassInfoById(int.Parse(dtmessinfo.Rows[i][0].ToString()));
                     // Passing -1 makes AddInfoToDgv append a new row rather than overwrite one.
                     this.AddInfoToDgv(massInfo, -1);
                 }
@@ -137,7 +120,7 @@ namespace LanteNix.NewFrm
                 }
             }
             // SendFlg on the TimeSend Tag decides, in dgvData_CellClick, whether the
-            // date/time/weekday checks run ("周") or the task sends at once ("关闭").
+            // date/time/weekday checks run (ConstantUtil.OPEN) or the task sends at once ("0").
             this.dgvData.Rows[currentIndex].Cells["TimeSend"].Tag = me.SendFlg;
             this.dgvData.Rows[currentIndex].Cells["Receiver"].Value = me.Massreceivers;
             this.dgvData.Rows[currentIndex].Cells["Receiver"].Tag = me.MassReType;
@@ -236,10 +219,10 @@ namespace LanteNix.NewFrm
                     // Operate
                     case 9:
                         {
-                            // Compares the Operate Tag's text with "关闭": a match switches the row
-                            // on and tries to start it; any other value runs the stop branch
+                            // Compares the Operate Tag's text with "0" (off): a match switches the
+                            // row on and tries to start it; any other value runs the stop branch
                             // below.
-                            if (dgvData.Rows[e.RowIndex].Cells[e.ColumnIndex].Tag.ToString() == "关闭")
+                            if (dgvData.Rows[e.RowIndex].Cells[e.ColumnIndex].Tag.ToString() == "0")
                             {
                                 this.dgvData.Rows[e.RowIndex].Cells[e.ColumnIndex].Tag = 1;
                                 this.dgvData.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = LanteNix.Properties.Resources.iconS_S_on;
@@ -262,10 +245,10 @@ namespace LanteNix.NewFrm
                                 // not executable.
                                 if (this.dgvData.Rows[e.RowIndex].Cells["TimeSend"].Tag != null)
                                 {
-                                    // "周" tasks must pass three checks before starting: today
+                                    // Timed tasks must pass three checks before starting: today
                                     // within DateStart..DateEnd, the clock within
                                     // TimeStart..TimeEnd, and today's weekday listed in TimeWeek.
-                                    if (!string.IsNullOrEmpty(this.dgvData.Rows[e.RowIndex].Cells["TimeSend"].Tag.ToString()) && this.dgvData.Rows[e.RowIndex].Cells["TimeSend"].Tag.ToString() == "周")
+                                    if (!string.IsNullOrEmpty(this.dgvData.Rows[e.RowIndex].Cells["TimeSend"].Tag.ToString()) && this.dgvData.Rows[e.RowIndex].Cells["TimeSend"].Tag.ToString() == ConstantUtil.OPEN)
                                     {
                                         me2.TimeSpan = this.dgvData.Rows[e.RowIndex].Cells["ID"].Tag.ToString();
                                         me2.SendFlg = this.dgvData.Rows[e.RowIndex].Cells["TimeSend"].Tag.ToString();
@@ -279,36 +262,36 @@ namespace LanteNix.NewFrm
                                         if (CommonHelper.GetCompare(me2.DateStart, DateTime.Now.ToString("yyyy-MM-dd"), 0) && CommonHelper.GetCompare(DateTime.Now.ToString("yyyy-MM-dd"), me2.DateEnd, 0))
                                         {
                                             // Time checks use mode 1 with the clock formatted
-                                            // "hh:mm", which is the 12-hour hour.
-                                            if (CommonHelper.GetCompare(me2.TimeStart, DateTime.Now.ToString("hh:mm"), 1) && CommonHelper.GetCompare(DateTime.Now.ToString("hh:mm"), me2.TimeEnd, 1))
+                                            // "HH:mm", as the editor's time pickers are.
+                                            if (CommonHelper.GetCompare(me2.TimeStart, DateTime.Now.ToString("HH:mm"), 1) && CommonHelper.GetCompare(DateTime.Now.ToString("HH:mm"), me2.TimeEnd, 1))
                                             {
-                                                // dayname becomes the one character the switch
+                                                // dayname becomes the ConstantUtil token the switch
                                                 // assigns to today's DayOfWeek, and the task runs
-                                                // only if TimeWeek contains that character.
+                                                // only if TimeWeek contains that token.
                                                 string dayname = string.Empty;
                                                 DayOfWeek day = DateTime.Now.DayOfWeek;
                                                 switch (day)
                                                 {
                                                     case DayOfWeek.Monday:
-                                                        dayname = "周";
+                                                        dayname = ConstantUtil.OPEN;
                                                         break;
                                                     case DayOfWeek.Tuesday:
-                                                        dayname = "一";
+                                                        dayname = ConstantUtil.CLOSE;
                                                         break;
                                                     case DayOfWeek.Wednesday:
-                                                        dayname = "二";
+                                                        dayname = ConstantUtil.MAYBE;
                                                         break;
                                                     case DayOfWeek.Thursday:
-                                                        dayname = "三";
+                                                        dayname = ConstantUtil.PLATFORM_IOS;
                                                         break;
                                                     case DayOfWeek.Friday:
-                                                        dayname = "四";
+                                                        dayname = ConstantUtil.PLATFORM_AN;
                                                         break;
                                                     case DayOfWeek.Saturday:
-                                                        dayname = "五";
+                                                        dayname = ConstantUtil.PLATFORM_WX;
                                                         break;
                                                     case DayOfWeek.Sunday:
-                                                        dayname = "六";
+                                                        dayname = ConstantUtil.PLATFORM_WB;
                                                         break;
                                                 }
                                                 // An empty TimeWeek means no weekday limit.
@@ -327,7 +310,7 @@ namespace LanteNix.NewFrm
                                                     }
                                                 }
                                             }
-                                            else if (CommonHelper.GetCompare(DateTime.Now.ToString("hh:mm"), me2.TimeStart, 1))
+                                            else if (CommonHelper.GetCompare(DateTime.Now.ToString("HH:mm"), me2.TimeStart, 1))
                                             {
                                                 // Before the start time the flag stays "周", so the
                                                 // new thread polls once a second in MassSend until
@@ -370,9 +353,9 @@ namespace LanteNix.NewFrm
                                     }
                                     else
                                     {
-                                        // A non-"周" flag of "关闭" sends at once with no window
+                                        // Any other flag of "0" sends at once with no window
                                         // checks; any other flag is refused.
-                                        if (this.dgvData.Rows[e.RowIndex].Cells["TimeSend"].Tag.ToString() == "关闭")
+                                        if (this.dgvData.Rows[e.RowIndex].Cells["TimeSend"].Tag.ToString() == "0")
                                         {
                                             me2.SendFlg = "关闭";
                                             Thread mThread2 = new Thread(new ParameterizedThreadStart(this.MassSend));
@@ -499,12 +482,12 @@ namespace LanteNix.NewFrm
                 string[] massUser = me.Massreceivers.Split('|');
                 string[] massContent = me.Masscontent.Split(',');
                 // "周" tasks block here, polling once a second, until GetCompare(TimeStart, current
-                // "hh:mm" time, 1) returns true; Abort is the only way to end this wait early.
+                // "HH:mm" time, 1) returns true; Abort is the only way to end this wait early.
                 if (me.SendFlg == "周")
                 {
                     while (true)
                     {
-                        if (!CommonHelper.GetCompare(me.TimeStart, DateTime.Now.ToString("hh:mm"), 1))
+                        if (!CommonHelper.GetCompare(me.TimeStart, DateTime.Now.ToString("HH:mm"), 1))
                         {
                             Thread.Sleep(1000);
                         }
@@ -530,9 +513,9 @@ namespace LanteNix.NewFrm
                     string wxID = CommonSysPara.dicMulName[CommonSysPara.mulCurrentName];
                     List<object> massList = new List<object>();
                     // Friend
-                    if (me.MassReType == "关闭")
+                    if (me.MassReType == "0")
                     {
-                        // A recipient type of "关闭" means friends; anything else means groups.
+                        // A recipient type of "0" means friends; anything else means groups.
                         massList = CommonSysPara.dicMulAccount[wxID].friendList;
                     }
                     else

@@ -7,7 +7,7 @@
  * rebuilds the friend grid, and the sex labels and the search button call it after changing their
  * own state. Most controls are two-state toggles whose Tag is read back as the string "0" or "1",
  * so each handler writes the image and the Tag together. Choosing an image or video records its
- * path and a content type, then opens a modal wait box.
+ * path and a content type, then opens a modal wait box that uploads it.
  */
 using Newtonsoft.Json;
 using System;
@@ -56,7 +56,7 @@ namespace LanteNix.NewFrm
             string sProvence = string.Empty;
             // The region box counts as empty while it still shows its fixed prompt text, so that
             // prompt never becomes a filter term.
-            if (txtProvence.Text != "找地区" && !string.IsNullOrEmpty(txtProvence.Text))
+            if (txtProvence.Text != "请输入您所在的省份" && !string.IsNullOrEmpty(txtProvence.Text))
             {
                 needFilter = true;
                 sProvence = txtProvence.Text.Trim();
@@ -64,7 +64,7 @@ namespace LanteNix.NewFrm
             string sTxt = string.Empty;
             // The same prompt-text test as picSearch_Click uses, so both treat an untouched search
             // box as having no term.
-            if (txtSearch.Text != "搜索微信号/备注/昵称/微信ID" && !string.IsNullOrEmpty(txtSearch.Text))
+            if (txtSearch.Text != "请输入您要查找的..." && !string.IsNullOrEmpty(txtSearch.Text))
             {
                 needFilter = true;
                 sTxt = txtSearch.Text.Trim();
@@ -505,10 +505,11 @@ namespace LanteNix.NewFrm
                 return;
             }
             // The message is placed in the shared CommonSysPara.strWait just before the modal wait
-            // box is opened over this form.
+            // box is opened over this form, which uploads the file and keeps its media id.
             CommonSysPara.strWait = "正在上传素材...";
             new FrmWaittingBoxtingBox(delegate
             {
+                mediaID = CommonHelper.GetMediaID(userName, type, mediaType, filePath);
             }).ShowDialog(this);
         }
 
@@ -597,13 +598,13 @@ namespace LanteNix.NewFrm
         /// </summary>
         private void picSearch_Click(object sender, EventArgs e)
         {
-            if (txtSearch.Text != "搜索微信号/备注/昵称/微信ID" && !string.IsNullOrEmpty(txtSearch.Text))
+            if (txtSearch.Text != "请输入您要查找的..." && !string.IsNullOrEmpty(txtSearch.Text))
             {
                 FrmOperateMass.fnMod fn_module = new FrmOperateMass.fnMod();
                 fn_module.txt = txtSearch.Text.Trim();
-                // lbRange may carry leading spaces, so TrimStart is applied before comparing it
-                // with btnSelectFri.Text to tell which range is active.
-                if (lbRange.Text.TrimStart() == btnSelectFri.Text)
+                // The friend list is searched unless lbRange holds the group button's text; it
+                // starts as "指定" while the friend list is shown.
+                if (lbRange.Text != btnSelectGrou.Text)
                 {
                     #region 好友
                     FilterData();
@@ -645,7 +646,7 @@ namespace LanteNix.NewFrm
                 // With no term, a list is reloaded only when its grid shows fewer rows than the
                 // account holds, meaning an earlier search narrowed it. Otherwise the grid is left
                 // as it is.
-                if (lbRange.Text.TrimStart() == btnSelectFri.Text)
+                if (lbRange.Text != btnSelectGrou.Text)
                 {
                     #region 好友
                     if (dgvData.Rows.Count < CommonSysPara.dicMulAccount[userName].friendList.Count)

@@ -223,7 +223,7 @@ namespace LanteNix.NewFrm
         {
             // The second test rejects the placeholder prompt text, so an untouched box counts as
             // empty.
-            if (string.IsNullOrEmpty(txtContent.Text) || txtContent.Text == "请输入群发内容")
+            if (string.IsNullOrEmpty(txtContent.Text) || txtContent.Text == "请输入您要发送的内容 。。。")
             {
                 CommonHelper.ShowWarnInfo("请输入群发内容");
             }
@@ -282,9 +282,10 @@ namespace LanteNix.NewFrm
 
                     #region
 
-                    // Days are encoded as Monday 1 through Saturday 6 and Sunday 0, and Sunday is
-                    // appended last. For example, Monday, Wednesday and Sunday give "1|3|0" after
-                    // the trailing bar is trimmed. With no day ticked the result is empty.
+                    // Days are encoded as Monday 1 through Sunday 7, the weekday tokens of
+                    // ConstantUtil that the senders match. For example, Monday, Wednesday and
+                    // Sunday give "1|3|7" after the trailing bar is trimmed. With no day ticked the
+                    // result is empty.
                     string ttw = "";
                     if (picMonday.Tag.ToString() == "1")
                     {
@@ -312,7 +313,7 @@ namespace LanteNix.NewFrm
                     }
                     if (picSunday.Tag.ToString() == "1")
                     {
-                        ttw += "0|";
+                        ttw += "7|";
                     }
                     ttw = ttw.TrimEnd('|');
                     msEntry.TimeWeek = ttw;
@@ -327,10 +328,10 @@ namespace LanteNix.NewFrm
                 }
                 //接收人
                 string str = string.Empty;
-                // The label text, with leading spaces trimmed, picks the recipient mode: contacts
-                // here, groups in the block below. If neither text matches, str stays empty and
-                // RecType is not set.
-                if (lbRange.Text.TrimStart() == "添加常用联系人")
+                // The label text picks the recipient mode: groups once it holds the group
+                // button's text (block below), contacts otherwise, as on the friend list the
+                // dialog opens with.
+                if (lbRange.Text != btnSelectGrou.Text)
                 {
                     if (!(selectFris.Count > 0))
                     {
@@ -365,7 +366,7 @@ namespace LanteNix.NewFrm
                     }
                 }
 
-                if (lbRange.Text.TrimStart() == "设置群发对象")
+                if (lbRange.Text == btnSelectGrou.Text)
                 {
                     if (!(selectGrous.Count > 0))
                     {
@@ -406,8 +407,9 @@ namespace LanteNix.NewFrm
                 msEntry.TimeSpan = txtSendSpan.Text.Trim();
 
                 // The stored content is prefixed by content type. Type 0 keeps the plain text,
-                // type 1 gets the picture label, and any other value gets the file label. This
-                // replaces the value assigned to Masscontent above.
+                // type 1 gets the picture marker and any other value the video marker, each
+                // followed by the comma the senders split on. This replaces the value assigned to
+                // Masscontent above.
                 string mset = string.Empty;
                 if (contentType == 0)
                 {
@@ -415,11 +417,11 @@ namespace LanteNix.NewFrm
                 }
                 else if (contentType == 1)
                 {
-                    mset = "图片 " + txtContent.Text.Trim();
+                    mset = "[图片]," + txtContent.Text.Trim();
                 }
                 else
                 {
-                    mset = "文件 " + txtContent.Text.Trim();
+                    mset = "[视频]," + txtContent.Text.Trim();
                 }
                 msEntry.Masscontent = mset;
                 msEntry.User = CommonSysPara.mulCurrentName;

@@ -189,7 +189,7 @@ namespace LanteNix.NewFrm
 			this.txtSearch.Size = new System.Drawing.Size(116, 16);
 			this.txtSearch.TabIndex = 84;
 			this.txtSearch.TabStop = false;
-			this.txtSearch.Text = "请输入联系人昵称、备注";
+			this.txtSearch.Text = "请输入您要查找的...";
 			this.txtSearch.Click += new System.EventHandler(this.panelSearch_Click);
 			this.txtSearch.TextChanged += new System.EventHandler(this.picSearch_Click);
 			this.txtSearch.Leave += new System.EventHandler(this.panelSearch_Leave);
@@ -311,7 +311,7 @@ namespace LanteNix.NewFrm
 			this.picPhoto.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
 			this.picPhoto.TabIndex = 59;
 			this.picPhoto.TabStop = false;
-			this.picPhoto.Tag = "1";
+			this.picPhoto.Tag = "0";
 			this.picPhoto.Click += new System.EventHandler(this.picPhoto_Click);
 			this.picPhoto.MouseEnter += new System.EventHandler(this.picEmotion_MouseEnter);
 			this.picPhoto.MouseLeave += new System.EventHandler(this.picEmotion_MouseLeave);
@@ -323,7 +323,7 @@ namespace LanteNix.NewFrm
 			this.picVideo.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
 			this.picVideo.TabIndex = 58;
 			this.picVideo.TabStop = false;
-			this.picVideo.Tag = "3";
+			this.picVideo.Tag = "1";
 			this.picVideo.Click += new System.EventHandler(this.picPhoto_Click);
 			this.picVideo.MouseEnter += new System.EventHandler(this.picEmotion_MouseEnter);
 			this.picVideo.MouseLeave += new System.EventHandler(this.picEmotion_MouseLeave);
@@ -360,7 +360,7 @@ namespace LanteNix.NewFrm
 			this.txtContent.Size = new System.Drawing.Size(382, 207);
 			this.txtContent.TabIndex = 154;
 			this.txtContent.TabStop = false;
-			this.txtContent.Text = "说点什么...";
+			this.txtContent.Text = "请输入您要发送的内容 。。。";
 			this.txtContent.Click += new System.EventHandler(this.txtContent_Click);
 			this.txtContent.Leave += new System.EventHandler(this.txtContent_Leave);
 			this.label1.AutoSize = true;
@@ -380,7 +380,7 @@ namespace LanteNix.NewFrm
 			this.picTimeFlg.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
 			this.picTimeFlg.TabIndex = 98;
 			this.picTimeFlg.TabStop = false;
-			this.picTimeFlg.Tag = "1";
+			this.picTimeFlg.Tag = "0";
 			this.picTimeFlg.Click += new System.EventHandler(this.picTimeFlg_Click);
 			this.dtpDate.CalendarFont = new System.Drawing.Font("微软雅黑", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
 			this.dtpDate.CustomFormat = "yyyy-MM-dd";
@@ -458,7 +458,7 @@ namespace LanteNix.NewFrm
 			this.picSelects.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
 			this.picSelects.TabIndex = 8;
 			this.picSelects.TabStop = false;
-			this.picSelects.Tag = "1";
+			this.picSelects.Tag = "0";
 			this.picSelects.Click += new System.EventHandler(this.picSelects_Click);
 			this.lbRange.AutoSize = true;
 			this.lbRange.Font = new System.Drawing.Font("微软雅黑", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
@@ -549,7 +549,7 @@ namespace LanteNix.NewFrm
 			this.txtProvence.Size = new System.Drawing.Size(104, 16);
 			this.txtProvence.TabIndex = 86;
 			this.txtProvence.TabStop = false;
-			this.txtProvence.Text = "请输入地区";
+			this.txtProvence.Text = "请输入您所在的省份";
 			this.txtProvence.Click += new System.EventHandler(this.panelProvence_Click);
 			this.txtProvence.TextChanged += new System.EventHandler(this.txtProvence_TextChanged);
 			this.txtProvence.Leave += new System.EventHandler(this.panelProvence_Leave);
@@ -608,7 +608,7 @@ namespace LanteNix.NewFrm
 			this.lbMale.Name = "lbMale";
 			this.lbMale.Size = new System.Drawing.Size(20, 17);
 			this.lbMale.TabIndex = 70;
-			this.lbMale.Tag = "1";
+			this.lbMale.Tag = "0";
 			this.lbMale.Text = "♂";
 			this.lbMale.Click += new System.EventHandler(this.lbMale_Click);
 			this.lbFerMale.AutoSize = true;
@@ -620,7 +620,7 @@ namespace LanteNix.NewFrm
 			this.lbFerMale.Name = "lbFerMale";
 			this.lbFerMale.Size = new System.Drawing.Size(20, 17);
 			this.lbFerMale.TabIndex = 69;
-			this.lbFerMale.Tag = "1";
+			this.lbFerMale.Tag = "0";
 			this.lbFerMale.Text = "♀";
 			this.lbFerMale.Click += new System.EventHandler(this.lbFerMale_Click);
 			this.lbNoSex.AutoSize = true;
@@ -633,7 +633,7 @@ namespace LanteNix.NewFrm
 			this.lbNoSex.Name = "lbNoSex";
 			this.lbNoSex.Size = new System.Drawing.Size(20, 17);
 			this.lbNoSex.TabIndex = 217;
-			this.lbNoSex.Tag = "3";
+			this.lbNoSex.Tag = "1";
 			this.lbNoSex.Text = "⊙";
 			this.lbNoSex.Click += new System.EventHandler(this.lbNoSex_Click);
 			this.lbNoFriDataFlg.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
@@ -653,7 +653,7 @@ namespace LanteNix.NewFrm
 			this.picSelectMode.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
 			this.picSelectMode.TabIndex = 199;
 			this.picSelectMode.TabStop = false;
-			this.picSelectMode.Tag = "1";
+			this.picSelectMode.Tag = "0";
 			this.picSelectMode.Click += new System.EventHandler(this.picSelectMode_Click);
 			this.dgvData.AllowUserToAddRows = false;
 			this.dgvData.AllowUserToDeleteRows = false;
@@ -793,7 +793,7 @@ namespace LanteNix.NewFrm
 			this.picSN.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
 			this.picSN.TabIndex = 105;
 			this.picSN.TabStop = false;
-			this.picSN.Tag = "1";
+			this.picSN.Tag = "0";
 			this.picSN.Click += new System.EventHandler(this.picSN_Click);
 			this.label20.AutoSize = true;
 			this.label20.Font = new System.Drawing.Font("微软雅黑", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
@@ -839,7 +839,7 @@ namespace LanteNix.NewFrm
 			this.picSA.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
 			this.picSA.TabIndex = 95;
 			this.picSA.TabStop = false;
-			this.picSA.Tag = "1";
+			this.picSA.Tag = "0";
 			this.picSA.Click += new System.EventHandler(this.picSA_Click);
 			this.label13.AutoSize = true;
 			this.label13.Font = new System.Drawing.Font("微软雅黑", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
@@ -874,7 +874,7 @@ namespace LanteNix.NewFrm
 			this.picGroupSelectMode.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
 			this.picGroupSelectMode.TabIndex = 201;
 			this.picGroupSelectMode.TabStop = false;
-			this.picGroupSelectMode.Tag = "1";
+			this.picGroupSelectMode.Tag = "0";
 			this.picGroupSelectMode.Click += new System.EventHandler(this.picGroupSelectMode_Click);
 			this.dgvGroupData.AllowUserToAddRows = false;
 			this.dgvGroupData.AllowUserToDeleteRows = false;
@@ -1315,7 +1315,7 @@ namespace LanteNix.NewFrm
 			this.picEveday.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
 			this.picEveday.TabIndex = 219;
 			this.picEveday.TabStop = false;
-			this.picEveday.Tag = "1";
+			this.picEveday.Tag = "0";
 			this.picEveday.Click += new System.EventHandler(this.picEveday_Click);
 			this.label11.AutoSize = true;
 			this.label11.Font = new System.Drawing.Font("微软雅黑", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
@@ -1333,7 +1333,7 @@ namespace LanteNix.NewFrm
 			this.picSunday.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
 			this.picSunday.TabIndex = 217;
 			this.picSunday.TabStop = false;
-			this.picSunday.Tag = "1";
+			this.picSunday.Tag = "0";
 			this.picSunday.Click += new System.EventHandler(this.picSunday_Click);
 			this.label10.AutoSize = true;
 			this.label10.Font = new System.Drawing.Font("微软雅黑", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
@@ -1351,7 +1351,7 @@ namespace LanteNix.NewFrm
 			this.picSatday.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
 			this.picSatday.TabIndex = 215;
 			this.picSatday.TabStop = false;
-			this.picSatday.Tag = "1";
+			this.picSatday.Tag = "0";
 			this.picSatday.Click += new System.EventHandler(this.picSatday_Click);
 			this.label9.AutoSize = true;
 			this.label9.Font = new System.Drawing.Font("微软雅黑", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
@@ -1369,7 +1369,7 @@ namespace LanteNix.NewFrm
 			this.picFriday.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
 			this.picFriday.TabIndex = 213;
 			this.picFriday.TabStop = false;
-			this.picFriday.Tag = "1";
+			this.picFriday.Tag = "0";
 			this.picFriday.Click += new System.EventHandler(this.picFriday_Click);
 			this.label8.AutoSize = true;
 			this.label8.Font = new System.Drawing.Font("微软雅黑", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
@@ -1387,7 +1387,7 @@ namespace LanteNix.NewFrm
 			this.picThrsday.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
 			this.picThrsday.TabIndex = 211;
 			this.picThrsday.TabStop = false;
-			this.picThrsday.Tag = "1";
+			this.picThrsday.Tag = "0";
 			this.picThrsday.Click += new System.EventHandler(this.picThrsday_Click);
 			this.label7.AutoSize = true;
 			this.label7.Font = new System.Drawing.Font("微软雅黑", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
@@ -1405,7 +1405,7 @@ namespace LanteNix.NewFrm
 			this.picWensday.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
 			this.picWensday.TabIndex = 209;
 			this.picWensday.TabStop = false;
-			this.picWensday.Tag = "1";
+			this.picWensday.Tag = "0";
 			this.picWensday.Click += new System.EventHandler(this.picWensday_Click);
 			this.label6.AutoSize = true;
 			this.label6.Font = new System.Drawing.Font("微软雅黑", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
@@ -1423,7 +1423,7 @@ namespace LanteNix.NewFrm
 			this.picTueaday.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
 			this.picTueaday.TabIndex = 207;
 			this.picTueaday.TabStop = false;
-			this.picTueaday.Tag = "1";
+			this.picTueaday.Tag = "0";
 			this.picTueaday.Click += new System.EventHandler(this.picTueaday_Click);
 			this.label5.AutoSize = true;
 			this.label5.Font = new System.Drawing.Font("微软雅黑", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 134);
@@ -1441,7 +1441,7 @@ namespace LanteNix.NewFrm
 			this.picMonday.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
 			this.picMonday.TabIndex = 0;
 			this.picMonday.TabStop = false;
-			this.picMonday.Tag = "1";
+			this.picMonday.Tag = "0";
 			this.picMonday.Click += new System.EventHandler(this.picMonday_Click);
 			this.panel4.BackColor = System.Drawing.Color.FromArgb(246, 248, 249);
 			this.panel4.Controls.Add(this.herLine7);

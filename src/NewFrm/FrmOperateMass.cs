@@ -39,8 +39,8 @@ namespace LanteNix.NewFrm
         public event DelMass EventMass;
         string type = string.Empty;
         /// <summary>
-        /// Set in edit mode from the saved content marker: 1 when the content contains "图片:", 2
-        /// when it contains "视频:", otherwise left at 0.
+        /// Set in edit mode from the saved content marker: 1 when the content contains "[图片],",
+        /// 2 when it contains "[视频],", otherwise left at 0.
         /// </summary>
         int contentType;
         string filePath = string.Empty;
@@ -315,15 +315,15 @@ namespace LanteNix.NewFrm
                 // Example: Massreceivers "Tom|Work" gives editUser ["Tom","Work"]. A friend or
                 // group whose ShowName is in this list starts checked.
                 editUser.AddRange(msEntry.Massreceivers.Split('|'));
-                // For a picture or video entry, the media id is kept and the first five characters
-                // of the content are dropped before the text is shown.
-                if (msEntry.Masscontent.Contains("图片:"))
+                // For a picture or video entry, the media id is kept and the five-character marker
+                // ("[图片]," or "[视频],") is dropped before the text is shown.
+                if (msEntry.Masscontent.Contains("[图片],"))
                 {
                     contentType = 1;
                     mediaID = msEntry.Massmediaid;
                     msEntry.Masscontent = msEntry.Masscontent.Substring(5);
                 }
-                else if(msEntry.Masscontent.Contains("视频:"))
+                else if(msEntry.Masscontent.Contains("[视频],"))
                 {
                     contentType = 2;
                     mediaID = msEntry.Massmediaid;
@@ -367,27 +367,27 @@ namespace LanteNix.NewFrm
                                     picMonday.Tag = 1;
                                     picMonday.Image = Properties.Resources.chk_selected;
                                     break;
-                                case "星期二":
+                                case "2":
                                     picTueaday.Tag = 1;
                                     picTueaday.Image = Properties.Resources.chk_selected;
                                     break;
-                                case "星期三":
+                                case "3":
                                     picWensday.Tag = 1;
                                     picWensday.Image = Properties.Resources.chk_selected;
                                     break;
-                                case "星期四":
+                                case "4":
                                     picThrsday.Tag = 1;
                                     picThrsday.Image = Properties.Resources.chk_selected;
                                     break;
-                                case "星期五":
+                                case "5":
                                     picFriday.Tag = 1;
                                     picFriday.Image = Properties.Resources.chk_selected;
                                     break;
-                                case "星期六":
+                                case "6":
                                     picSatday.Tag = 1;
                                     picSatday.Image = Properties.Resources.chk_selected;
                                     break;
-                                case "星期天":
+                                case "7":
                                     picSunday.Tag = 1;
                                     picSunday.Image = Properties.Resources.chk_selected;
                                     break;
@@ -529,8 +529,8 @@ namespace LanteNix.NewFrm
 
         /// <summary>
         /// Builds the emoticon panel as 32-pixel picture boxes placed by grid position. Example:
-        /// outer 2, inner 3 gives number 23, loads emotion\23.gif, sits at top 64 and left 96, and
-        /// clicking it appends "[23]" to txtContent.
+        /// outer 2, inner 3 gives number 23, loads emotion/23.gif, sits at top 64 and left 96, and
+        /// clicking it inserts emoji 23 at the caret of txtContent.
         /// </summary>
         private void LoadingEmotion()
         {
@@ -542,17 +542,19 @@ namespace LanteNix.NewFrm
                     int temp = outer * 10 + inner;
                     emotionPic[outer, inner] = new PictureBox();
                     emotionPic[outer, inner].Height = emotionPic[outer, inner].Width = 32;
-                    // Loads from a path relative to the working directory; a missing file makes
-                    // Image.FromFile throw.
-                    emotionPic[outer, inner].Image = Image.FromFile("emotion\\" + temp + ".gif");
+                    // Loads from a path relative to the working directory, with the separator both
+                    // Windows and Mono read; a missing file makes Image.FromFile throw.
+                    emotionPic[outer, inner].Image = Image.FromFile("emotion/" + temp + ".gif");
                     emotionPic[outer, inner].Top = outer * 32;
                     emotionPic[outer, inner].Left = inner * 32;
                     emotionPic[outer, inner].Tag = "[" + temp + "]";
-                    // Copied into a local per iteration so each click delegate captures its own
-                    // number, not a shared loop variable.
-                    string emjoy = temp.ToString();
+                    // Each picture gets its own bi holding its number, so its click inserts that
+                    // emoji at the caret (bi.jy).
+                    bi pick = new bi();
+                    pick.emjoy = temp.ToString();
+                    pick.jx = this;
                     emotionPic[outer, inner].Parent = panEmo;
-                    emotionPic[outer, inner].Click += delegate { txtContent.Text += "[" + emjoy + "]"; };
+                    emotionPic[outer, inner].Click += new EventHandler(pick.jy);
                     panEmo.Controls.Add(emotionPic[outer, inner]);
                 }
             }

@@ -497,12 +497,13 @@ namespace WeChat.NET.BLL
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static DataTable GetTimeMassInfo()
         {
-            // Selects rows whose send_flg is the enabled-state text and whose mass_re_type is
-            // anything other than the one-time type, so one-time messages never appear here
-            // whatever their flag says. Both checks are exact text comparisons, so the strings
-            // saved through InsertMassInfo must match them character for character.
+            // Selects rows whose send_flg is the timed flag (ConstantUtil.OPEN, as FrmOperateMass
+            // saves a schedule) and whose mass_re_type is anything other than the one-time type,
+            // so one-time messages never appear here whatever their flag says. Both checks are
+            // exact text comparisons, so the strings saved through InsertMassInfo must match them
+            // character for character.
             SQLiteParameter[] pramary ={ 
-                          new SQLiteParameter("@sendflg","开启状态")//balabala这是群发发送状态，自动发送
+                          new SQLiteParameter("@sendflg",ConstantUtil.OPEN)//balabala这是群发发送状态，自动发送
                                       };
             SQLliteHelper sqlHelper = new SQLliteHelper();
             DataTableCollection tables = sqlHelper.GetTableText
