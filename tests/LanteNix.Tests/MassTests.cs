@@ -29,6 +29,11 @@ namespace LanteNix.Tests
     {
         private readonly MainWindow main = new MainWindow();
 
+        /// <summary>
+        /// Answers every warning the program shows meanwhile and keeps its text.
+        /// </summary>
+        private readonly Dialogs dialogs = new Dialogs("OK");
+
         public MassTests()
         {
             SqliteBll.DeleteAllMassInfo();
@@ -36,6 +41,7 @@ namespace LanteNix.Tests
 
         public void Dispose()
         {
+            this.dialogs.Dispose();
             this.main.Dispose();
         }
 
@@ -99,47 +105,36 @@ namespace LanteNix.Tests
             ListBox log = (ListBox)MainWindow.Find(manager, "listSendInfo");
             Assert.Equal(2, log.Items.Cast<string>().Count(l => l.EndsWith("：[图片]")));
 
+            string mediaId = SqliteBll.GetMassInfoById((int)grid.Rows[pictureRow].Tag).Massmediaid;
+            Assert.NotEmpty(mediaId);
+            this.InEditor(() => CellClick(grid, 6, pictureRow), editor => MainWindow.Click(MainWindow.Find(editor, "btnSave")));
+            MassEntry edited = SqliteBll.GetMassInfoById((int)grid.Rows[pictureRow].Tag);
+            Assert.Equal(new[] { "[图片]," + picture, mediaId }, new[] { edited.Masscontent, edited.Massmediaid });
+
             CellClick(grid, 8, textRow);
             Assert.Equal(new[] { "周末爬山群|读书会" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Receiver"].Value));
             Assert.Equal(1, SqliteBll.GetMassInfo("张晓明").Rows.Count);
             MainWindow.Click(MainWindow.Find(manager, "btnClear"));
             Assert.Empty(log.Items);
+            Assert.Empty(this.dialogs.Texts);
         }
 
         [Fact]
         public void AStoredScheduleIsSentAtItsTimeByItsOwnAccountOnly()
         {
             PagePlayer zhang = this.main.AddAccount("ticket-zhang", 2);
-            FrmMassManager manager = this.OpenManager();
             // A minute ahead, with time enough to log in again before that minute starts.
             DateTime start = DateTime.Now.AddMinutes(DateTime.Now.Second < 40 ? 1 : 2);
-            foreach (string range in new[] { "btnSelectFri", "btnSelectGrou" })
-            {
-                this.InEditor(() => MainWindow.Click(MainWindow.Find(manager, "btnNewMass")), editor =>
-                {
-                    MainWindow.Click(MainWindow.Find(editor, "picSelects"));
-                    MainWindow.Click(MainWindow.Find(editor, range));
-                    if (range == "btnSelectFri")
-                    {
-                        this.Tick(editor, "dgvData", zhang, "小红");
-                        this.Tick(editor, "dgvData", zhang, "赵大海");
-                    }
-                    else
-                    {
-                        this.Tick(editor, "dgvGroupData", zhang, "周末爬山群");
-                    }
-                    this.Type(editor, "txtContent", "定时" + range);
-                    this.Type(editor, "txtSendSpan", "1");
-                    MainWindow.Click(MainWindow.Find(editor, "picTimeFlg"));
-                    ((DateTimePicker)MainWindow.Find(editor, "dtTimeStart")).Value = start;
-                    ((DateTimePicker)MainWindow.Find(editor, "dtTimeEnd")).Value = start.AddMinutes(30);
-                    MainWindow.Click(MainWindow.Find(editor, "picEveday"));
-                    MainWindow.Click(MainWindow.Find(editor, "btnSave"));
-                });
-            }
+            start = start.Date.AddHours(start.Hour).AddMinutes(start.Minute);
+            FrmMassManager manager = this.OpenManager();
+            this.SaveSchedule(manager, zhang, "btnSelectFri", "小红|赵大海", "定时好友", start);
+            this.SaveSchedule(manager, zhang, "btnSelectGrou", "周末爬山群", "定时群", start);
+            // Closing the program clears the schedules that have ended; these end tomorrow.
+            SqliteBll.DeleteMassInfoByID();
             Assert.Equal(2, SqliteBll.GetTimeMassInfo().Rows.Count);
 
-            // The next session: the stored schedules are picked up when the accounts load.
+            // The next session: the stored schedules are picked up when the accounts load; one
+            // saved in this session is sent by the manager's switch.
             this.main.Dispose();
             using (MainWindow next = new MainWindow())
             {
@@ -148,27 +143,36 @@ namespace LanteNix.Tests
                 li.Sync();
                 zhao.Sync();
                 zhang = next.AddAccount("ticket-zhang", 2);
-                Assert.True(DateTime.Now < start.Date.AddHours(start.Hour).AddMinutes(start.Minute));
+                MainWindow.Click(next.Find("btnMassSend"));
+                manager = next.Find("panelMain").Controls.OfType<FrmMassManager>().Single();
+                this.SaveSchedule(manager, zhang, "btnSelectGrou", "读书会", "定时开关", start);
+                DataGridView grid = (DataGridView)MainWindow.Find(manager, "dgvData");
+                CellClick(grid, 9, 2);
+                Assert.Equal("运行中", grid.Rows[2].Cells["Status"].Value);
+                Assert.True(DateTime.Now < start);
                 Assert.Empty(li.Sync()["AddMsgList"]);
 
                 List<JToken> toLi = new List<JToken>(), toZhao = new List<JToken>();
-                Func<bool> done = () =>
-                {
-                    toLi.AddRange(li.Sync()["AddMsgList"]);
-                    toZhao.AddRange(zhao.Sync()["AddMsgList"]);
-                    return toLi.Count >= 2 && toZhao.Count >= 2;
-                };
-                DateTime end = DateTime.Now.AddSeconds(150);
-                while (!done() && DateTime.Now < end)
+                DateTime end = start.AddSeconds(30);
+                while (!(toLi.Count >= 3 && toZhao.Count >= 2) && DateTime.Now < end)
                 {
                     Application.DoEvents();
                     Thread.Sleep(500);
+                    toLi.AddRange(li.Sync()["AddMsgList"]);
+                    toZhao.AddRange(zhao.Sync()["AddMsgList"]);
                 }
-                Assert.Equal(new[] { zhang.UserName + ":<br/>定时btnSelectGrou", "定时btnSelectFri" }, toLi.Select(m => (string)m["Content"]).OrderBy(c => c, StringComparer.Ordinal));
-                Assert.Equal(new[] { zhang.UserName + ":<br/>定时btnSelectGrou", "定时btnSelectFri" }, toZhao.Select(m => (string)m["Content"]).OrderBy(c => c, StringComparer.Ordinal));
+                Assert.True(DateTime.Now >= start);
+                string me = zhang.UserName + ":<br/>";
+                Assert.Equal(new[] { me + "定时开关", me + "定时群", "定时好友" }, toLi.Select(m => (string)m["Content"]).OrderBy(c => c, StringComparer.Ordinal));
+                Assert.Equal(new[] { me + "定时群", "定时好友" }, toZhao.Select(m => (string)m["Content"]).OrderBy(c => c, StringComparer.Ordinal));
+                // The interval is in seconds: 赵大海 has his a second after 小红.
+                Func<List<JToken>, long> friendSent = got => (long)got.Single(m => (string)m["Content"] == "定时好友")["CreateTime"];
+                Assert.True(friendSent(toZhao) - friendSent(toLi) >= 1);
+                PagePlayer.WaitFor(() => (string)grid.Rows[2].Cells["Status"].Value == "未执行");
                 Thread.Sleep(1500);
                 Assert.Empty(zhao.Sync()["AddMsgList"]);
             }
+            Assert.Empty(this.dialogs.Texts);
         }
 
         [Fact]
@@ -176,45 +180,42 @@ namespace LanteNix.Tests
         {
             PagePlayer zhang = this.main.AddAccount("ticket-zhang", 2);
             FrmMassManager manager = this.OpenManager();
-            using (Dialogs dialogs = new Dialogs("OK"))
+            List<string> times = new List<string>();
+            this.InEditor(() => MainWindow.Click(MainWindow.Find(manager, "btnNewMass")), editor =>
             {
-                List<string> times = new List<string>();
-                this.InEditor(() => MainWindow.Click(MainWindow.Find(manager, "btnNewMass")), editor =>
-                {
-                    Control save = MainWindow.Find(editor, "btnSave");
-                    Control time = MainWindow.Find(editor, "lbTime");
-                    MainWindow.Click(save);
-                    this.Type(editor, "txtContent", "你好");
-                    MainWindow.Click(save);
-                    this.Type(editor, "txtSendSpan", "0");
-                    MainWindow.Click(save);
-                    this.Tick(editor, "dgvData", zhang, "小红");
-                    this.Tick(editor, "dgvData", zhang, "赵大海");
-                    MainWindow.Click(save);
-                    MainWindow.Click(MainWindow.Find(editor, "picSelects"));
-                    MainWindow.Click(MainWindow.Find(editor, "btnSelectGrou"));
-                    MainWindow.Click(save);
+                Control save = MainWindow.Find(editor, "btnSave");
+                Control time = MainWindow.Find(editor, "lbTime");
+                MainWindow.Click(save);
+                this.Type(editor, "txtContent", "你好");
+                MainWindow.Click(save);
+                this.Type(editor, "txtSendSpan", "0");
+                MainWindow.Click(save);
+                this.Tick(editor, "dgvData", zhang, "小红");
+                this.Tick(editor, "dgvData", zhang, "赵大海");
+                MainWindow.Click(save);
+                MainWindow.Click(MainWindow.Find(editor, "picSelects"));
+                MainWindow.Click(MainWindow.Find(editor, "btnSelectGrou"));
+                MainWindow.Click(save);
 
-                    MainWindow.Click(MainWindow.Find(editor, "picTimeFlg"));
-                    DateTimePicker dateStart = (DateTimePicker)MainWindow.Find(editor, "dtDateStart"), dateEnd = (DateTimePicker)MainWindow.Find(editor, "dtDateEnd");
-                    DateTimePicker timeStart = (DateTimePicker)MainWindow.Find(editor, "dtTimeStart"), timeEnd = (DateTimePicker)MainWindow.Find(editor, "dtTimeEnd");
-                    dateEnd.Value = DateTime.Today.AddDays(-1);
-                    MainWindow.Click(save);
-                    times.Add(time.Visible ? time.Text : null);
-                    dateEnd.Value = DateTime.Today.AddDays(1);
-                    timeStart.Value = DateTime.Today.AddHours(10);
-                    timeEnd.Value = DateTime.Today.AddHours(9);
-                    MainWindow.Click(save);
-                    times.Add(time.Visible ? time.Text : null);
-                    dateStart.Value = DateTime.Today.AddDays(-2);
-                    dateEnd.Value = DateTime.Today.AddDays(-1);
-                    timeEnd.Value = DateTime.Today.AddHours(11);
-                    MainWindow.Click(save);
-                    times.Add(time.Visible ? time.Text : null);
-                });
-                Assert.Equal(new[] { "请输入群发内容", "请输入消息间隔", "请选择群发对象.", "群发人数多时，消息间隔应不小于1.", "请选择群发人员." }, dialogs.Texts);
-                Assert.Equal(new[] { "未选择日期范围.", "未选择时间范围.", "结束日期应大于或等于当前日期." }, times);
-            }
+                MainWindow.Click(MainWindow.Find(editor, "picTimeFlg"));
+                DateTimePicker dateStart = (DateTimePicker)MainWindow.Find(editor, "dtDateStart"), dateEnd = (DateTimePicker)MainWindow.Find(editor, "dtDateEnd");
+                DateTimePicker timeStart = (DateTimePicker)MainWindow.Find(editor, "dtTimeStart"), timeEnd = (DateTimePicker)MainWindow.Find(editor, "dtTimeEnd");
+                dateEnd.Value = DateTime.Today.AddDays(-1);
+                MainWindow.Click(save);
+                times.Add(time.Visible ? time.Text : null);
+                dateEnd.Value = DateTime.Today.AddDays(1);
+                timeStart.Value = DateTime.Today.AddHours(10);
+                timeEnd.Value = DateTime.Today.AddHours(9);
+                MainWindow.Click(save);
+                times.Add(time.Visible ? time.Text : null);
+                dateStart.Value = DateTime.Today.AddDays(-2);
+                dateEnd.Value = DateTime.Today.AddDays(-1);
+                timeEnd.Value = DateTime.Today.AddHours(11);
+                MainWindow.Click(save);
+                times.Add(time.Visible ? time.Text : null);
+            });
+            Assert.Equal(new[] { "请输入群发内容", "请输入消息间隔", "请选择群发对象.", "群发人数多时，消息间隔应不小于1.", "请选择群发人员." }, this.dialogs.Texts);
+            Assert.Equal(new[] { "未选择日期范围.", "未选择时间范围.", "结束日期应大于或等于当前日期." }, times);
             Assert.Equal(0, SqliteBll.GetMassInfo("张晓明").Rows.Count);
         }
 
@@ -228,36 +229,44 @@ namespace LanteNix.Tests
             {
                 DataGridView friends = (DataGridView)MainWindow.Find(editor, "dgvData");
                 Func<string[]> names = () => friends.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["NickName"].Value).ToArray();
-                MainWindow.Click(MainWindow.Find(editor, "lbMale"));
-                shown.Add(names());
-                MainWindow.Click(MainWindow.Find(editor, "lbFerMale"));
-                shown.Add(names());
-                MainWindow.Click(MainWindow.Find(editor, "lbNoSex"));
-                shown.Add(names());
-                this.Type(editor, "txtProvence", "浙江");
-                shown.Add(names());
-                this.Type(editor, "txtProvence", string.Empty);
+                Func<string[]> ticked = () => friends.Rows.Cast<DataGridViewRow>().Where(r => r.Cells[0].Tag.ToString() == "1").Select(r => (string)r.Cells["NickName"].Value).ToArray();
                 this.Type(editor, "txtSearch", "王");
                 shown.Add(names());
                 this.Type(editor, "txtSearch", string.Empty);
-                MainWindow.Click(MainWindow.Find(editor, "picSA"));
-                shown.Add(friends.Rows.Cast<DataGridViewRow>().Where(r => r.Cells[0].Tag.ToString() == "1").Select(r => (string)r.Cells["NickName"].Value).ToArray());
+                MainWindow.Click(MainWindow.Find(editor, "lbFerMale"));
+                shown.Add(names());
+                MainWindow.Click(MainWindow.Find(editor, "lbMale"));
+                shown.Add(names());
+                MainWindow.Click(MainWindow.Find(editor, "lbNoSex"));
+                shown.Add(names());
                 MainWindow.Click(MainWindow.Find(editor, "picSN"));
-                shown.Add(friends.Rows.Cast<DataGridViewRow>().Where(r => r.Cells[0].Tag.ToString() == "1").Select(r => (string)r.Cells["NickName"].Value).ToArray());
+                Assert.Equal("1", MainWindow.Find(editor, "picSN").Tag.ToString());
+                shown.Add(ticked());
+                MainWindow.Click(MainWindow.Find(editor, "picSA"));
+                MainWindow.Click(MainWindow.Find(editor, "picSA"));
+                shown.Add(ticked());
 
                 MainWindow.Click(MainWindow.Find(editor, "picSelects"));
+                Assert.True(MainWindow.Find(editor, "panelRange").Visible);
                 MainWindow.Click(MainWindow.Find(editor, "btnSelectGrou"));
                 this.Type(editor, "txtSearch", "读书");
                 shown.Add(((DataGridView)MainWindow.Find(editor, "dgvGroupData")).Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["GroupName"].Value).ToArray());
             });
-            Assert.Equal(new[] { "赵大海" }, shown[0]);
+            // Each hint counts as no term, also while the other box is untouched.
+            this.InEditor(() => MainWindow.Click(MainWindow.Find(manager, "btnNewMass")), editor =>
+            {
+                this.Type(editor, "txtProvence", "浙江");
+                shown.Add(((DataGridView)MainWindow.Find(editor, "dgvData")).Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["NickName"].Value).ToArray());
+            });
+            Assert.Equal(new[] { "王芳" }, shown[0]);
             Assert.Equal(new[] { "李小红", "王芳" }, shown[1].OrderBy(n => n, StringComparer.Ordinal));
-            Assert.Equal(3, shown[2].Length);
-            Assert.Equal(new[] { "李小红" }, shown[3]);
-            Assert.Equal(new[] { "王芳" }, shown[4]);
-            Assert.Equal(3, shown[5].Length);
-            Assert.Empty(shown[6]);
-            Assert.Equal(new[] { "读书会" }, shown[7]);
+            Assert.Equal(new[] { "赵大海" }, shown[2]);
+            Assert.Equal(3, shown[3].Length);
+            Assert.Equal(3, shown[4].Length);
+            Assert.Empty(shown[5]);
+            Assert.Equal(new[] { "读书会" }, shown[6]);
+            Assert.Equal(new[] { "李小红" }, shown[7]);
+            Assert.Empty(this.dialogs.Texts);
         }
 
         [Fact]
@@ -316,11 +325,8 @@ namespace LanteNix.Tests
             Assert.Equal(new[] { "下" + emoji + "周见", "1|7" }, new[] { saved.Masscontent, saved.TimeWeek });
             Assert.Equal(1, grid.Rows.Count);
 
-            using (Dialogs dialogs = new Dialogs("OK"))
-            {
-                CellClick(grid, 9, 0);
-                Assert.Equal(new[] { "当前日期不在该任务的发送日期内" }, dialogs.Texts);
-            }
+            CellClick(grid, 9, 0);
+            Assert.Equal(new[] { "当前日期不在该任务的发送日期内" }, this.dialogs.Texts);
             Assert.Equal("0", grid.Rows[0].Cells["Operate"].Tag.ToString());
 
             this.InEditor(() => MainWindow.Click(MainWindow.Find(manager, "btnNewMass")), editor =>
@@ -329,6 +335,10 @@ namespace LanteNix.Tests
                 this.Tick(editor, "dgvData", zhang, "赵大海");
                 this.Type(editor, "txtContent", "马上到");
                 this.Type(editor, "txtSendSpan", "30");
+                MainWindow.Click(MainWindow.Find(editor, "picTimeFlg"));
+                ((DateTimePicker)MainWindow.Find(editor, "dtTimeStart")).Value = DateTime.Today;
+                ((DateTimePicker)MainWindow.Find(editor, "dtTimeEnd")).Value = DateTime.Today.AddMinutes(1439);
+                MainWindow.Click(MainWindow.Find(editor, "picEveday"));
                 MainWindow.Click(MainWindow.Find(editor, "btnSave"));
             });
             CellClick(grid, 9, 1);
@@ -336,6 +346,31 @@ namespace LanteNix.Tests
             CellClick(grid, 9, 1);
             Assert.Equal("不可执行", grid.Rows[1].Cells["Status"].Value);
             Assert.EndsWith("]停止自动发送第2条信息", ((ListBox)MainWindow.Find(manager, "listSendInfo")).Items.Cast<string>().Last());
+        }
+
+        /// <summary>
+        /// Saves a schedule for today and tomorrow at one minute through the editor: friends or
+        /// groups ticked by name, every day.
+        /// </summary>
+        private void SaveSchedule(FrmMassManager manager, PagePlayer account, string range, string names, string text, DateTime at)
+        {
+            this.InEditor(() => MainWindow.Click(MainWindow.Find(manager, "btnNewMass")), editor =>
+            {
+                MainWindow.Click(MainWindow.Find(editor, "picSelects"));
+                MainWindow.Click(MainWindow.Find(editor, range));
+                foreach (string name in names.Split('|'))
+                {
+                    this.Tick(editor, range == "btnSelectFri" ? "dgvData" : "dgvGroupData", account, name);
+                }
+                this.Type(editor, "txtContent", text);
+                this.Type(editor, "txtSendSpan", "1");
+                MainWindow.Click(MainWindow.Find(editor, "picTimeFlg"));
+                ((DateTimePicker)MainWindow.Find(editor, "dtDateEnd")).Value = at.Date.AddDays(1);
+                ((DateTimePicker)MainWindow.Find(editor, "dtTimeStart")).Value = at;
+                ((DateTimePicker)MainWindow.Find(editor, "dtTimeEnd")).Value = at;
+                MainWindow.Click(MainWindow.Find(editor, "picEveday"));
+                MainWindow.Click(MainWindow.Find(editor, "btnSave"));
+            });
         }
 
         private FrmMassManager OpenManager()
