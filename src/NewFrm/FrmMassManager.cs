@@ -353,8 +353,8 @@ namespace LanteNix.NewFrm
                                     }
                                     else
                                     {
-                                        // Any other flag of "0" sends at once with no window
-                                        // checks; any other flag is refused.
+                                        // A flag of "0" sends at once with no window checks;
+                                        // any other flag is refused.
                                         if (this.dgvData.Rows[e.RowIndex].Cells["TimeSend"].Tag.ToString() == "0")
                                         {
                                             me2.SendFlg = "关闭";

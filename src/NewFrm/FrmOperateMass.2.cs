@@ -505,7 +505,7 @@ namespace LanteNix.NewFrm
                 return;
             }
             // The message is placed in the shared CommonSysPara.strWait just before the modal wait
-            // box is opened over this form, which uploads the file and keeps its media id.
+            // box is opened over this form; its work uploads the file and keeps the media id.
             CommonSysPara.strWait = "正在上传素材...";
             new FrmWaittingBoxtingBox(delegate
             {

@@ -220,7 +220,7 @@ namespace LanteNix.Tests
         }
 
         [Fact]
-        public void TheEditorFiltersFriendsBySexRegionAndNameAndSearchesGroups()
+        public void TheEditorFiltersFriendsBySexRegionAndNameSelectsThemAndSearchesGroups()
         {
             PagePlayer zhang = this.main.AddAccount("ticket-zhang", 2);
             FrmMassManager manager = this.OpenManager();
@@ -232,6 +232,9 @@ namespace LanteNix.Tests
                 Func<string[]> ticked = () => friends.Rows.Cast<DataGridViewRow>().Where(r => r.Cells[0].Tag.ToString() == "1").Select(r => (string)r.Cells["NickName"].Value).ToArray();
                 this.Type(editor, "txtSearch", "王");
                 shown.Add(names());
+                MainWindow.Click(MainWindow.Find(editor, "picSelectMode"));
+                shown.Add(ticked());
+                MainWindow.Click(MainWindow.Find(editor, "picSelectMode"));
                 this.Type(editor, "txtSearch", string.Empty);
                 MainWindow.Click(MainWindow.Find(editor, "lbFerMale"));
                 shown.Add(names());
@@ -259,13 +262,14 @@ namespace LanteNix.Tests
                 shown.Add(((DataGridView)MainWindow.Find(editor, "dgvData")).Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["NickName"].Value).ToArray());
             });
             Assert.Equal(new[] { "王芳" }, shown[0]);
-            Assert.Equal(new[] { "李小红", "王芳" }, shown[1].OrderBy(n => n, StringComparer.Ordinal));
-            Assert.Equal(new[] { "赵大海" }, shown[2]);
-            Assert.Equal(3, shown[3].Length);
+            Assert.Equal(new[] { "王芳" }, shown[1]);
+            Assert.Equal(new[] { "李小红", "王芳" }, shown[2].OrderBy(n => n, StringComparer.Ordinal));
+            Assert.Equal(new[] { "赵大海" }, shown[3]);
             Assert.Equal(3, shown[4].Length);
-            Assert.Empty(shown[5]);
-            Assert.Equal(new[] { "读书会" }, shown[6]);
-            Assert.Equal(new[] { "李小红" }, shown[7]);
+            Assert.Equal(3, shown[5].Length);
+            Assert.Empty(shown[6]);
+            Assert.Equal(new[] { "读书会" }, shown[7]);
+            Assert.Equal(new[] { "李小红" }, shown[8]);
             Assert.Empty(this.dialogs.Texts);
         }
 
