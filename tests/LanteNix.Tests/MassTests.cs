@@ -43,6 +43,7 @@ namespace LanteNix.Tests
         {
             this.dialogs.Dispose();
             this.main.Dispose();
+            SqliteBll.DeleteAllMassInfo();
         }
 
         [Fact]
@@ -305,13 +306,11 @@ namespace LanteNix.Tests
             this.InEditor(() => CellClick(grid, 7, 0), editor =>
             {
                 ticked = days.Where(d => MainWindow.Find(editor, d).Tag.ToString() == "1").ToArray();
-                foreach (string dir in new[] { "emotion" })
+                // The program reads its emoji pictures from its folder, its working directory.
+                Directory.CreateDirectory("emotion");
+                foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "emotion")))
                 {
-                    Directory.CreateDirectory(dir);
-                    foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dir)))
-                    {
-                        File.Copy(file, Path.Combine(dir, Path.GetFileName(file)), true);
-                    }
+                    File.Copy(file, Path.Combine("emotion", Path.GetFileName(file)), true);
                 }
                 TextBox content = (TextBox)MainWindow.Find(editor, "txtContent");
                 content.Select(1, 0);
