@@ -938,7 +938,7 @@ namespace LanteNix
             try
             {
                 SqliteBll.DeletePicRuleResp();
-                SqliteBll.DeleteMassInfoByID();
+                SqliteBll.DeleteExpiredMassInfo();
             }
             catch (Exception ee)
             {

@@ -131,7 +131,7 @@ namespace LanteNix.Tests
             this.SaveSchedule(manager, zhang, "btnSelectFri", "小红|赵大海", "定时好友", start);
             this.SaveSchedule(manager, zhang, "btnSelectGrou", "周末爬山群", "定时群", start);
             // Closing the program clears the schedules that have ended; these end tomorrow.
-            SqliteBll.DeleteMassInfoByID();
+            SqliteBll.DeleteExpiredMassInfo();
             Assert.Equal(2, SqliteBll.GetTimeMassInfo().Rows.Count);
 
             // The next session: the stored schedules are picked up when the accounts load; one

@@ -561,12 +561,28 @@ namespace WeChat.NET.BLL
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void DeleteMassInfoByID()
         {
-            // Removes every row, for every account, whose end (mass_date_end and mass_time_end,
-            // "yyyy-MM-dd HH:mm") is earlier than SQLite's current UTC time moved forward eight
-            // hours. The comparison is textual against datetime()'s YYYY-MM-DD HH:MM:SS form. Rows
-            // without an end date or time (sent at once) compare as NULL and are never deleted.
+            // Removes every row, for every account, whose mass_time_end is earlier than SQLite's
+            // current UTC time moved forward eight hours. The comparison is textual against
+            // datetime()'s YYYY-MM-DD HH:MM:SS form, so the result is chronological only when
+            // mass_time_end uses that same form. Rows whose mass_time_end is NULL compare as NULL
+            // and are never deleted.
             SQLliteHelper sqlHelper = new SQLliteHelper();
-            sqlHelper.ExecteNonQueryText("delete from tb_timeMass where mass_date_end||' '||mass_time_end<(datetime('now','+8 Hour'));", null);
+            sqlHelper.ExecteNonQueryText("delete from tb_timeMass where mass_time_end<(datetime('now','+8 Hour'));", null);
+        }
+
+        /// <summary>
+        /// 删除已过期的定时群发
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static void DeleteExpiredMassInfo()
+        {
+            // A schedule ends at its end date and end time ("yyyy-MM-dd" and "HH:mm", as
+            // FrmOperateMass saves them); rows sent at once have neither and are kept.
+            SQLiteParameter[] pramary ={ 
+                          new SQLiteParameter("@now",DateTime.Now.ToString("yyyy-MM-dd HH:mm"))
+                                      };
+            SQLliteHelper sqlHelper = new SQLliteHelper();
+            sqlHelper.ExecteNonQueryText("delete from tb_timeMass where mass_date_end||' '||mass_time_end<@now;", pramary);
         }
         #endregion
         #region 短语设置
