@@ -4,7 +4,7 @@
  * writes the rule through SqliteBll, then raises EventRule with the mode and the rule. Keywords
  * are label/delete-icon pairs in flpKeys, tracked by dicContent so that one delete click removes
  * both controls. The reply box also serves as a media slot: filePath and mediaID hold an uploaded
- * picture or video, and Save writes a comma-separated "links" record while the box still holds
+ * picture or video, and Save writes a '#'-separated "links" record while the box still holds
  * exactly that path. Grey placeholder texts are swapped in and out by the Click and Leave
  * handlers, and every check compares against those same literals.
  */
@@ -69,14 +69,14 @@ namespace LanteNix.NewFrm
                 txtRule.Text = editrule.RuleName;
                 txtRule.ForeColor = Color.Black;
                 txtResContent.Text = editrule.RuleContent;
-                // Media content is stored comma-separated. With at least three parts, part 1
+                // Media content is stored '#'-separated. With at least three parts, part 1
                 // becomes both the shown text and filePath, and part 2 becomes mediaID. For
-                // example, "links,C:\a.jpg,M1,A" shows C:\a.jpg with mediaID M1. Keeping filePath
+                // example, "links#C:\a.jpg#M1#A" shows C:\a.jpg with mediaID M1. Keeping filePath
                 // equal to the shown text is what makes Save write the links form again if the box
                 // is left untouched.
                 if (editrule.RuleContent.Contains("links"))
                 {
-                    string[] arrRulesContent = editrule.RuleContent.Split(new char[] { ',' });
+                    string[] arrRulesContent = editrule.RuleContent.Split(new char[] { '#' });
                     if (arrRulesContent.Length >= 3)
                     {
                         txtResContent.Text = arrRulesContent[1];
@@ -337,13 +337,13 @@ namespace LanteNix.NewFrm
                 return;
             }
             // If the trimmed reply equals the chosen file path, the content becomes
-            // "links,path,mediaID,current account". For example, C:\v.mp4 with M7 and account A
-            // gives "links,C:\v.mp4,M7,A". Any edit to the box makes the reply plain text, which
-            // is stored untrimmed.
+            // "links#path#mediaID#current account", the form hosting sends and the rule grids
+            // show. For example, C:\v.mp4 with M7 and account A gives "links#C:\v.mp4#M7#A". Any
+            // edit to the box makes the reply plain text, which is stored untrimmed.
             string ruleContent = string.Empty;
             if (filePath == txtResContent.Text.Trim())
             {
-                ruleContent = "links," + filePath + "," + mediaID + ","+CommonSysPara.mulCurrentName;
+                ruleContent = "links#" + filePath + "#" + mediaID + "#"+CommonSysPara.mulCurrentName;
             }
             else
             {
