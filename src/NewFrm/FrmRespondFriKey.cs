@@ -571,13 +571,13 @@ namespace LanteNix.NewFrm
 					rules2.RuleName = dgvRuleData.Rows[e.RowIndex].Cells["RuleName"].Value.ToString();
 					rules2.RuleKey = dgvRuleData.Rows[e.RowIndex].Cells["Key"].Value.ToString();
 					rules2.RuleContent = dgvRuleData.Rows[e.RowIndex].Cells["Resp"].Value.ToString();
-					if (rules2.RuleContent.Contains("#"))
+					if (rules2.RuleContent.Contains("..."))
 					{
 						if (dgvRuleData.Rows[e.RowIndex].Cells["Resp"].Tag != null)
 						{
-							// When the Resp cell holds a '#' and a Tag was stored, the hidden part
-							// is put back behind "..." before editing.
-							rules2.RuleContent = rules2.RuleContent + "..." + dgvRuleData.Rows[e.RowIndex].Cells["Resp"].Tag;
+							// When the Resp cell shows a shortened "a...b" and a Tag was stored,
+							// the stored "a#b#Tag" form is put back before editing.
+							rules2.RuleContent = rules2.RuleContent.Replace("...", "#") + "#" + dgvRuleData.Rows[e.RowIndex].Cells["Resp"].Tag;
 						}
 					}
 					// Any label other than the exact one maps back to MatchType 1.
@@ -690,9 +690,10 @@ namespace LanteNix.NewFrm
 		}
 
 		/// <summary>
-		/// Maps each selected UserName through dicNameUser and joins the results with '#', skipping
-		/// names with no entry. For example, ["u1","u2"] with only u1 mapped to "A" gives "A", and
-		/// an empty selection gives an empty string.
+		/// Joins the NickNames of the selected friends with '#', the names that Load and the login
+		/// (FrmTemp.GetHisData) match, skipping UserNames without a dicNameUser entry. For example,
+		/// ["u1","u2"] with only u1 known, nicknamed "A", gives "A", and an empty selection gives
+		/// an empty string.
 		/// </summary>
 		private string GetSeleNick()
 		{
@@ -701,7 +702,7 @@ namespace LanteNix.NewFrm
 			{
 				if (CommonSysPara.dicMulAccount[userName].dicNameUser.ContainsKey(listResFri))
 				{
-					text = text + CommonSysPara.dicMulAccount[userName].dicNameUser[listResFri] + "#";
+					text = text + ((WXUser)CommonSysPara.dicMulAccount[userName].friendList.Find((object w) => (w as WXUser).UserName == listResFri)).NickName + "#";
 				}
 			}
 			return text.TrimEnd('#');
@@ -726,7 +727,8 @@ namespace LanteNix.NewFrm
 
 		/// <summary>
 		/// For a new rule (AddOrEdit -1), adds it to ruleList and appends a row that starts
-		/// enabled, adding its id to listResFriRule. For an edit, only the grid cells of the given
+		/// enabled, adding its id to listResFriRule and storing an enabled type-0 record for it, so
+		/// the rule is still on at the next login. For an edit, only the grid cells of the given
 		/// row are rewritten.
 		/// </summary>
 		private void fopr_EventRule(object sender, EventRules e)
@@ -767,6 +769,9 @@ namespace LanteNix.NewFrm
 				{
 					CommonSysPara.dicMulAccount[userName].listResFriRule.Add(dgvRuleData.Rows[index].Tag.ToString());
 				}
+				ResHelper resHelper = new ResHelper { Rules = e.AddRule.Id, Type = "0", User = CommonSysPara.mulCurrentName, SelectsFri = GetSeleNick(), Status = "1" };
+				resHelper.Id = SqliteBll.InsertResHelper(resHelper);
+				CommonSysPara.dicMulAccount[userName].listResHelp.Add(resHelper);
 			}
 			else
 			{
@@ -819,7 +824,7 @@ namespace LanteNix.NewFrm
 					lbNoDataFlg.Visible = false;
 				}
 			}
-			else if (dgvFriData.Rows.Count < CommonSysPara.dicMulAccount[userName].listResFriRule.Count)
+			else if (dgvFriData.Rows.Count < CommonSysPara.dicMulAccount[userName].listResFris.Count)
 			{
 				dgvFriData.Rows.Clear();
 				lbNoDataFlg.Visible = false;
@@ -888,8 +893,8 @@ namespace LanteNix.NewFrm
 
 		/// <summary>
 		/// The Tag of picOpAll tracks the bulk mode: "0" turns every listed rule on, anything else
-		/// turns every listed rule off. Each row's record is created or updated from the row's
-		/// Status Tag before the Tag is changed.
+		/// turns every listed rule off. Each row's record is created or updated to that state
+		/// before the row's Status Tag is changed.
 		/// </summary>
 		private void picOpAll_Click(object sender, EventArgs e)
 		{
@@ -912,9 +917,8 @@ namespace LanteNix.NewFrm
 							resHelper.Type = "0";
 							resHelper.User = CommonSysPara.mulCurrentName;
 							resHelper.SelectsFri = GetSeleNick();
-							// As in the single toggle, a new record stores the inverse of the
-							// row's current Status Tag.
-							resHelper.Status = ((dgvRuleData.Rows[i].Cells["Status"].Tag.ToString() == "0") ? "1" : "0");
+							// Turning all on stores every row as on, whatever its Tag was.
+							resHelper.Status = "1";
 							resHelper.Id = SqliteBll.InsertResHelper(resHelper);
 							CommonSysPara.dicMulAccount[userName].listResHelp.Add(resHelper);
 						}
@@ -924,7 +928,7 @@ namespace LanteNix.NewFrm
 						}
 						else
 						{
-							SqliteBll.UpdateResHelper(resHelper.Id, 0);
+							SqliteBll.UpdateResHelper(resHelper.Id, 1);
 						}
 					}
 					else
@@ -934,7 +938,7 @@ namespace LanteNix.NewFrm
 						resHelper.Type = "0";
 						resHelper.User = CommonSysPara.mulCurrentName;
 						resHelper.SelectsFri = GetSeleNick();
-						resHelper.Status = ((dgvRuleData.Rows[i].Cells["Status"].Tag.ToString() == "0") ? "1" : "0");
+						resHelper.Status = "1";
 						resHelper.Id = SqliteBll.InsertResHelper(resHelper);
 						CommonSysPara.dicMulAccount[userName].listResHelp.Add(resHelper);
 					}
@@ -972,13 +976,13 @@ namespace LanteNix.NewFrm
 							resHelper2.Type = "0";
 							resHelper2.User = CommonSysPara.mulCurrentName;
 							resHelper2.SelectsFri = GetSeleNick();
-							resHelper2.Status = ((dgvRuleData.Rows[j].Cells["Status"].Tag.ToString() == "0") ? "1" : "0");
+							resHelper2.Status = "0";
 							resHelper2.Id = SqliteBll.InsertResHelper(resHelper2);
 							CommonSysPara.dicMulAccount[userName].listResHelp.Add(resHelper2);
 						}
 						else if (dgvRuleData.Rows[j].Cells["Status"].Tag.ToString() == "0")
 						{
-							SqliteBll.UpdateResHelper(resHelper2.Id, 1);
+							SqliteBll.UpdateResHelper(resHelper2.Id, 0);
 						}
 						else
 						{

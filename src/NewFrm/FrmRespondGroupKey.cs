@@ -470,11 +470,11 @@ namespace LanteNix.NewFrm
             }
             else
             {
-                if (dgvGroupData.Rows.Count < CommonSysPara.dicMulAccount[this.userName].listResFriRule.Count)
+                if (dgvGroupData.Rows.Count < CommonSysPara.dicMulAccount[this.userName].listResGrous.Count)
                 {
                     dgvGroupData.Rows.Clear();
                     lbNoDataFlg.Visible = false;
-                    if (CommonSysPara.dicMulAccount[this.userName].listResFris.Count > 0)
+                    if (CommonSysPara.dicMulAccount[this.userName].listResGrous.Count > 0)
                     {
                         lbNoDataFlg.Visible = false;
                         List<object> selectFris = CommonSysPara.dicMulAccount[this.userName].groupList;
@@ -755,8 +755,8 @@ namespace LanteNix.NewFrm
         /// <param name="e">The <see cref="EventRules" /> instance containing the event data.</param>
         private void fopr_EventRule(object sender, EventRules e)
         {
-            // A new rule joins ruleList and is shown as on with its id added to listResGrouRule;
-            // this handler writes no ResHelper record for it.
+            // A new rule joins ruleList and is shown as on with its id added to listResGrouRule,
+            // and an enabled type-1 record is stored for it, so it is still on at the next login.
             if (e.AddOrEdit == -1)
             {
                 //新建规则
@@ -797,6 +797,9 @@ namespace LanteNix.NewFrm
                 {
                     CommonSysPara.dicMulAccount[this.userName].listResGrouRule.Add(dgvRuleData.Rows[i].Tag.ToString());
                 }
+                ResHelper reshelp = new ResHelper { Rules = e.AddRule.Id, Type = "1", User = CommonSysPara.mulCurrentName, SelectsFri = GetSeleNick(), Status = "1" };
+                reshelp.Id = SqliteBll.InsertResHelper(reshelp);
+                CommonSysPara.dicMulAccount[this.userName].listResHelp.Add(reshelp);
             }
             else
             {
@@ -993,8 +996,8 @@ namespace LanteNix.NewFrm
                 for (int i = 0; i < dgvRuleData.Rows.Count; i++)
                 {
                     resT = null;
-                    // Each row goes through the same find-or-insert record steps as the single
-                    // toggle in dgvGrouRule_CellClick, keyed by the row's rule id.
+                    // Each row's record, keyed by the row's rule id, is found or inserted and
+                    // stored as on, whatever the row showed before.
                     if (CommonSysPara.dicMulAccount[this.userName].listResHelp.Count > 0)
                     {
                         resT = CommonSysPara.dicMulAccount[this.userName].listResHelp.Find(w => w.Type == "1" && w.Rules == dgvRuleData.Rows[i].Tag.ToString());
@@ -1011,7 +1014,7 @@ namespace LanteNix.NewFrm
                             }
                             else
                             {
-                                resT.Status = "0";
+                                resT.Status = "1";
                             }
                             resT.Id = SqliteBll.InsertResHelper(resT);
                             CommonSysPara.dicMulAccount[this.userName].listResHelp.Add(resT);
@@ -1024,7 +1027,7 @@ namespace LanteNix.NewFrm
                             }
                             else
                             {
-                                SqliteBll.UpdateResHelper(resT.Id, 0);
+                                SqliteBll.UpdateResHelper(resT.Id, 1);
                             }
                         }
                     }
@@ -1043,7 +1046,7 @@ namespace LanteNix.NewFrm
             }
             else
             {
-                // Turning off swaps the labels back and walks the visible rows in the same way.
+                // Turning off swaps the labels back and stores every visible row as off.
                 picOpAll.Tag = 0;
                 picOpAll.Image = Resources.iconS_S__Close;
                 lbSelAll.Visible = true;
@@ -1063,7 +1066,7 @@ namespace LanteNix.NewFrm
                             resT.SelectsFri = GetSeleNick();
                             if (dgvRuleData.Rows[i].Cells["Status"].Tag.ToString() == "0")
                             {
-                                resT.Status = "1";
+                                resT.Status = "0";
                             }
                             else
                             {
@@ -1076,7 +1079,7 @@ namespace LanteNix.NewFrm
                         {
                             if (dgvRuleData.Rows[i].Cells["Status"].Tag.ToString() == "0")
                             {
-                                SqliteBll.UpdateResHelper(resT.Id, 1);
+                                SqliteBll.UpdateResHelper(resT.Id, 0);
                             }
                             else
                             {
