@@ -899,11 +899,11 @@ namespace LanteNix.NewFrm
 
             try
             {
-                // The folder is created under the working directory, and a missing INI file is
-                // created before any values are written to it.
-                if (!Directory.Exists(Environment.CurrentDirectory + "\\WeChatData"))
+                // The account's folder that holds the INI file is created, and a missing INI file
+                // is created before any values are written to it.
+                if (!Directory.Exists(CommonSysPara.iniApFilePath + CommonSysPara.mulCurrentName))
                 {
-                    Directory.CreateDirectory(Environment.CurrentDirectory + "\\WeChatData");
+                    Directory.CreateDirectory(CommonSysPara.iniApFilePath + CommonSysPara.mulCurrentName);
                 }
 
                 if (!File.Exists(iniPath))
