@@ -155,8 +155,8 @@ namespace LanteNix.NewFrm
                 {
                     SQLHelper.Entry.StrateEntry se = new SQLHelper.Entry.StrateEntry();
                     se.Id = dt.Rows[i][0].ToString();
-                    se.StrateName = dt.Rows[i][2].ToString();
-                    se.StrateKey = dt.Rows[i][3].ToString();
+                    se.StrateName = dt.Rows[i][1].ToString();
+                    se.StrateKey = dt.Rows[i][2].ToString();
                     if (CommonSysPara.dicMulAccount[userName].listStrateHelp.Count > 0)
                     {
                         SQLHelper.Entry.StrateHelper tempHelp = CommonSysPara.dicMulAccount[userName].listStrateHelp.Find(w => w.Strate == se.Id && w.Type == "1");
@@ -349,6 +349,7 @@ namespace LanteNix.NewFrm
                 picGroupSelectMode.Tag = 1;
                 for (int i = 0; i < dgvGroups.Rows.Count; i++)
                 {
+                    dgvGroups.Rows[i].Cells[0].Tag = 1;
                     dgvGroups.Rows[i].Cells[0].Value = Properties.Resources.chk_selected;
                     if (!selectGrous.Contains(dgvGroups.Rows[i].Cells[1].Value.ToString()))
                     {
@@ -366,6 +367,7 @@ namespace LanteNix.NewFrm
                 selectGrous.Clear();
                 for (int i = 0; i < dgvGroups.Rows.Count; i++)
                 {
+                    dgvGroups.Rows[i].Cells[0].Tag = 0;
                     dgvGroups.Rows[i].Cells[0].Value = Properties.Resources.chk_unselect;
                 }
 
@@ -426,7 +428,7 @@ namespace LanteNix.NewFrm
                     {
                         WXUser user = item as WXUser;
 
-                        if (selectGrous.Contains(user.UserName))
+                        if (selectGrous.Contains(user.ShowName))
                         {
                             AddGroupToDgv(user, true);
                         }
@@ -460,7 +462,7 @@ namespace LanteNix.NewFrm
                         {
                             user = item as WXUser;
 
-                            if (selectGrous.Contains(user.UserName))
+                            if (selectGrous.Contains(user.ShowName))
                             {
                                 AddGroupToDgv(user, true);
                             }
@@ -620,7 +622,7 @@ namespace LanteNix.NewFrm
 
         private void btnSaveGroupKey_Click(object sender, EventArgs e)
         {
-            if (txtStrate.Text == "設置關鍵字詞" || string.IsNullOrEmpty(txtStrate.Text.Trim()))
+            if (txtStrate.Text == "设置关键字词" || string.IsNullOrEmpty(txtStrate.Text.Trim()))
             {
                 CommonHelper.ShowWarnInfo("設置關鍵字詞");
                 return;
@@ -679,7 +681,7 @@ namespace LanteNix.NewFrm
             {
                 tempHelp.Group = seTemp.Groups;
                 tempHelp.Strate = seTemp.Id;
-                tempHelp.Status = seTemp.IsStart? "1":"0";
+                tempHelp.Status = CommonSysPara.dicMulAccount[userName].dicStrate[seTemp.Id].IsStart ? "1" : "0";
                 tempHelp.Type = "1";
                 WeChat.NET.BLL.SqliteBll.UpdateStrateHelp(int.Parse(tempHelp.Id), tempHelp);
             }
@@ -765,7 +767,7 @@ namespace LanteNix.NewFrm
                     string emjoy = num.ToString();
                     pbArr[i, j] = new PictureBox();
                     pbArr[i, j].Height = pbArr[i, j].Width = 32;
-                    pbArr[i, j].Image = Image.FromFile(@"\Images\Expression_" + num + @".png");
+                    pbArr[i, j].Image = Image.FromFile(@"Images\Expression_" + num + @".png");
                     pbArr[i, j].Top = i * 32;
                     pbArr[i, j].Left = j * 32;
                     pbArr[i, j].Tag = "/:" + num + @"}";
