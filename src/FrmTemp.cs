@@ -1305,21 +1305,21 @@ namespace LanteNix
 			}
 			// The INI path is iniApFilePath plus NickName plus INI_SUFFIX; without that file none
 			// of these settings change. The three switches are read only while resIsLoad is false,
-			// but the welcome text and target group are read on every call. ConstantUtil.JB in the
-			// stored text stands for a line break.
+			// but the welcome text and target group are read on every call. The keys are those
+			// FrmRespondNewFri writes, and "(hhh)" in the stored text stands for a line break.
 			string text = CommonSysPara.iniApFilePath + this._meself.NickName + ConstantUtil.INI_SUFFIX;
 			if (File.Exists(text))
 			{
 				if (!this.mulAccount.resIsLoad)
 				{
-					this.mulAccount.isAPFlg = (IniFileHelper.INIGetStringValue(text, "ResSet", "isApFlg", "") == ConstantUtil.OPEN);
-					this.mulAccount.isResFlg = (IniFileHelper.INIGetStringValue(text, "ResSet", "isResFlg", "") == ConstantUtil.OPEN);
-					this.mulAccount.isInGroupFlg = (IniFileHelper.INIGetStringValue(text, "ResSet", "isInGroupFlg", "") == ConstantUtil.OPEN);
+					this.mulAccount.isAPFlg = (IniFileHelper.INIGetStringValue(text, "HuiFu", "启用匹配规则管理", "") == ConstantUtil.OPEN);
+					this.mulAccount.isResFlg = (IniFileHelper.INIGetStringValue(text, "HuiFu", "监控无匹配规则收到的消息", "") == ConstantUtil.OPEN);
+					this.mulAccount.isInGroupFlg = (IniFileHelper.INIGetStringValue(text, "HuiFu", "监控指定群", "") == ConstantUtil.OPEN);
 				}
-				string text2 = IniFileHelper.INIGetStringValue(text, "ResSet", "ResContent", "");
-				text2 = text2.Replace(ConstantUtil.JB, Environment.NewLine);
+				string text2 = IniFileHelper.INIGetStringValue(text, "HuiFu", "回复内容", "");
+				text2 = text2.Replace("(hhh)", Environment.NewLine);
 				this.mulAccount.ResContent = text2;
-				this.mulAccount.InGroupName = IniFileHelper.INIGetStringValue(text, "ResSet", "InGroupName", "");
+				this.mulAccount.InGroupName = IniFileHelper.INIGetStringValue(text, "HuiFu", "指定群名称", "");
 			}
 		}
 		/// <summary>
@@ -1582,7 +1582,7 @@ namespace LanteNix
 								}
 								// Group replies work the same way, skipping groups in listResGrous
 								// and sending no fallback.
-								if (this.mulAccount.resGroFlg && !this.mulAccount.listResGrous.Contains(msg.From) && msg.From.Contains(CefSharpUrl.g_PATH))
+								if (this.mulAccount.resGrouFlg && !this.mulAccount.listResGrous.Contains(msg.From) && msg.From.Contains(CefSharpUrl.g_PATH))
 								{
 									if (this.mulAccount.listResGrouRule.Count > 0)
 									{

@@ -30,7 +30,7 @@ namespace LanteNix.Common
         /// </summary>
         public static string EXIT = "退出了群聊";
         /// <summary>
-        /// Joins stored names, and stands for a line break in a stored text.
+        /// Joins stored names.
         /// </summary>
         public static string JB = "#";
         /// <summary>

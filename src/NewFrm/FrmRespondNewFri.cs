@@ -133,11 +133,11 @@ namespace LanteNix.NewFrm
             // below uses mulCurrentName directly instead.
             userName = CommonSysPara.dicMulName[CommonSysPara.mulCurrentName];
 
-            // The designer shows the switch as on. It is flipped to the closed image and Tag 0
-            // only when the account's resNewFriFlg is false.
+            // The designer shows the switch as on. It is flipped to the off label, the closed
+            // image and Tag 0 only when the account's resNewFriFlg is false.
             if (!CommonSysPara.dicMulAccount[userName].resNewFriFlg)
             {
-                lbStopFunc.Text = "暂停被监控";
+                lbStopFunc.Text = "启用时将被监控";
                 picStopFunc.Tag = (object)0;
                 picStopFunc.Image = Resources.iconF_Close;
             }
