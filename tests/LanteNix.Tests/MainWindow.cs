@@ -13,7 +13,7 @@ namespace LanteNix.Tests
 {
     public sealed class MainWindow : IDisposable
     {
-        public FrmMain Form { get; } = new FrmMain();
+        public FrmMain Form { get; }
 
         public MainWindow()
         {
@@ -21,6 +21,7 @@ namespace LanteNix.Tests
             TestEnv.ResetAccounts();
             // Closing the window without this setting ends the process.
             CommonSysPara.closeFlag = true;
+            this.Form = new FrmMain();
             this.Form.Show();
         }
 
