@@ -1,6 +1,8 @@
 /*
  * Gives the test run a fresh working directory before the program's shared state is first
- * touched, so its database, settings and logs start empty.
+ * touched, so its database, settings and logs start empty. It runs as the test assembly loads:
+ * Mono sets up a class's static fields as soon as a method that uses them is compiled, which can
+ * be before a test's own first line runs.
  */
 using System;
 using System.IO;
@@ -13,6 +15,7 @@ namespace LanteNix.Tests
         private static readonly object locker = new object();
         private static bool ready;
 
+        [System.Runtime.CompilerServices.ModuleInitializer]
         public static void Init()
         {
             lock (locker)
@@ -37,5 +40,16 @@ namespace LanteNix.Tests
             CommonSysPara.dicMulName.Clear();
             CommonSysPara.mulCurrentName = string.Empty;
         }
+    }
+}
+
+namespace System.Runtime.CompilerServices
+{
+    /// <summary>
+    /// The attribute the compiler looks for; .NET Framework does not declare it.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Method)]
+    internal sealed class ModuleInitializerAttribute : Attribute
+    {
     }
 }
