@@ -1,7 +1,7 @@
 /*
  * Creates a group chat on load from the current account's selected contacts. The constructor
  * resolves the account key. The Load handler fills the grid with each contact's display name and
- * then sends one create request. Only a response whose ret is "0" and whose errMsg matches the
+ * then sends one create request. Only a response whose Ret is "0" and whose ErrMsg matches the
  * exact success text reaches UpdateGroupInfo, which writes the new group, its member count and its
  * deduplicated members into the account's cached dictionaries and group list, then shows a notice
  * and closes. All of this runs synchronously inside Load, before the form is first shown.
@@ -65,9 +65,9 @@ namespace LanteNix.NewFrm
             for (int i = 0; i < count; i++)
             {
                 member.UserName = CommonSysPara.dicMulAccount[userName].listSelFriGrou[i];
-                // Each entry is followed by '$', so ids a and b give the serialized a object, '$',
-                // the serialized b object, '$'.
-                jsonMem += JsonConvert.SerializeObject(member) + "$";
+                // Each entry is followed by ',', trimmed after the loop, so ids a and b give the
+                // serialized a object, ',', the serialized b object.
+                jsonMem += JsonConvert.SerializeObject(member) + ",";
             }
             jsonMem = jsonMem.TrimEnd(',');
             // count is the number of selected ids, sent as text together with the joined string
@@ -75,8 +75,8 @@ namespace LanteNix.NewFrm
             JObject jobject = CommonHelper.CreateChatRoom(userName, count.ToString(), jsonMem, topic);
             // Any response other than ret "0" with the exact errMsg is dropped here without a
             // message.
-            if (((string)jobject["BaseResponse"]["ret"]).ToString() == "0"
-                && ((string)jobject["BaseResponse"]["errMsg"]).ToString() == "Everything is OK")
+            if (((string)jobject["BaseResponse"]["Ret"]).ToString() == "0"
+                && ((string)jobject["BaseResponse"]["ErrMsg"]).ToString() == "Everything is OK")
             {
                 UpdateGroupInfo(CommonSysPara.mulCurrentName, jobject);
             }
@@ -110,13 +110,13 @@ namespace LanteNix.NewFrm
             string name = CommonSysPara.dicMulName[wxNickName];
             try
             {
-                if (((string)createRes["BaseResponse"]["ret"]).ToString() == "0")
+                if (((string)createRes["BaseResponse"]["Ret"]).ToString() == "0")
                 {
                     #region 初始化群 - 根据昵称找对应的联系人
-                    string chatRoomName = ((string)createRes["ChatRoomName"]).ToString();
+                    string chatRoomName = ((string)createRes["Topic"]).ToString();
                     // A non-numeric MemberCount throws FormatException, which the catch only logs.
                     int chatRoomOwner = int.Parse(((string)createRes["MemberCount"]).ToString());
-                    string userNameEncode = ((string)createRes["EncryChatRoomId"]).ToString();
+                    string userNameEncode = ((string)createRes["ChatRoomName"]).ToString();
 
                     // Existing entries are kept, never overwritten.
                     if (!CommonSysPara.dicMulAccount[name].dicGroupUserName.ContainsKey(chatRoomName)
@@ -160,8 +160,8 @@ namespace LanteNix.NewFrm
                     groupUser.UserName = userNameEncode;
                     groupUser.NickName = chatRoomName;
                     groupUser.IsOwer = 1;
-                    // Appended without a duplicate check, as owned (IsOwer 1), with the encrypted
-                    // id as UserName.
+                    // Appended without a duplicate check, as owned (IsOwer 1), with the group's
+                    // user name (ChatRoomName) as UserName and its topic as NickName.
                     CommonSysPara.dicMulAccount[name].groupList.Add(groupUser);
 
                     #endregion
@@ -172,7 +172,7 @@ namespace LanteNix.NewFrm
                 else
                 {
                     CommonHelper.ShowErrorInfo("创建群失败。错误原因 : " +
-                        ((string)createRes["BaseResponse"]["errMsg"]).ToString());
+                        ((string)createRes["BaseResponse"]["ErrMsg"]).ToString());
                 }
             }
             catch (Exception ex)

@@ -1,0 +1,142 @@
+/*
+ * Group tools behind the login, from the main window's group-management button: quick and
+ * automatic group creation, quick join, auto-join rules and banned-word rules, each acting through
+ * the web chat stand-in started with group-tools.json. Each class has a stand-in of its own.
+ */
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using LanteNix.Common;
+using LanteNix.NewFrm;
+using LanteNix.Objects;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace LanteNix.Tests
+{
+    public class GroupToolsServer : ChatServerFixture
+    {
+        public GroupToolsServer() : base("group-tools.json")
+        {
+        }
+    }
+
+    public partial class PagePlayer
+    {
+        /// <summary>
+        /// The nicknames of a group's members, as the page's batch contact call answers them.
+        /// </summary>
+        public string[] Members(string group)
+        {
+            JObject reply = this.Post("webwxbatchgetcontact?type=ex&pass_ticket=" + this.PassTicket + "&r=" + Now(), new JObject
+            {
+                { "Count", 1 }, { "List", new JArray(new JObject { { "UserName", group }, { "EncryChatRoomId", "" } }) }
+            });
+            return reply["ContactList"].SelectMany(g => g["MemberList"]).Select(m => (string)m["NickName"]).OrderBy(n => n).ToArray();
+        }
+    }
+
+    /// <summary>
+    /// Drives the group manager's pages as a user would.
+    /// </summary>
+    internal static class GroupPages
+    {
+        /// <summary>
+        /// Clicks the main window's group-management button and then the tab button named.
+        /// </summary>
+        public static void Open(MainWindow main, string tab)
+        {
+            MainWindow.Click(main.Find("btnGroupManage"));
+            MainWindow.Click(MainWindow.Find(CommonSysPara.frmGrouM, tab));
+        }
+
+        /// <summary>
+        /// A control of a form by its field name (some controls have no Name of their own).
+        /// </summary>
+        public static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        public static void ClickCell(DataGridView grid, int column, int row)
+        {
+            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(column, row) });
+        }
+
+        /// <summary>
+        /// Ticks (column 0) the rows whose cell in the column shows one of the texts.
+        /// </summary>
+        public static void Tick(DataGridView grid, string column, params string[] texts)
+        {
+            foreach (string text in texts)
+            {
+                ClickCell(grid, 0, Row(grid, column, text));
+            }
+        }
+
+        public static int Row(DataGridView grid, string column, string text)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[column].Value) == text).Index;
+        }
+
+        /// <summary>
+        /// Calls step on the UI thread every 50 ms until it answers true; used to act inside a
+        /// dialog that the next action opens modally.
+        /// </summary>
+        public static void Poll(Func<bool> step)
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                if (step())
+                {
+                    timer.Stop();
+                    timer.Dispose();
+                }
+            };
+            timer.Start();
+        }
+
+        public static T Open<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+        }
+    }
+
+    public class GroupCreateTests : IClassFixture<GroupToolsServer>, IDisposable
+    {
+        private readonly MainWindow main = new MainWindow();
+
+        public void Dispose()
+        {
+            this.main.Dispose();
+        }
+
+        [Fact]
+        public void QuickCreateMakesOneGroupOfTheTickedFriends()
+        {
+            PagePlayer wu = this.main.AddAccount("ticket-gt-wu", 1);
+            PagePlayer host = this.main.AddAccount("ticket-gt-host", 2);
+            MultiAccount account = CommonSysPara.dicMulAccount[host.UserName];
+            GroupPages.Open(this.main, "btnQuickGroup");
+            FrmGroupQuickCreate page = (FrmGroupQuickCreate)CommonSysPara.frmGrouC;
+            GroupPages.Find<TextBox>(page, "txtGroupName").Text = "周末聚餐";
+            GroupPages.Tick(GroupPages.Find<DataGridView>(page, "dgvData"), "NickName", "吴二妹", "郑三");
+
+            using (Dialogs dialogs = new Dialogs("OK", typeof(FrmOperateQuickCreGroup)))
+            {
+                MainWindow.Click(GroupPages.Find<Button>(page, "btnQuickCreate"));
+                Assert.Equal(new[] { "创建群完成。" }, dialogs.Texts);
+            }
+
+            WXUser group = account.groupList.Cast<WXUser>().Single(g => g.NickName == "周末聚餐");
+            Assert.StartsWith("@@", group.UserName);
+            Assert.Equal(group.UserName, account.dicGroupUserName["周末聚餐"]);
+            Assert.Equal(3, account.dicGroupCount["周末聚餐"]);
+            Assert.Equal(new[] { "吴二妹", "管群主", "郑三" }, host.Members(group.UserName));
+            Assert.Contains(wu.Sync()["AddMsgList"], m => (string)m["FromUserName"] == group.UserName);
+        }
+    }
+}
