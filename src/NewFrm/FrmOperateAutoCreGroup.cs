@@ -2,7 +2,7 @@
  * Turns the contacts selected for the current account into numbered group chats of a fixed size,
  * one batch at a time, on a background thread. The Load handler finds the account key, fills the
  * grid with contact nicknames and starts CreateManyGroup with the contact count. CreateManyGroup
- * slices the selection list into batches, waits the set number of minutes between groups, and
+ * slices the selection list into batches, waits the set number of seconds between groups, and
  * reports progress through Invoke-based helpers. Each group that is created is passed to
  * UpdateGroupInfo, which sends a welcome note and records the group in the account's shared
  * dictionaries. ManyGroupFlag is shared between the Stop button and the worker thread.
@@ -31,7 +31,7 @@ namespace LanteNix.NewFrm
 		private string groupTopic = string.Empty;
 
 		/// <summary>
-		/// Minutes to wait between groups; the first group never waits.
+		/// Seconds to wait between groups; the first group never waits.
 		/// </summary>
 		private decimal creTimeSpan = new decimal(-1);
 
@@ -124,12 +124,12 @@ namespace LanteNix.NewFrm
 				this.UpdateProgMax(this.progCurrent, num1);
 				for (int i = 0; i < num1; i++)
 				{
-					// Before every group after the first, the thread sleeps creTimeSpan minutes;
-					// for example, 2 gives 2*60*1000 = 120000 ms.
+					// Before every group after the first, the thread sleeps creTimeSpan seconds;
+					// for example, 2 gives 2*1000 = 2000 ms.
 					if (i != 0)
 					{
 						this.UpdateLbTxt(this.lbCurrent, string.Format("群全部完毕，开始新建下一个群：{0}", string.Concat(this.groupTopic, (i + 1).ToString())));
-						Thread.Sleep(int.Parse(this.creTimeSpan.ToString()) * 60 * 1000);
+						Thread.Sleep(int.Parse(this.creTimeSpan.ToString()) * 1000);
 					}
 					MemberList memberList = new MemberList();
 					this.UpdateLbTxt(this.lbProgCur, string.Format("群新建总完成度({0}/{1})", i + 1, num1));
@@ -379,11 +379,11 @@ namespace LanteNix.NewFrm
 			{
 				if (createRes["BaseResponse"]["Ret"].ToString() == "0")
 				{
-					// ChatRoomName is used as the key in every dictionary, and UserName is the
+					// The topic is used as the key in every dictionary, and ChatRoomName is the
 					// group's id, which receives the welcome message.
-					string str = createRes["ChatRoomName"].ToString();
+					string str = createRes["Topic"].ToString();
 					int num = int.Parse(createRes["MemberCount"].ToString());
-					string str1 = createRes["UserName"].ToString();
+					string str1 = createRes["ChatRoomName"].ToString();
 					WXUser wXUser = new WXUser();
 					WXMsg wXMsg = new WXMsg()
 					{
@@ -418,7 +418,7 @@ namespace LanteNix.NewFrm
 						{
 							UserName = jObjects["UserName"].ToString(),
 							NickName = jObjects["NickName"].ToString(),
-							RemarkName = jObjects["RemarkName"].ToString(),
+							RemarkName = jObjects["DisplayName"].ToString(),
 							WxUserName = item
 						};
 						wXUsers.Add(wXUser1);

@@ -5,6 +5,7 @@
  */
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -99,9 +100,23 @@ namespace LanteNix.Tests
             timer.Start();
         }
 
-        public static T Open<T>() where T : Form
+        /// <summary>
+        /// Once a dialog of type T is open and ready answers true (or a minute has passed), runs
+        /// then on it.
+        /// </summary>
+        public static void WhenOpen<T>(Func<bool> ready, Action<T> then) where T : Form
         {
-            return Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+            DateTime end = DateTime.Now.AddMinutes(1);
+            Poll(() =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null || (!ready() && DateTime.Now < end))
+                {
+                    return false;
+                }
+                then(form);
+                return true;
+            });
         }
     }
 
@@ -137,6 +152,60 @@ namespace LanteNix.Tests
             Assert.Equal(3, account.dicGroupCount["周末聚餐"]);
             Assert.Equal(new[] { "吴二妹", "管群主", "郑三" }, host.Members(group.UserName));
             Assert.Contains(wu.Sync()["AddMsgList"], m => (string)m["FromUserName"] == group.UserName);
+        }
+
+        [Fact]
+        public void AutoCreateMakesGroupsOfTheChosenSizeWithTheDelayInSeconds()
+        {
+            PagePlayer wu = this.main.AddAccount("ticket-gt-wu", 1);
+            PagePlayer host = this.main.AddAccount("ticket-gt-host", 2);
+            MultiAccount account = CommonSysPara.dicMulAccount[host.UserName];
+            GroupPages.Open(this.main, "btnAtuoGroup");
+            FrmGroupAutoCreate page = (FrmGroupAutoCreate)CommonSysPara.frmGrouAC;
+            GroupPages.Find<TextBox>(page, "txtAutoGroup").Text = "球友";
+            GroupPages.Find<NumericUpDown>(page, "numGroupNum").Value = 4;
+            GroupPages.Find<NumericUpDown>(page, "numTime").Value = 2;
+            GroupPages.Tick(GroupPages.Find<DataGridView>(page, "dgvData"), "NickName", "吴二妹", "郑三", "冯四娘", "陈五", "褚六");
+
+            Stopwatch watch = Stopwatch.StartNew();
+            using (Dialogs dialogs = new Dialogs("OK"))
+            {
+                GroupPages.WhenOpen<FrmOperateAutoCreGroup>(() => dialogs.Texts.Count > 0, f => f.Close());
+                MainWindow.Click(GroupPages.Find<Button>(page, "btnAtuoGroup"));
+                Assert.Equal(new[] { "所有群新建完毕,请关闭窗口" }, dialogs.Texts);
+            }
+
+            Assert.InRange(watch.Elapsed.TotalSeconds, 2, 30);
+            WXUser first = account.groupList.Cast<WXUser>().Single(g => g.NickName == "球友1");
+            WXUser second = account.groupList.Cast<WXUser>().Single(g => g.NickName == "球友2");
+            Assert.Equal(new[] { "冯四娘", "吴二妹", "管群主", "郑三", "陈五" }, host.Members(first.UserName));
+            Assert.Equal(new[] { "管群主", "褚六" }, host.Members(second.UserName));
+            Assert.Equal(first.UserName, account.dicGroupUserName["球友1"]);
+            Assert.Contains(wu.Sync()["AddMsgList"], m => (string)m["FromUserName"] == first.UserName && ((string)m["Content"]).EndsWith(":<br/>您已添加了该群聊,以便于进行会话。"));
+        }
+
+        [Fact]
+        public void StopEndsAnAutoCreateRunDuringTheDelay()
+        {
+            PagePlayer host = this.main.AddAccount("ticket-gt-host", 2);
+            MultiAccount account = CommonSysPara.dicMulAccount[host.UserName];
+            GroupPages.Open(this.main, "btnAtuoGroup");
+            FrmGroupAutoCreate page = (FrmGroupAutoCreate)CommonSysPara.frmGrouAC;
+            GroupPages.Find<TextBox>(page, "txtAutoGroup").Text = "停群";
+            GroupPages.Find<NumericUpDown>(page, "numTime").Value = 3;
+            GroupPages.Tick(GroupPages.Find<DataGridView>(page, "dgvData"), "NickName", "吴二妹", "郑三", "冯四娘", "陈五", "褚六");
+
+            using (Dialogs dialogs = new Dialogs("OK"))
+            {
+                Func<bool> firstMade = () => account.groupList.Cast<WXUser>().Any(g => g.NickName == "停群1");
+                GroupPages.WhenOpen<FrmOperateAutoCreGroup>(firstMade, f => GroupPages.Find<Button>(f, "btnStopRun").PerformClick());
+                MainWindow.Click(GroupPages.Find<Button>(page, "btnAtuoGroup"));
+                PagePlayer.WaitFor(firstMade);
+                DateTime end = DateTime.Now.AddSeconds(5);
+                PagePlayer.WaitFor(() => DateTime.Now > end);
+                Assert.Empty(dialogs.Texts);
+            }
+            Assert.DoesNotContain(account.groupList.Cast<WXUser>(), g => g.NickName == "停群2");
         }
     }
 }
