@@ -766,7 +766,9 @@ namespace LanteNix.NewFrm
             }
 
             // The pairing loop runs on a new thread so the form stays responsive. A new Thread is
-            // a foreground thread by default.
+            // a foreground thread by default. The flag, cleared when a run ends, is set again so
+            // that every click runs its pairs.
+            this.quickAddFriendFlag = true;
             Thread threadNewGroup = new Thread(this.AddInGroup);
             threadNewGroup.Start();
         }

@@ -209,3 +209,76 @@ namespace LanteNix.Tests
         }
     }
 }
+
+namespace LanteNix.Tests
+{
+    public class GroupJoinTests : IClassFixture<GroupToolsServer>, IDisposable
+    {
+        private readonly MainWindow main = new MainWindow();
+
+        public void Dispose()
+        {
+            this.main.Dispose();
+        }
+
+        [Fact]
+        public void QuickJoinAddsTheTickedFriendsToTheTickedGroups()
+        {
+            PagePlayer host = this.main.AddAccount("ticket-gt-host", 2);
+            MultiAccount account = CommonSysPara.dicMulAccount[host.UserName];
+            GroupPages.Open(this.main, "btnQuickInGroup");
+            FrmGroupQuickIn page = (FrmGroupQuickIn)CommonSysPara.frmGrouIQ;
+            GroupPages.Tick(GroupPages.Find<DataGridView>(page, "dgvFriData"), "NickName", "冯四娘", "陈五");
+            GroupPages.Tick(GroupPages.Find<DataGridView>(page, "dgvGrouData"), "GroupName", "羽毛球群", "读书角");
+
+            using (Dialogs dialogs = new Dialogs("OK"))
+            {
+                MainWindow.Click(GroupPages.Find<Button>(page, "btnQuickCreate"));
+                PagePlayer.WaitFor(() => dialogs.Texts.Count > 0);
+                Assert.Equal(new[] { "拉人入群完成。" }, dialogs.Texts);
+            }
+
+            Assert.Equal(new[] { "冯四娘", "吴二妹", "周一鸣", "管群主", "陈五" }, host.Members(account.dicGroupUserName["羽毛球群"]));
+            Assert.Equal(new[] { "冯四娘", "管群主", "郑三", "陈五" }, host.Members(account.dicGroupUserName["读书角"]));
+        }
+    }
+}
+
+namespace LanteNix.Tests
+{
+    /// <summary>
+    /// The checks the group pages make and the branches the jobs rest on.
+    /// </summary>
+    public class GroupToolChecksTests : IClassFixture<GroupToolsServer>, IDisposable
+    {
+        private readonly MainWindow main = new MainWindow();
+
+        public void Dispose()
+        {
+            this.main.Dispose();
+        }
+
+        [Fact]
+        public void QuickJoinRunsAgainOnTheSamePage()
+        {
+            PagePlayer host = this.main.AddAccount("ticket-gt-host", 2);
+            MultiAccount account = CommonSysPara.dicMulAccount[host.UserName];
+            GroupPages.Open(this.main, "btnQuickInGroup");
+            FrmGroupQuickIn page = (FrmGroupQuickIn)CommonSysPara.frmGrouIQ;
+            DataGridView friends = GroupPages.Find<DataGridView>(page, "dgvFriData");
+            GroupPages.Tick(GroupPages.Find<DataGridView>(page, "dgvGrouData"), "GroupName", "读书角");
+
+            using (Dialogs dialogs = new Dialogs("OK"))
+            {
+                GroupPages.Tick(friends, "NickName", "吴二妹");
+                MainWindow.Click(GroupPages.Find<Button>(page, "btnQuickCreate"));
+                PagePlayer.WaitFor(() => dialogs.Texts.Count == 1);
+                GroupPages.Tick(friends, "NickName", "吴二妹", "褚六");
+                MainWindow.Click(GroupPages.Find<Button>(page, "btnQuickCreate"));
+                PagePlayer.WaitFor(() => dialogs.Texts.Count == 2);
+            }
+
+            Assert.Contains("褚六", host.Members(account.dicGroupUserName["读书角"]));
+        }
+    }
+}
