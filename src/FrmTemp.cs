@@ -1061,11 +1061,12 @@ namespace LanteNix
 		{
 			if (!this.mulAccount.isLoadDelStrate)
 			{
-				// Banned-word rules: column 4 of the first row lists whitelisted friend nicknames
-				// joined by ConstantUtil.JB. Each one found in friendList adds its UserName to
+				// Banned-word rules: column 3 of the first row lists whitelisted friends' display
+				// names joined by ConstantUtil.JB. Each one found in friendList adds its UserName to
 				// whiteList, and DealMsg never removes whitelisted members. Every row becomes a
-				// DelHelper, and rows with status OPEN also enter dicDel keyed by their Del text,
-				// the first row winning on duplicates.
+				// DelHelper (groups in column 2, switch in 4, rule in 5), and rows with status OPEN
+				// also enter dicDel keyed by their Del text with the rule's words from tb_del, the
+				// first row winning on duplicates.
 				DataTable delHelpByUser = SqliteBll.GetDelHelpByUser(this._meself.NickName);
 				if (delHelpByUser.Rows.Count > 0)
 				{
@@ -1073,7 +1074,7 @@ namespace LanteNix
 					{
 						if (i == 0)
 						{
-							string[] selects = delHelpByUser.Rows[i][4].ToString().Split(new string[]
+							string[] selects = delHelpByUser.Rows[i][3].ToString().Split(new string[]
 							{
 								ConstantUtil.JB
 							}, StringSplitOptions.None);
@@ -1081,7 +1082,7 @@ namespace LanteNix
 							{
 								for (int j = 0; j < selects.Length; j++)
 								{
-									WXUser wXUser = (WXUser)this.mulAccount.friendList.Find((object w) => (w as WXUser).NickName == selects[j]);
+									WXUser wXUser = (WXUser)this.mulAccount.friendList.Find((object w) => (w as WXUser).ShowName == selects[j]);
 									if (wXUser != null && !this.mulAccount.whiteList.Contains(wXUser.UserName))
 									{
 										this.mulAccount.whiteList.Add(wXUser.UserName);
@@ -1091,16 +1092,17 @@ namespace LanteNix
 						}
 						DelHelper delHelper = new DelHelper();
 						delHelper.Id = delHelpByUser.Rows[i][0].ToString();
-						delHelper.Del = delHelpByUser.Rows[i][2].ToString();
-						delHelper.Groups = delHelpByUser.Rows[i][3].ToString();
-						delHelper.Status = delHelpByUser.Rows[i][5].ToString();
-						if (delHelpByUser.Rows[i][5].ToString() == ConstantUtil.OPEN)
+						delHelper.Del = delHelpByUser.Rows[i][5].ToString();
+						delHelper.Groups = delHelpByUser.Rows[i][2].ToString();
+						delHelper.Status = delHelpByUser.Rows[i][4].ToString();
+						if (delHelpByUser.Rows[i][4].ToString() == ConstantUtil.OPEN)
 						{
 							if (!this.mulAccount.dicDel.ContainsKey(delHelper.Del))
 							{
 								this.mulAccount.dicDel.Add(delHelper.Del, new DelEntry
 								{
 									Groups = delHelper.Groups,
+									DelSensiKey = SqliteBll.GetDelByID(int.Parse(delHelper.Del)).Rows[0][2].ToString(),
 									Start = true
 								});
 							}
@@ -1111,8 +1113,9 @@ namespace LanteNix
 				this.mulAccount.isLoadDelStrate = true;
 			}
 			// Auto-invite strategies use bindings of type "0". A StrateEntry enters dicAtuoStrate
-			// only when some binding points at it; it takes that binding's groups and is started
-			// when the binding's status equals OPEN. Entries without a binding are dropped.
+			// only when some binding points at it; it takes that binding's groups and match type
+			// and is started when the binding's status equals OPEN. Entries without a binding are
+			// dropped.
 			if (!this.mulAccount.isLoadGroupStrate)
 			{
 				DataTable strateHelpByID = SqliteBll.GetStrateHelpByID(this._meself.NickName, "0");
@@ -1154,6 +1157,7 @@ namespace LanteNix
 									se.IsStart = true;
 								}
 								se.Groups = strateHelper.Group;
+								se.MatchType = int.Parse(strateHelper.MatchType);
 								if (!this.mulAccount.dicAtuoStrate.ContainsKey(se.Id))
 								{
 									this.mulAccount.dicAtuoStrate.Add(se.Id, se);
@@ -1783,8 +1787,8 @@ namespace LanteNix
 						}
 						// Auto-invite applies to private messages only, and the sender must be a
 						// key of dicNameUser or the lookup throws and is logged. In each started
-						// strategy, StrateKey is a '|' list of keywords: MatchType 0 needs the
-						// whole message to equal one, otherwise containing one is enough.
+						// strategy, StrateKey is a '|' list of keywords: MatchType 1 (精确 on the
+						// rule page) needs the whole message to equal one, 0 containing one.
 						if (this.mulAccount.autoInGFlg && !msg.From.Contains(CefSharpUrl.g_PATH))
 						{
 							try
@@ -1804,7 +1808,7 @@ namespace LanteNix
 												{
 													'|'
 												}));
-												if (strateEntry.MatchType == 0)
+												if (strateEntry.MatchType == 1)
 												{
 													list = list.FindAll((string s) => s == msg.Msg);
 													if (list.Count > 0)

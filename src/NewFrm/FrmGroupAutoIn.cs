@@ -125,7 +125,7 @@ namespace LanteNix.NewFrm
             }
             //从数据库获取所有转发规则
             DataTable dt = SqliteBll.GetAllStrate(0);
-            // Only columns 0 (id), 2 (name) and 3 (keyword string) of each rule row are used. If
+            // Columns 0 (id), 1 (name) and 2 (keyword string) of each rule row are used. If
             // the table is empty, lbNoDataFlg stays visible.
             if (dt.Rows.Count > 0)
             {
@@ -134,8 +134,8 @@ namespace LanteNix.NewFrm
                 {
                     StrateEntry se = new StrateEntry();
                     se.Id = dt.Rows[i][0].ToString();
-                    se.StrateName = dt.Rows[i][2].ToString();
-                    se.StrateKey = dt.Rows[i][3].ToString();
+                    se.StrateName = dt.Rows[i][1].ToString();
+                    se.StrateKey = dt.Rows[i][2].ToString();
                     allStrates.Add(se);
 
                     // A rule is joined to the helper whose Strate equals the rule id and whose

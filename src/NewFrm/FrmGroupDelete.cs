@@ -452,9 +452,9 @@ namespace LanteNix.NewFrm
                     if (userTemp != null)
                     {
                         AddWhiteToDgv(userTemp);
-                        // Nicknames are collected for storage: friends A and B give "A#B#", which
-                        // is trimmed below to "A#B", the form the Load handler splits on '#'.
-                        seleFirend = seleFirend + userTemp.NickName + "#";
+                        // Display names are collected for storage: friends A and B give "A#B#",
+                        // which is trimmed below to "A#B", the form the account loads split on '#'.
+                        seleFirend = seleFirend + userTemp.ShowName + "#";
                     }
                 }
                 try
@@ -657,7 +657,7 @@ namespace LanteNix.NewFrm
                         if (itemHelper != null)
                         {
                             //数据库操作
-                            SqliteBll.UpdateStrateHelp(int.Parse(itemHelper.Id), CommonSysPara.dicMulAccount[userName].dicDel[index.ToString()].Start ? "1" : "0");
+                            SqliteBll.UpdateDelHelp(int.Parse(itemHelper.Id), CommonSysPara.dicMulAccount[userName].dicDel[index.ToString()].Start ? 1 : 0);
                         }
 
                         break;
@@ -810,7 +810,7 @@ namespace LanteNix.NewFrm
                     if (itemHelper != null)
                     {
                         //数据库操作
-                        SqliteBll.UpdateStrateHelp(int.Parse(itemHelper.Id), CommonSysPara.dicMulAccount[userName].dicDel[index.ToString()].Start ? "1" : "0");
+                        SqliteBll.UpdateDelHelp(int.Parse(itemHelper.Id), CommonSysPara.dicMulAccount[userName].dicDel[index.ToString()].Start ? 1 : 0);
                     }
                 }
             }
@@ -838,7 +838,7 @@ namespace LanteNix.NewFrm
                     if (itemHelper != null)
                     {
                         //数据库操作
-                        SqliteBll.UpdateStrateHelp(int.Parse(itemHelper.Id), CommonSysPara.dicMulAccount[userName].dicDel[index.ToString()].Start ? "1" : "0");
+                        SqliteBll.UpdateDelHelp(int.Parse(itemHelper.Id), CommonSysPara.dicMulAccount[userName].dicDel[index.ToString()].Start ? 1 : 0);
                     }
                 }
             }

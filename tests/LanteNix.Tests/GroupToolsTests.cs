@@ -1,7 +1,7 @@
 /*
  * Group tools behind the login, from the main window's group-management button: quick and
  * automatic group creation, quick join, auto-join rules and banned-word rules, each acting through
- * the web chat stand-in started with group-tools.json. Each class has a stand-in of its own.
+ * the web chat stand-in started with group-tools.json.
  */
 using System;
 using System.Collections.Generic;
@@ -21,6 +21,32 @@ namespace LanteNix.Tests
     {
         public GroupToolsServer() : base("group-tools.json")
         {
+        }
+    }
+
+    /// <summary>
+    /// Each test has a stand-in of its own, as the tools change its groups, and the main window
+    /// behind the login.
+    /// </summary>
+    public abstract class GroupToolsTest : IDisposable
+    {
+        private readonly GroupToolsServer server = new GroupToolsServer();
+
+        protected MainWindow main = new MainWindow();
+
+        public void Dispose()
+        {
+            this.main.Dispose();
+            this.server.Dispose();
+        }
+
+        /// <summary>
+        /// Logs the accounts in again in a new main window, so they load what was stored.
+        /// </summary>
+        protected void Restart()
+        {
+            this.main.Dispose();
+            this.main = new MainWindow();
         }
     }
 
@@ -83,6 +109,53 @@ namespace LanteNix.Tests
         }
 
         /// <summary>
+        /// Fills the auto-join page's editor with a rule and saves it.
+        /// </summary>
+        public static void SaveAutoJoinRule(FrmGroupAutoIn page, string name, string[] keys, params string[] groups)
+        {
+            Find<TextBox>(page, "txtStrate").Text = name;
+            foreach (string key in keys)
+            {
+                Find<TextBox>(page, "txtKey").Text = key;
+                Find<Button>(page, "btnAddKey").PerformClick();
+            }
+            Tick(Find<DataGridView>(page, "dgvGroups"), "NickName", groups);
+            Find<Button>(page, "btnSave").PerformClick();
+        }
+
+        /// <summary>
+        /// Adds a banned-word rule from the removal page through its rule dialog.
+        /// </summary>
+        public static void AddBanRule(FrmGroupDelete page, string name, string[] words, params string[] groups)
+        {
+            WhenOpen<FrmOperateDelRule>(() => true, dialog =>
+            {
+                Find<TextBox>(dialog, "txtRule").Text = name;
+                Tick(Find<DataGridView>(dialog, "dgvGroups"), "Status", groups);
+                foreach (string word in words)
+                {
+                    Find<TextBox>(dialog, "txtKey").Text = word;
+                    Find<Button>(dialog, "btnAdd").PerformClick();
+                }
+                Find<Button>(dialog, "btnSave").PerformClick();
+            });
+            Find<Button>(page, "btnAddRules").PerformClick();
+        }
+
+        /// <summary>
+        /// Chooses the whitelist on the removal page through its friend dialog.
+        /// </summary>
+        public static void ChooseWhitelist(FrmGroupDelete page, params string[] friends)
+        {
+            WhenOpen<FrmOperateFriend>(() => true, dialog =>
+            {
+                Tick(Find<DataGridView>(dialog, "dgvData"), "NickName", friends);
+                Find<Button>(dialog, "btnSelectOk").PerformClick();
+            });
+            Find<Button>(page, "btnEditWhite").PerformClick();
+        }
+
+        /// <summary>
         /// Calls step on the UI thread every 50 ms until it answers true; used to act inside a
         /// dialog that the next action opens modally.
         /// </summary>
@@ -120,15 +193,8 @@ namespace LanteNix.Tests
         }
     }
 
-    public class GroupCreateTests : IClassFixture<GroupToolsServer>, IDisposable
+    public class GroupToolsTests : GroupToolsTest
     {
-        private readonly MainWindow main = new MainWindow();
-
-        public void Dispose()
-        {
-            this.main.Dispose();
-        }
-
         [Fact]
         public void QuickCreateMakesOneGroupOfTheTickedFriends()
         {
@@ -185,6 +251,97 @@ namespace LanteNix.Tests
         }
 
         [Fact]
+        public void QuickJoinAddsTheTickedFriendsToTheTickedGroups()
+        {
+            PagePlayer host = this.main.AddAccount("ticket-gt-host", 2);
+            MultiAccount account = CommonSysPara.dicMulAccount[host.UserName];
+            GroupPages.Open(this.main, "btnQuickInGroup");
+            FrmGroupQuickIn page = (FrmGroupQuickIn)CommonSysPara.frmGrouIQ;
+            GroupPages.Tick(GroupPages.Find<DataGridView>(page, "dgvFriData"), "NickName", "冯四娘", "陈五");
+            GroupPages.Tick(GroupPages.Find<DataGridView>(page, "dgvGrouData"), "GroupName", "羽毛球群", "读书角");
+
+            using (Dialogs dialogs = new Dialogs("OK"))
+            {
+                MainWindow.Click(GroupPages.Find<Button>(page, "btnQuickCreate"));
+                PagePlayer.WaitFor(() => dialogs.Texts.Count > 0);
+                Assert.Equal(new[] { "拉人入群完成。" }, dialogs.Texts);
+            }
+
+            Assert.Equal(new[] { "冯四娘", "吴二妹", "周一鸣", "管群主", "陈五" }, host.Members(account.dicGroupUserName["羽毛球群"]));
+            Assert.Equal(new[] { "冯四娘", "管群主", "郑三", "陈五" }, host.Members(account.dicGroupUserName["读书角"]));
+        }
+
+        [Fact]
+        public void AutoJoinRuleIsStoredAndInvitesTheSenderWhileHosting()
+        {
+            PagePlayer zhou = this.main.AddAccount("ticket-gt-zhou", 1);
+            PagePlayer host = this.main.AddAccount("ticket-gt-host", 2);
+            GroupPages.Open(this.main, "btnAutoInGroup");
+            FrmGroupAutoIn page = (FrmGroupAutoIn)CommonSysPara.frmGrouIA;
+            string name = "进群" + Guid.NewGuid().ToString("N");
+            GroupPages.SaveAutoJoinRule(page, name, new[] { "加群", "入群" }, "读书角", "羽毛球群");
+            DataGridView rules = GroupPages.Find<DataGridView>(page, "dgvData");
+            DataGridViewRow row = rules.Rows[GroupPages.Row(rules, "StrateName", name)];
+            Assert.Equal("加群|入群", row.Cells["Key"].Value);
+            Assert.Equal("读书角|羽毛球群", row.Cells["selGroup"].Value);
+
+            // Logged in again, the account loads the stored rule, and hosting applies it.
+            this.Restart();
+            zhou = this.main.AddAccount("ticket-gt-zhou", 1);
+            host = this.main.AddAccount("ticket-gt-host", 2);
+            MultiAccount account = CommonSysPara.dicMulAccount[host.UserName];
+            GroupPages.Open(this.main, "btnAutoInGroup");
+            rules = GroupPages.Find<DataGridView>(CommonSysPara.frmGrouIA, "dgvData");
+            row = rules.Rows[GroupPages.Row(rules, "StrateName", name)];
+            Assert.Equal(new object[] { "加群|入群", "读书角|羽毛球群", 1 }, new[] { row.Cells["Key"].Value, row.Cells["selGroup"].Value, row.Cells["operate"].Tag });
+            account.isTuoGuan = true;
+            zhou.SendText(host.UserName, "我想加群");
+            host.Sync();
+            PagePlayer.WaitFor(() => host.Members(account.dicGroupUserName["读书角"]).Contains("周一鸣"));
+        }
+
+        [Fact]
+        public void BanRuleAndWhitelistAreStoredAndHostingRemovesTheSender()
+        {
+            this.main.AddAccount("ticket-gt-host", 2);
+            GroupPages.Open(this.main, "btnDel");
+            FrmGroupDelete page = (FrmGroupDelete)CommonSysPara.frmGrouDel;
+            GroupPages.ChooseWhitelist(page, "吴二妹", "郑三");
+            string name = "广告" + Guid.NewGuid().ToString("N");
+            GroupPages.AddBanRule(page, name, new[] { "代购", "刷单" }, "羽毛球群", "读书角");
+            DataGridView rules = GroupPages.Find<DataGridView>(page, "dgvRuleData");
+            DataGridViewRow row = rules.Rows[GroupPages.Row(rules, "RuleName", name)];
+            Assert.Equal(new object[] { "羽毛球群|读书角", "代购|刷单", 1 }, new[] { row.Cells["Groups"].Value, row.Cells["Sensi"].Value, row.Cells["Status"].Tag });
+            Assert.Equal(new[] { "吴二妹", "郑三" }, GroupPages.Find<DataGridView>(page, "dgvWhite").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["whiteNickName"].Value));
+
+            // Logged in again, the account loads the stored rule and whitelist, and hosting
+            // removes a member who posts a banned word, sparing a whitelisted one.
+            this.Restart();
+            PagePlayer zhou = this.main.AddAccount("ticket-gt-zhou", 1);
+            PagePlayer wu = this.main.AddAccount("ticket-gt-wu", 1);
+            PagePlayer host = this.main.AddAccount("ticket-gt-host", 2);
+            MultiAccount account = CommonSysPara.dicMulAccount[host.UserName];
+            GroupPages.Open(this.main, "btnDel");
+            rules = GroupPages.Find<DataGridView>(CommonSysPara.frmGrouDel, "dgvRuleData");
+            row = rules.Rows[GroupPages.Row(rules, "RuleName", name)];
+            Assert.Equal(new object[] { "羽毛球群|读书角", 1 }, new[] { row.Cells["Groups"].Value, row.Cells["Status"].Tag });
+            Assert.Equal(2, GroupPages.Find<DataGridView>(CommonSysPara.frmGrouDel, "dgvWhite").Rows.Count);
+            account.isTuoGuan = true;
+            string badminton = account.dicGroupUserName["羽毛球群"];
+            wu.SendText(badminton, "刷单找我");
+            zhou.SendText(badminton, "低价代购");
+            host.Sync();
+            PagePlayer.WaitFor(() => !host.Members(badminton).Contains("周一鸣"));
+            Assert.Equal(new[] { "吴二妹", "管群主" }, host.Members(badminton));
+        }
+    }
+
+    /// <summary>
+    /// The checks the group pages make and the branches the jobs rest on.
+    /// </summary>
+    public class GroupToolChecksTests : GroupToolsTest
+    {
+        [Fact]
         public void StopEndsAnAutoCreateRunDuringTheDelay()
         {
             PagePlayer host = this.main.AddAccount("ticket-gt-host", 2);
@@ -206,56 +363,6 @@ namespace LanteNix.Tests
                 Assert.Empty(dialogs.Texts);
             }
             Assert.DoesNotContain(account.groupList.Cast<WXUser>(), g => g.NickName == "停群2");
-        }
-    }
-}
-
-namespace LanteNix.Tests
-{
-    public class GroupJoinTests : IClassFixture<GroupToolsServer>, IDisposable
-    {
-        private readonly MainWindow main = new MainWindow();
-
-        public void Dispose()
-        {
-            this.main.Dispose();
-        }
-
-        [Fact]
-        public void QuickJoinAddsTheTickedFriendsToTheTickedGroups()
-        {
-            PagePlayer host = this.main.AddAccount("ticket-gt-host", 2);
-            MultiAccount account = CommonSysPara.dicMulAccount[host.UserName];
-            GroupPages.Open(this.main, "btnQuickInGroup");
-            FrmGroupQuickIn page = (FrmGroupQuickIn)CommonSysPara.frmGrouIQ;
-            GroupPages.Tick(GroupPages.Find<DataGridView>(page, "dgvFriData"), "NickName", "冯四娘", "陈五");
-            GroupPages.Tick(GroupPages.Find<DataGridView>(page, "dgvGrouData"), "GroupName", "羽毛球群", "读书角");
-
-            using (Dialogs dialogs = new Dialogs("OK"))
-            {
-                MainWindow.Click(GroupPages.Find<Button>(page, "btnQuickCreate"));
-                PagePlayer.WaitFor(() => dialogs.Texts.Count > 0);
-                Assert.Equal(new[] { "拉人入群完成。" }, dialogs.Texts);
-            }
-
-            Assert.Equal(new[] { "冯四娘", "吴二妹", "周一鸣", "管群主", "陈五" }, host.Members(account.dicGroupUserName["羽毛球群"]));
-            Assert.Equal(new[] { "冯四娘", "管群主", "郑三", "陈五" }, host.Members(account.dicGroupUserName["读书角"]));
-        }
-    }
-}
-
-namespace LanteNix.Tests
-{
-    /// <summary>
-    /// The checks the group pages make and the branches the jobs rest on.
-    /// </summary>
-    public class GroupToolChecksTests : IClassFixture<GroupToolsServer>, IDisposable
-    {
-        private readonly MainWindow main = new MainWindow();
-
-        public void Dispose()
-        {
-            this.main.Dispose();
         }
 
         [Fact]

@@ -1262,13 +1262,15 @@ namespace WeChat.NET.BLL
         public static int InsertDelHelp(DelHelper delHelper)
         {
             // Inserts one friend-check record for delHelper.User and returns its new Id, or -1.
+            // The statement writes @del to del_sta and @status to del_sta_g, so the two are bound
+            // crosswise: del_sta keeps the switch and del_sta_g the rule, as the updates write them.
             SQLliteHelper sqlHelper = new SQLliteHelper();
             SQLiteParameter[] pramary ={ 
                           new SQLiteParameter("@user",delHelper.User),
                           new SQLiteParameter("@groups",delHelper.Groups),
                           new SQLiteParameter("@friends",delHelper.Friends),
-                          new SQLiteParameter("@status",delHelper.Status),
-                          new SQLiteParameter("@del",delHelper.Del)
+                          new SQLiteParameter("@status",delHelper.Del),
+                          new SQLiteParameter("@del",delHelper.Status)
                                       };
             DataTableCollection tables = sqlHelper.GetTableText
                 ("insert into tb_deletehelp (del_user,del_groups,del_friends,del_sta,del_sta_g) values (@user,@groups,@friends,@del,@status);" +

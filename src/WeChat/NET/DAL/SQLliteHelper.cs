@@ -46,7 +46,11 @@ namespace WeChat.NET.DAL
                 {
                     cmd.Parameters.AddRange(parameters);
                 }
+                // Values come back as stored: a text kept in a column declared INTEGER (the group
+                // names of the rule helper tables) is read as that text, not as 0.
+                conn.Flags |= SQLiteConnectionFlags.UseConnectionTypes;
                 conn.Open();
+                conn.AddTypeMapping("INTEGER", DbType.Object, false);
                 DataSet ds = new DataSet();
                 using (SQLiteDataAdapter adapter = new SQLiteDataAdapter(cmd))
                 {
