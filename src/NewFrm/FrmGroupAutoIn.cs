@@ -766,13 +766,14 @@ namespace LanteNix.NewFrm
                 else//更新
                 {
                     // Updates the row addOrEdit points at, using the id in its Tag. Only the name
-                    // and keyword string go to UpdateStrate; groups and match type are stored
-                    // through the helper row below.
+                    // and keyword string go to UpdateStrate; groups, match type and the row's
+                    // switch are stored through the helper row below.
                     SqliteBll.UpdateStrate(int.Parse(dgvData.Rows[addOrEdit].Tag.ToString()), seTemp.StrateName, seTemp.StrateKey);
                     dgvData.Rows[addOrEdit].Cells["StrateName"].Value = seTemp.StrateName;
                     dgvData.Rows[addOrEdit].Cells["Key"].Value = seTemp.StrateKey;
                     dgvData.Rows[addOrEdit].Cells["selGroup"].Value = seTemp.Groups;
                     seTemp.Id = dgvData.Rows[addOrEdit].Tag.ToString();
+                    seTemp.IsStart = dgvData.Rows[addOrEdit].Cells["operate"].Tag.ToString() == "1";
                 }
 
                 // A new id gets a cache entry. An existing entry has its match type, groups,

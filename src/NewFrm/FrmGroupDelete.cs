@@ -666,22 +666,22 @@ namespace LanteNix.NewFrm
         }
 
         /// <summary>
-        /// The label text holds the state. From the "closed" text, a confirmation dialog is shown
+        /// The label text holds the state. From the "open" text, a confirmation dialog is shown
         /// and the change waits for its callback. From any other text, the switch returns straight
-        /// to "closed" with delFlg true and Tag 1.
+        /// to "open" with delFlg true and Tag 1.
         /// </summary>
         private void picStopFunc_Click(object sender, EventArgs e)
         {
-            if (lbStopFunc.Text == "监控规则已关闭")
+            if (lbStopFunc.Text == "监控规则已开启")
             {
-                FrmInfoWarn fwarn = new FrmInfoWarn("提示", string.Format("确认要开启{0}监控规则吗？", "删除"), 2);
+                FrmInfoWarn fwarn = new FrmInfoWarn("提示", string.Format("确认要关闭{0}监控规则吗？", "删除"), 2);
                 fwarn.StartPosition = FormStartPosition.CenterParent;
                 fwarn.EventClick += new FrmInfoWarn.DelBtnClick(frmInfoWarn_EventClick);
                 fwarn.ShowDialog();
             }
             else
             {
-                lbStopFunc.Text = "监控规则已关闭";
+                lbStopFunc.Text = "监控规则已开启";
                 CommonSysPara.dicMulAccount[userName].delFlg = true;
                 picStopFunc.Tag = 1;
                 picStopFunc.Image = Resources.iconF_On;
@@ -697,7 +697,7 @@ namespace LanteNix.NewFrm
             {
                 lbStopFunc.Invoke(new Action(delegate
                 {
-                    lbStopFunc.Text = "监控规则已开启";
+                    lbStopFunc.Text = "监控规则已关闭";
                 }
                 ));
                 picStopFunc.Invoke(new Action(delegate
@@ -861,7 +861,7 @@ namespace LanteNix.NewFrm
         /// on. txtNickName.TextChanged is wired to picNameSearch_Click so the whitelist filters as
         /// you type, while the rule search runs only on its icon click. Each search panel and its
         /// text box share the same Click and Leave placeholder handlers. The master switch starts
-        /// with the "closed" text and Tag "0", the select-all switch starts with Tag "0", and the
+        /// with the "open" text and Tag "0", the select-all switch starts with Tag "0", and the
         /// select-none label starts hidden.
         /// </summary>
         private void InitializeComponent()
@@ -1175,7 +1175,7 @@ namespace LanteNix.NewFrm
             this.lbStopFunc.Name = "lbStopFunc";
             this.lbStopFunc.Size = new Size(106, 21);
             this.lbStopFunc.TabIndex = 220;
-            this.lbStopFunc.Text = "监控规则已关闭";
+            this.lbStopFunc.Text = "监控规则已开启";
             // 
             // label3
             // 

@@ -441,8 +441,8 @@ namespace LanteNix.NewFrm
             DelHelper del = CommonSysPara.dicMulAccount[userName].listDelHelp.Find(w => w.Del == delEntry.Id.ToString());
             // The helper record is found by Del equal to the rule Id as a string. When none
             // exists, one is built with the groups, the whitelist nicknames and Status "1", saved
-            // to get its Id, and added to the cached list. When one exists, Friends is refreshed
-            // and passed to UpdateDelHelp with addOrEdit.
+            // to get its Id, and added to the cached list. When one exists, its groups, whitelist
+            // and account are refreshed and it is passed to UpdateDelHelp with addOrEdit.
             if (del == null)
             {
                 del = new DelHelper();
@@ -457,6 +457,8 @@ namespace LanteNix.NewFrm
             else
             {
                 del.Friends = GetSeleNick();
+                del.Groups = delEntry.Groups;
+                del.User = CommonSysPara.mulCurrentName;
                 WeChat.NET.BLL.SqliteBll.UpdateDelHelp(addOrEdit, del);//修改语句
             }
 

@@ -387,5 +387,211 @@ namespace LanteNix.Tests
 
             Assert.Contains("褚六", host.Members(account.dicGroupUserName["读书角"]));
         }
+
+        [Fact]
+        public void CreateAndJoinPagesRefuseIncompleteInput()
+        {
+            this.main.AddAccount("ticket-gt-host", 2);
+            using (Dialogs dialogs = new Dialogs("OK"))
+            {
+                GroupPages.Open(this.main, "btnQuickGroup");
+                FrmGroupQuickCreate quick = (FrmGroupQuickCreate)CommonSysPara.frmGrouC;
+                Button create = GroupPages.Find<Button>(quick, "btnQuickCreate");
+                GroupPages.Tick(GroupPages.Find<DataGridView>(quick, "dgvData"), "NickName", "郑三");
+                create.PerformClick();
+                GroupPages.Find<TextBox>(quick, "txtGroupName").Text = "两人群";
+                create.PerformClick();
+
+                MainWindow.Click(MainWindow.Find(CommonSysPara.frmGrouM, "btnAtuoGroup"));
+                FrmGroupAutoCreate auto = (FrmGroupAutoCreate)CommonSysPara.frmGrouAC;
+                Button start = GroupPages.Find<Button>(auto, "btnAtuoGroup");
+                NumericUpDown size = GroupPages.Find<NumericUpDown>(auto, "numGroupNum");
+                NumericUpDown delay = GroupPages.Find<NumericUpDown>(auto, "numTime");
+                GroupPages.Tick(GroupPages.Find<DataGridView>(auto, "dgvData"), "NickName", "郑三", "陈五", "褚六");
+                start.PerformClick();
+                GroupPages.Find<TextBox>(auto, "txtAutoGroup").Text = "小群";
+                size.Value = 3;
+                start.PerformClick();
+                size.Value = 4;
+                delay.Value = 0;
+                start.PerformClick();
+                Assert.Equal(15, delay.Value);
+                start.PerformClick();
+
+                MainWindow.Click(MainWindow.Find(CommonSysPara.frmGrouM, "btnQuickInGroup"));
+                FrmGroupQuickIn join = (FrmGroupQuickIn)CommonSysPara.frmGrouIQ;
+                Button add = GroupPages.Find<Button>(join, "btnQuickCreate");
+                add.PerformClick();
+                GroupPages.Tick(GroupPages.Find<DataGridView>(join, "dgvFriData"), "NickName", "郑三");
+                add.PerformClick();
+
+                Assert.Equal(new[]
+                {
+                    "请输入群名", "选择的好友不少于2人，系统才能创建群组",
+                    "请输入群名", "群组人数不能少于4人", "延迟时间不能为0，设置默认时间为15秒", "选择的好友不少于4人，系统才能创建群组",
+                    "请选择好友！", "请选择群聊！"
+                }, dialogs.Texts);
+            }
+            Assert.Equal(2, CommonSysPara.dicMulAccount.Values.Single().groupList.Count);
+        }
+
+        [Fact]
+        public void RulePagesRefuseIncompleteInput()
+        {
+            this.main.AddAccount("ticket-gt-host", 2);
+            using (Dialogs dialogs = new Dialogs("OK"))
+            {
+                GroupPages.Open(this.main, "btnAutoInGroup");
+                FrmGroupAutoIn autoIn = (FrmGroupAutoIn)CommonSysPara.frmGrouIA;
+                Button save = GroupPages.Find<Button>(autoIn, "btnSave");
+                save.PerformClick();
+                GroupPages.Find<TextBox>(autoIn, "txtStrate").Text = "不完整";
+                save.PerformClick();
+                GroupPages.Find<TextBox>(autoIn, "txtKey").Text = "词";
+                GroupPages.Find<Button>(autoIn, "btnAddKey").PerformClick();
+                save.PerformClick();
+
+                MainWindow.Click(MainWindow.Find(CommonSysPara.frmGrouM, "btnDel"));
+                FrmGroupDelete page = (FrmGroupDelete)CommonSysPara.frmGrouDel;
+                GroupPages.WhenOpen<FrmOperateDelRule>(() => true, dialog =>
+                {
+                    Button keep = GroupPages.Find<Button>(dialog, "btnSave");
+                    keep.PerformClick();
+                    GroupPages.Find<TextBox>(dialog, "txtRule").Text = "不完整";
+                    keep.PerformClick();
+                    GroupPages.Tick(GroupPages.Find<DataGridView>(dialog, "dgvGroups"), "Status", "读书角");
+                    keep.PerformClick();
+                    GroupPages.Find<Button>(dialog, "btnAdd").PerformClick();
+                    dialog.Close();
+                });
+                GroupPages.Find<Button>(page, "btnAddRules").PerformClick();
+                GroupPages.WhenOpen<FrmOperateFriend>(() => true, dialog =>
+                {
+                    GroupPages.Find<Button>(dialog, "btnSelectOk").PerformClick();
+                    dialog.Close();
+                });
+                GroupPages.Find<Button>(page, "btnEditWhite").PerformClick();
+
+                Assert.Equal(new[]
+                {
+                    "请输入规则名称", "关键词输入有误", "请选择要自动转发的好友或群",
+                    "必填，请输入规则名称", "必选，请选择群聊", "必填，请添加关键词", "多个关键词用,分开", "请选择好友！"
+                }, dialogs.Texts);
+            }
+        }
+
+        [Fact]
+        public void AutoJoinEditsSwitchesDeletesAndMatchModesAreStoredAndApplied()
+        {
+            PagePlayer host = this.main.AddAccount("ticket-gt-host", 2);
+            GroupPages.Open(this.main, "btnAutoInGroup");
+            FrmGroupAutoIn page = (FrmGroupAutoIn)CommonSysPara.frmGrouIA;
+            DataGridView rules = GroupPages.Find<DataGridView>(page, "dgvData");
+            string tag = Guid.NewGuid().ToString("N");
+            GroupPages.SaveAutoJoinRule(page, "甲" + tag, new[] { "要进" }, "读书角");
+            GroupPages.SaveAutoJoinRule(page, "乙" + tag, new[] { "乙" }, "羽毛球群");
+            GroupPages.SaveAutoJoinRule(page, "丙" + tag, new[] { "丙" }, "读书角");
+
+            TextBox search = GroupPages.Find<TextBox>(page, "txtSearch");
+            search.Text = "乙" + tag;
+            Assert.Equal(new object[] { "乙" + tag }, rules.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["StrateName"].Value));
+            search.Text = string.Empty;
+            GroupPages.ClickCell(rules, 4, GroupPages.Row(rules, "StrateName", "甲" + tag));
+            GroupPages.Find<TextBox>(page, "txtStrate").Text = "甲改" + tag;
+            MainWindow.Click(GroupPages.Find<PictureBox>(page, "picCurrent"));
+            GroupPages.Find<Button>(page, "btnSave").PerformClick();
+            GroupPages.ClickCell(rules, 6, GroupPages.Row(rules, "StrateName", "乙" + tag));
+            GroupPages.ClickCell(rules, 5, GroupPages.Row(rules, "StrateName", "丙" + tag));
+            Assert.Equal(1, rules.Rows[GroupPages.Row(rules, "StrateName", "甲改" + tag)].Cells["operate"].Tag);
+            Assert.DoesNotContain(rules.Rows.Cast<DataGridViewRow>(), r => (string)r.Cells["StrateName"].Value == "丙" + tag);
+
+            this.Restart();
+            PagePlayer wu = this.main.AddAccount("ticket-gt-wu", 1);
+            PagePlayer zhou = this.main.AddAccount("ticket-gt-zhou", 1);
+            host = this.main.AddAccount("ticket-gt-host", 2);
+            MultiAccount account = CommonSysPara.dicMulAccount[host.UserName];
+            Dictionary<string, bool> started = account.dicAtuoStrate.Values.Where(r => r.StrateName.EndsWith(tag)).ToDictionary(r => r.StrateName, r => r.IsStart);
+            Assert.Equal(new Dictionary<string, bool> { { "甲改" + tag, true }, { "乙" + tag, false } }, started);
+            // The edited rule matches exactly now: a text holding its keyword invites nobody, the
+            // keyword itself invites the sender.
+            account.isTuoGuan = true;
+            string reading = account.dicGroupUserName["读书角"];
+            wu.SendText(host.UserName, "我要进");
+            zhou.SendText(host.UserName, "要进");
+            host.Sync();
+            PagePlayer.WaitFor(() => host.Members(reading).Contains("周一鸣"));
+            Assert.DoesNotContain("吴二妹", host.Members(reading));
+        }
+
+        [Fact]
+        public void BanRuleEditsSwitchesDeletesAndWhitelistRemovalsAreStored()
+        {
+            this.main.AddAccount("ticket-gt-host", 2);
+            GroupPages.Open(this.main, "btnDel");
+            FrmGroupDelete page = (FrmGroupDelete)CommonSysPara.frmGrouDel;
+            DataGridView rules = GroupPages.Find<DataGridView>(page, "dgvRuleData");
+            DataGridView white = GroupPages.Find<DataGridView>(page, "dgvWhite");
+            GroupPages.ChooseWhitelist(page, "周一鸣", "吴二妹");
+            GroupPages.ClickCell(white, 6, GroupPages.Row(white, "whiteNickName", "吴二妹"));
+            string tag = Guid.NewGuid().ToString("N");
+            GroupPages.AddBanRule(page, "一" + tag, new[] { "词一" }, "羽毛球群");
+            GroupPages.AddBanRule(page, "二" + tag, new[] { "词二" }, "读书角");
+            GroupPages.AddBanRule(page, "三" + tag, new[] { "词三" }, "读书角");
+            GroupPages.ClickCell(rules, 6, GroupPages.Row(rules, "RuleName", "二" + tag));
+            GroupPages.ClickCell(rules, 5, GroupPages.Row(rules, "RuleName", "三" + tag));
+
+            // A rule loaded at the next login is edited; the login after that loads the edit.
+            this.Restart();
+            PagePlayer host = this.main.AddAccount("ticket-gt-host", 2);
+            MultiAccount account = CommonSysPara.dicMulAccount[host.UserName];
+            Assert.Equal(new[] { "周一鸣" }, account.whiteList.Select(u => account.friendList.Cast<WXUser>().Single(f => f.UserName == u).NickName));
+            GroupPages.Open(this.main, "btnDel");
+            rules = GroupPages.Find<DataGridView>(CommonSysPara.frmGrouDel, "dgvRuleData");
+            Assert.Equal(0, rules.Rows[GroupPages.Row(rules, "RuleName", "二" + tag)].Cells["Status"].Tag);
+            Assert.DoesNotContain(rules.Rows.Cast<DataGridViewRow>(), r => (string)r.Cells["RuleName"].Value == "三" + tag);
+            GroupPages.WhenOpen<FrmOperateDelRule>(() => true, dialog =>
+            {
+                GroupPages.Tick(GroupPages.Find<DataGridView>(dialog, "dgvGroups"), "Status", "读书角");
+                GroupPages.Find<TextBox>(dialog, "txtKey").Text = "词四";
+                GroupPages.Find<Button>(dialog, "btnAdd").PerformClick();
+                GroupPages.Find<Button>(dialog, "btnSave").PerformClick();
+            });
+            GroupPages.ClickCell(rules, 4, GroupPages.Row(rules, "RuleName", "一" + tag));
+
+            this.Restart();
+            host = this.main.AddAccount("ticket-gt-host", 2);
+            account = CommonSysPara.dicMulAccount[host.UserName];
+            Assert.Equal("羽毛球群|读书角", account.dicDel.Values.Single(d => d.DelSensiKey == "词一|词四").Groups);
+        }
+
+        [Fact]
+        public void MasterSwitchesAskBeforeTurningOffAndSayWhatHostingDoes()
+        {
+            PagePlayer host = this.main.AddAccount("ticket-gt-host", 2);
+            MultiAccount account = CommonSysPara.dicMulAccount[host.UserName];
+            GroupPages.Open(this.main, "btnAutoInGroup");
+            FrmGroupAutoIn autoIn = (FrmGroupAutoIn)CommonSysPara.frmGrouIA;
+            Label autoLabel = GroupPages.Find<Label>(autoIn, "lbStopFunc");
+            GroupPages.WhenOpen<FrmInfoWarn>(() => true, f => GroupPages.Find<Button>(f, "btnOk").PerformClick());
+            MainWindow.Click(GroupPages.Find<PictureBox>(autoIn, "picStopFunc"));
+            Assert.Equal(new object[] { false, "已关闭" }, new object[] { account.autoInGFlg, autoLabel.Text });
+            MainWindow.Click(GroupPages.Find<PictureBox>(autoIn, "picStopFunc"));
+            Assert.Equal(new object[] { true, "已开启" }, new object[] { account.autoInGFlg, autoLabel.Text });
+
+            MainWindow.Click(MainWindow.Find(CommonSysPara.frmGrouM, "btnDel"));
+            FrmGroupDelete page = (FrmGroupDelete)CommonSysPara.frmGrouDel;
+            Label delLabel = GroupPages.Find<Label>(page, "lbStopFunc");
+            Assert.Equal(new object[] { true, "监控规则已开启" }, new object[] { account.delFlg, delLabel.Text });
+            string asked = null;
+            GroupPages.WhenOpen<FrmInfoWarn>(() => true, f =>
+            {
+                asked = GroupPages.Find<Label>(f, "lbText").Text;
+                GroupPages.Find<Button>(f, "btnOk").PerformClick();
+            });
+            MainWindow.Click(GroupPages.Find<PictureBox>(page, "picStopFunc"));
+            Assert.Equal(new object[] { false, "监控规则已关闭", "确认要关闭删除监控规则吗？" }, new object[] { account.delFlg, delLabel.Text, asked });
+            MainWindow.Click(GroupPages.Find<PictureBox>(page, "picStopFunc"));
+            Assert.Equal(new object[] { true, "监控规则已开启" }, new object[] { account.delFlg, delLabel.Text });
+        }
     }
 }
