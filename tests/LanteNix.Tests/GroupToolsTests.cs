@@ -231,7 +231,13 @@ namespace LanteNix.Tests
             GroupPages.Find<TextBox>(page, "txtAutoGroup").Text = "球友";
             GroupPages.Find<NumericUpDown>(page, "numGroupNum").Value = 4;
             GroupPages.Find<NumericUpDown>(page, "numTime").Value = 2;
-            GroupPages.Tick(GroupPages.Find<DataGridView>(page, "dgvData"), "NickName", "吴二妹", "郑三", "冯四娘", "陈五", "褚六");
+            DataGridView friends = GroupPages.Find<DataGridView>(page, "dgvData");
+            TextBox region = GroupPages.Find<TextBox>(page, "txtProvence");
+            region.Text = "广东";
+            Assert.Equal(3, friends.Rows.Count);
+            GroupPages.Tick(friends, "NickName", "冯四娘", "褚六");
+            region.Text = string.Empty;
+            GroupPages.Tick(friends, "NickName", "吴二妹", "郑三", "陈五");
 
             Stopwatch watch = Stopwatch.StartNew();
             using (Dialogs dialogs = new Dialogs("OK"))
@@ -244,8 +250,8 @@ namespace LanteNix.Tests
             Assert.InRange(watch.Elapsed.TotalSeconds, 2, 30);
             WXUser first = account.groupList.Cast<WXUser>().Single(g => g.NickName == "球友1");
             WXUser second = account.groupList.Cast<WXUser>().Single(g => g.NickName == "球友2");
-            Assert.Equal(new[] { "冯四娘", "吴二妹", "管群主", "郑三", "陈五" }, host.Members(first.UserName));
-            Assert.Equal(new[] { "管群主", "褚六" }, host.Members(second.UserName));
+            Assert.Equal(new[] { "冯四娘", "吴二妹", "管群主", "褚六", "郑三" }, host.Members(first.UserName));
+            Assert.Equal(new[] { "管群主", "陈五" }, host.Members(second.UserName));
             Assert.Equal(first.UserName, account.dicGroupUserName["球友1"]);
             Assert.Contains(wu.Sync()["AddMsgList"], m => (string)m["FromUserName"] == first.UserName && ((string)m["Content"]).EndsWith(":<br/>您已添加了该群聊,以便于进行会话。"));
         }
