@@ -143,13 +143,21 @@ namespace LanteNix.Tests
         }
 
         /// <summary>
-        /// Chooses the whitelist on the removal page through its friend dialog.
+        /// Chooses the whitelist on the removal page through its friend dialog: the friends named
+        /// end up ticked, the others unticked.
         /// </summary>
         public static void ChooseWhitelist(FrmGroupDelete page, params string[] friends)
         {
             WhenOpen<FrmOperateFriend>(() => true, dialog =>
             {
-                Tick(Find<DataGridView>(dialog, "dgvData"), "NickName", friends);
+                DataGridView grid = Find<DataGridView>(dialog, "dgvData");
+                foreach (DataGridViewRow row in grid.Rows)
+                {
+                    if (friends.Contains(row.Cells["NickName"].Value) != (row.Cells[0].Tag.ToString() == "1"))
+                    {
+                        ClickCell(grid, 0, row.Index);
+                    }
+                }
                 Find<Button>(dialog, "btnSelectOk").PerformClick();
             });
             Find<Button>(page, "btnEditWhite").PerformClick();
@@ -164,13 +172,59 @@ namespace LanteNix.Tests
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                if (step())
+                try
                 {
-                    timer.Stop();
-                    timer.Dispose();
+                    if (step())
+                    {
+                        timer.Stop();
+                        timer.Dispose();
+                    }
+                }
+                catch (InvalidOperationException)
+                {
+                    // The open forms changed on another thread (a worker's message box) while
+                    // they were looked through; the next tick looks again.
                 }
             };
             timer.Start();
+        }
+
+        /// <summary>
+        /// Closes the dialog of type T once ready answers true (or a minute has passed), again on
+        /// each tick while it stays open: a message box that another thread shows holds it.
+        /// </summary>
+        public static void CloseWhen<T>(Func<bool> ready) where T : Form
+        {
+            DateTime end = DateTime.Now.AddMinutes(1);
+            bool closing = false;
+            Poll(() =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form != null && (closing || ready() || DateTime.Now > end))
+                {
+                    closing = true;
+                    form.Close();
+                }
+                return closing && form == null;
+            });
+        }
+
+        /// <summary>
+        /// Waits until the player sees the member in the group, or no longer sees them, asking
+        /// the stand-in twice a second (each answer also passes through the account's page).
+        /// </summary>
+        public static void WaitForMember(PagePlayer player, string group, string member, bool present)
+        {
+            DateTime end = DateTime.Now.AddSeconds(30);
+            while (player.Members(group).Contains(member) != present)
+            {
+                if (DateTime.Now > end)
+                {
+                    throw new TimeoutException();
+                }
+                DateTime next = DateTime.Now.AddMilliseconds(500);
+                PagePlayer.WaitFor(() => DateTime.Now > next);
+            }
         }
 
         /// <summary>
@@ -242,7 +296,7 @@ namespace LanteNix.Tests
             Stopwatch watch = Stopwatch.StartNew();
             using (Dialogs dialogs = new Dialogs("OK"))
             {
-                GroupPages.WhenOpen<FrmOperateAutoCreGroup>(() => dialogs.Texts.Count > 0, f => f.Close());
+                GroupPages.CloseWhen<FrmOperateAutoCreGroup>(() => dialogs.Texts.Count > 0);
                 MainWindow.Click(GroupPages.Find<Button>(page, "btnAtuoGroup"));
                 Assert.Equal(new[] { "所有群新建完毕,请关闭窗口" }, dialogs.Texts);
             }
@@ -303,7 +357,7 @@ namespace LanteNix.Tests
             account.isTuoGuan = true;
             zhou.SendText(host.UserName, "我想加群");
             host.Sync();
-            PagePlayer.WaitFor(() => host.Members(account.dicGroupUserName["读书角"]).Contains("周一鸣"));
+            GroupPages.WaitForMember(host, account.dicGroupUserName["读书角"], "周一鸣", true);
         }
 
         [Fact]
@@ -337,7 +391,7 @@ namespace LanteNix.Tests
             wu.SendText(badminton, "刷单找我");
             zhou.SendText(badminton, "低价代购");
             host.Sync();
-            PagePlayer.WaitFor(() => !host.Members(badminton).Contains("周一鸣"));
+            GroupPages.WaitForMember(host, badminton, "周一鸣", false);
             Assert.Equal(new[] { "吴二妹", "管群主" }, host.Members(badminton));
         }
     }
@@ -525,7 +579,7 @@ namespace LanteNix.Tests
             wu.SendText(host.UserName, "我要进");
             zhou.SendText(host.UserName, "要进");
             host.Sync();
-            PagePlayer.WaitFor(() => host.Members(reading).Contains("周一鸣"));
+            GroupPages.WaitForMember(host, reading, "周一鸣", true);
             Assert.DoesNotContain("吴二妹", host.Members(reading));
         }
 
