@@ -144,7 +144,7 @@ namespace LanteNix.Tests
 
         /// <summary>
         /// Chooses the whitelist on the removal page through its friend dialog: the friends named
-        /// end up ticked, the others unticked.
+        /// end up ticked, the others unticked; a dialog that stays open (nobody named) is closed.
         /// </summary>
         public static void ChooseWhitelist(FrmGroupDelete page, params string[] friends)
         {
@@ -159,6 +159,7 @@ namespace LanteNix.Tests
                     }
                 }
                 Find<Button>(dialog, "btnSelectOk").PerformClick();
+                dialog.Close();
             });
             Find<Button>(page, "btnEditWhite").PerformClick();
         }
@@ -525,12 +526,7 @@ namespace LanteNix.Tests
                     dialog.Close();
                 });
                 GroupPages.Find<Button>(page, "btnAddRules").PerformClick();
-                GroupPages.WhenOpen<FrmOperateFriend>(() => true, dialog =>
-                {
-                    GroupPages.Find<Button>(dialog, "btnSelectOk").PerformClick();
-                    dialog.Close();
-                });
-                GroupPages.Find<Button>(page, "btnEditWhite").PerformClick();
+                GroupPages.ChooseWhitelist(page);
 
                 Assert.Equal(new[]
                 {
