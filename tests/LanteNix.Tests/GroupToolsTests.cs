@@ -32,6 +32,14 @@ namespace LanteNix.Tests
     {
         private readonly GroupToolsServer server = new GroupToolsServer();
 
+        static GroupToolsTest()
+        {
+            // Under Mono each synchronous web request holds pool threads while it waits; the
+            // pages, their account forms and the stand-in make many at once, and a pool that
+            // grows slowly stalls them for seconds.
+            System.Threading.ThreadPool.SetMinThreads(64, 64);
+        }
+
         protected MainWindow main = new MainWindow();
 
         public void Dispose()
