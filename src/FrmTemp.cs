@@ -1063,12 +1063,12 @@ namespace LanteNix
 		{
 			if (!this.mulAccount.isLoadDelStrate)
 			{
-				// Banned-word rules, read from the columns SqliteBll.InsertDelHelp fills: column 3
-				// (del_friends) of the first row lists whitelisted friend nicknames joined by
-				// ConstantUtil.JB. Each one found in friendList adds its UserName to whiteList, and
-				// DealMsg never removes whitelisted members. Every row becomes a DelHelper, and rows
-				// with status OPEN also enter dicDel keyed by their Del text (the tb_del rule id),
-				// with the rule's words from tb_del, the first row winning on duplicates.
+				// Banned-word rules: column 3 of the first row lists whitelisted friends' display
+				// names joined by ConstantUtil.JB. Each one found in friendList adds its UserName to
+				// whiteList, and DealMsg never removes whitelisted members. Every row becomes a
+				// DelHelper (groups in column 2, switch in 4, rule in 5), and rows with status OPEN
+				// also enter dicDel keyed by their Del text with the rule's words from tb_del, the
+				// first row winning on duplicates.
 				DataTable delHelpByUser = SqliteBll.GetDelHelpByUser(this._meself.NickName);
 				if (delHelpByUser.Rows.Count > 0)
 				{
@@ -1084,7 +1084,7 @@ namespace LanteNix
 							{
 								for (int j = 0; j < selects.Length; j++)
 								{
-									WXUser wXUser = (WXUser)this.mulAccount.friendList.Find((object w) => (w as WXUser).NickName == selects[j]);
+									WXUser wXUser = (WXUser)this.mulAccount.friendList.Find((object w) => (w as WXUser).ShowName == selects[j]);
 									if (wXUser != null && !this.mulAccount.whiteList.Contains(wXUser.UserName))
 									{
 										this.mulAccount.whiteList.Add(wXUser.UserName);
@@ -1094,10 +1094,10 @@ namespace LanteNix
 						}
 						DelHelper delHelper = new DelHelper();
 						delHelper.Id = delHelpByUser.Rows[i][0].ToString();
-						delHelper.Del = delHelpByUser.Rows[i][4].ToString();
+						delHelper.Del = delHelpByUser.Rows[i][5].ToString();
 						delHelper.Groups = delHelpByUser.Rows[i][2].ToString();
-						delHelper.Status = delHelpByUser.Rows[i][5].ToString();
-						if (delHelpByUser.Rows[i][5].ToString() == ConstantUtil.OPEN)
+						delHelper.Status = delHelpByUser.Rows[i][4].ToString();
+						if (delHelpByUser.Rows[i][4].ToString() == ConstantUtil.OPEN)
 						{
 							if (!this.mulAccount.dicDel.ContainsKey(delHelper.Del))
 							{
@@ -1776,9 +1776,8 @@ namespace LanteNix
 						}
 						// Auto-invite applies to private messages only, and the sender must be a
 						// key of dicNameUser or the lookup throws and is logged. In each started
-						// strategy, StrateKey is a '|' list of keywords: MatchType 1 (FrmGroupAutoIn's
-						// 精确匹配) needs the whole message to equal one, otherwise containing one is
-						// enough.
+						// strategy, StrateKey is a '|' list of keywords: MatchType 1 (精确 on the
+						// rule page) needs the whole message to equal one, 0 containing one.
 						if (this.mulAccount.autoInGFlg && !msg.From.Contains(CefSharpUrl.g_PATH))
 						{
 							try

@@ -125,7 +125,7 @@ namespace LanteNix.NewFrm
             }
             //从数据库获取所有转发规则
             DataTable dt = SqliteBll.GetAllStrate(0);
-            // Only columns 0 (id), 2 (name) and 3 (keyword string) of each rule row are used. If
+            // Columns 0 (id), 1 (name) and 2 (keyword string) of each rule row are used. If
             // the table is empty, lbNoDataFlg stays visible.
             if (dt.Rows.Count > 0)
             {
@@ -134,8 +134,8 @@ namespace LanteNix.NewFrm
                 {
                     StrateEntry se = new StrateEntry();
                     se.Id = dt.Rows[i][0].ToString();
-                    se.StrateName = dt.Rows[i][2].ToString();
-                    se.StrateKey = dt.Rows[i][3].ToString();
+                    se.StrateName = dt.Rows[i][1].ToString();
+                    se.StrateKey = dt.Rows[i][2].ToString();
                     allStrates.Add(se);
 
                     // A rule is joined to the helper whose Strate equals the rule id and whose
@@ -766,13 +766,14 @@ namespace LanteNix.NewFrm
                 else//更新
                 {
                     // Updates the row addOrEdit points at, using the id in its Tag. Only the name
-                    // and keyword string go to UpdateStrate; groups and match type are stored
-                    // through the helper row below.
+                    // and keyword string go to UpdateStrate; groups, match type and the row's
+                    // switch are stored through the helper row below.
                     SqliteBll.UpdateStrate(int.Parse(dgvData.Rows[addOrEdit].Tag.ToString()), seTemp.StrateName, seTemp.StrateKey);
                     dgvData.Rows[addOrEdit].Cells["StrateName"].Value = seTemp.StrateName;
                     dgvData.Rows[addOrEdit].Cells["Key"].Value = seTemp.StrateKey;
                     dgvData.Rows[addOrEdit].Cells["selGroup"].Value = seTemp.Groups;
                     seTemp.Id = dgvData.Rows[addOrEdit].Tag.ToString();
+                    seTemp.IsStart = dgvData.Rows[addOrEdit].Cells["operate"].Tag.ToString() == "1";
                 }
 
                 // A new id gets a cache entry. An existing entry has its match type, groups,

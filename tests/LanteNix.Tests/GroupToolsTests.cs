@@ -1,0 +1,661 @@
+/*
+ * Group tools behind the login, from the main window's group-management button: quick and
+ * automatic group creation, quick join, auto-join rules and banned-word rules, each acting through
+ * the web chat stand-in started with group-tools.json.
+ */
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using LanteNix.Common;
+using LanteNix.NewFrm;
+using LanteNix.Objects;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace LanteNix.Tests
+{
+    public class GroupToolsServer : ChatServerFixture
+    {
+        public GroupToolsServer() : base("group-tools.json")
+        {
+        }
+    }
+
+    /// <summary>
+    /// Each test has a stand-in of its own, as the tools change its groups, and the main window
+    /// behind the login.
+    /// </summary>
+    public abstract class GroupToolsTest : IDisposable
+    {
+        private readonly GroupToolsServer server = new GroupToolsServer();
+
+        static GroupToolsTest()
+        {
+            // Under Mono each synchronous web request holds pool threads while it waits; the
+            // pages, their account forms and the stand-in make many at once, and a pool that
+            // grows slowly stalls them for seconds.
+            System.Threading.ThreadPool.SetMinThreads(64, 64);
+        }
+
+        protected MainWindow main = new MainWindow();
+
+        public void Dispose()
+        {
+            this.main.Dispose();
+            this.server.Dispose();
+        }
+
+        /// <summary>
+        /// Logs the accounts in again in a new main window, so they load what was stored.
+        /// </summary>
+        protected void Restart()
+        {
+            this.main.Dispose();
+            this.main = new MainWindow();
+        }
+    }
+
+    public partial class PagePlayer
+    {
+        /// <summary>
+        /// The nicknames of a group's members, as the page's batch contact call answers them.
+        /// </summary>
+        public string[] Members(string group)
+        {
+            JObject reply = this.Post("webwxbatchgetcontact?type=ex&pass_ticket=" + this.PassTicket + "&r=" + Now(), new JObject
+            {
+                { "Count", 1 }, { "List", new JArray(new JObject { { "UserName", group }, { "EncryChatRoomId", "" } }) }
+            });
+            return reply["ContactList"].SelectMany(g => g["MemberList"]).Select(m => (string)m["NickName"]).OrderBy(n => n).ToArray();
+        }
+    }
+
+    /// <summary>
+    /// Drives the group manager's pages as a user would.
+    /// </summary>
+    internal static class GroupPages
+    {
+        /// <summary>
+        /// Clicks the main window's group-management button and then the tab button named.
+        /// </summary>
+        public static void Open(MainWindow main, string tab)
+        {
+            MainWindow.Click(main.Find("btnGroupManage"));
+            MainWindow.Click(MainWindow.Find(CommonSysPara.frmGrouM, tab));
+        }
+
+        /// <summary>
+        /// A control of a form by its field name (some controls have no Name of their own).
+        /// </summary>
+        public static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        public static void ClickCell(DataGridView grid, int column, int row)
+        {
+            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(column, row) });
+        }
+
+        /// <summary>
+        /// Ticks (column 0) the rows whose cell in the column shows one of the texts.
+        /// </summary>
+        public static void Tick(DataGridView grid, string column, params string[] texts)
+        {
+            foreach (string text in texts)
+            {
+                ClickCell(grid, 0, Row(grid, column, text));
+            }
+        }
+
+        public static int Row(DataGridView grid, string column, string text)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells[column].Value) == text).Index;
+        }
+
+        /// <summary>
+        /// Fills the auto-join page's editor with a rule and saves it.
+        /// </summary>
+        public static void SaveAutoJoinRule(FrmGroupAutoIn page, string name, string[] keys, params string[] groups)
+        {
+            Find<TextBox>(page, "txtStrate").Text = name;
+            foreach (string key in keys)
+            {
+                Find<TextBox>(page, "txtKey").Text = key;
+                Find<Button>(page, "btnAddKey").PerformClick();
+            }
+            Tick(Find<DataGridView>(page, "dgvGroups"), "NickName", groups);
+            Find<Button>(page, "btnSave").PerformClick();
+        }
+
+        /// <summary>
+        /// Adds a banned-word rule from the removal page through its rule dialog.
+        /// </summary>
+        public static void AddBanRule(FrmGroupDelete page, string name, string[] words, params string[] groups)
+        {
+            WhenOpen<FrmOperateDelRule>(() => true, dialog =>
+            {
+                Find<TextBox>(dialog, "txtRule").Text = name;
+                Tick(Find<DataGridView>(dialog, "dgvGroups"), "Status", groups);
+                foreach (string word in words)
+                {
+                    Find<TextBox>(dialog, "txtKey").Text = word;
+                    Find<Button>(dialog, "btnAdd").PerformClick();
+                }
+                Find<Button>(dialog, "btnSave").PerformClick();
+            });
+            Find<Button>(page, "btnAddRules").PerformClick();
+        }
+
+        /// <summary>
+        /// Chooses the whitelist on the removal page through its friend dialog: the friends named
+        /// end up ticked, the others unticked; a dialog that stays open (nobody named) is closed.
+        /// </summary>
+        public static void ChooseWhitelist(FrmGroupDelete page, params string[] friends)
+        {
+            WhenOpen<FrmOperateFriend>(() => true, dialog =>
+            {
+                DataGridView grid = Find<DataGridView>(dialog, "dgvData");
+                foreach (DataGridViewRow row in grid.Rows)
+                {
+                    if (friends.Contains(row.Cells["NickName"].Value) != (row.Cells[0].Tag.ToString() == "1"))
+                    {
+                        ClickCell(grid, 0, row.Index);
+                    }
+                }
+                Find<Button>(dialog, "btnSelectOk").PerformClick();
+                dialog.Close();
+            });
+            Find<Button>(page, "btnEditWhite").PerformClick();
+        }
+
+        /// <summary>
+        /// Calls step on the UI thread every 50 ms until it answers true; used to act inside a
+        /// dialog that the next action opens modally.
+        /// </summary>
+        public static void Poll(Func<bool> step)
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                try
+                {
+                    if (step())
+                    {
+                        timer.Stop();
+                        timer.Dispose();
+                    }
+                }
+                catch (InvalidOperationException)
+                {
+                    // The open forms changed on another thread (a worker's message box) while
+                    // they were looked through; the next tick looks again.
+                }
+            };
+            timer.Start();
+        }
+
+        /// <summary>
+        /// Closes the dialog of type T once ready answers true (or a minute has passed), again on
+        /// each tick while it stays open: a message box that another thread shows holds it.
+        /// </summary>
+        public static void CloseWhen<T>(Func<bool> ready) where T : Form
+        {
+            DateTime end = DateTime.Now.AddMinutes(1);
+            bool closing = false;
+            Poll(() =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form != null && (closing || ready() || DateTime.Now > end))
+                {
+                    closing = true;
+                    form.Close();
+                }
+                return closing && form == null;
+            });
+        }
+
+        /// <summary>
+        /// Waits until the player sees the member in the group, or no longer sees them, asking
+        /// the stand-in twice a second (each answer also passes through the account's page).
+        /// </summary>
+        public static void WaitForMember(PagePlayer player, string group, string member, bool present)
+        {
+            DateTime end = DateTime.Now.AddSeconds(30);
+            while (player.Members(group).Contains(member) != present)
+            {
+                if (DateTime.Now > end)
+                {
+                    throw new TimeoutException();
+                }
+                DateTime next = DateTime.Now.AddMilliseconds(500);
+                PagePlayer.WaitFor(() => DateTime.Now > next);
+            }
+        }
+
+        /// <summary>
+        /// Once a dialog of type T is open and ready answers true (or a minute has passed), runs
+        /// then on it.
+        /// </summary>
+        public static void WhenOpen<T>(Func<bool> ready, Action<T> then) where T : Form
+        {
+            DateTime end = DateTime.Now.AddMinutes(1);
+            Poll(() =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null || (!ready() && DateTime.Now < end))
+                {
+                    return false;
+                }
+                then(form);
+                return true;
+            });
+        }
+    }
+
+    public class GroupToolsTests : GroupToolsTest
+    {
+        [Fact]
+        public void QuickCreateMakesOneGroupOfTheTickedFriends()
+        {
+            PagePlayer wu = this.main.AddAccount("ticket-gt-wu", 1);
+            PagePlayer host = this.main.AddAccount("ticket-gt-host", 2);
+            MultiAccount account = CommonSysPara.dicMulAccount[host.UserName];
+            GroupPages.Open(this.main, "btnQuickGroup");
+            FrmGroupQuickCreate page = (FrmGroupQuickCreate)CommonSysPara.frmGrouC;
+            GroupPages.Find<TextBox>(page, "txtGroupName").Text = "周末聚餐";
+            GroupPages.Tick(GroupPages.Find<DataGridView>(page, "dgvData"), "NickName", "吴二妹", "郑三");
+
+            using (Dialogs dialogs = new Dialogs("OK", typeof(FrmOperateQuickCreGroup)))
+            {
+                MainWindow.Click(GroupPages.Find<Button>(page, "btnQuickCreate"));
+                Assert.Equal(new[] { "创建群完成。" }, dialogs.Texts);
+            }
+
+            WXUser group = account.groupList.Cast<WXUser>().Single(g => g.NickName == "周末聚餐");
+            Assert.StartsWith("@@", group.UserName);
+            Assert.Equal(group.UserName, account.dicGroupUserName["周末聚餐"]);
+            Assert.Equal(3, account.dicGroupCount["周末聚餐"]);
+            Assert.Equal(new[] { "吴二妹", "管群主", "郑三" }, host.Members(group.UserName));
+            Assert.Contains(wu.Sync()["AddMsgList"], m => (string)m["FromUserName"] == group.UserName);
+        }
+
+        [Fact]
+        public void AutoCreateMakesGroupsOfTheChosenSizeWithTheDelayInSeconds()
+        {
+            PagePlayer wu = this.main.AddAccount("ticket-gt-wu", 1);
+            PagePlayer host = this.main.AddAccount("ticket-gt-host", 2);
+            MultiAccount account = CommonSysPara.dicMulAccount[host.UserName];
+            GroupPages.Open(this.main, "btnAtuoGroup");
+            FrmGroupAutoCreate page = (FrmGroupAutoCreate)CommonSysPara.frmGrouAC;
+            GroupPages.Find<TextBox>(page, "txtAutoGroup").Text = "球友";
+            GroupPages.Find<NumericUpDown>(page, "numGroupNum").Value = 4;
+            GroupPages.Find<NumericUpDown>(page, "numTime").Value = 2;
+            DataGridView friends = GroupPages.Find<DataGridView>(page, "dgvData");
+            TextBox region = GroupPages.Find<TextBox>(page, "txtProvence");
+            region.Text = "广东";
+            Assert.Equal(3, friends.Rows.Count);
+            GroupPages.Tick(friends, "NickName", "冯四娘", "褚六");
+            region.Text = string.Empty;
+            GroupPages.Tick(friends, "NickName", "吴二妹", "郑三", "陈五");
+
+            Stopwatch watch = Stopwatch.StartNew();
+            using (Dialogs dialogs = new Dialogs("OK"))
+            {
+                GroupPages.CloseWhen<FrmOperateAutoCreGroup>(() => dialogs.Texts.Count > 0);
+                MainWindow.Click(GroupPages.Find<Button>(page, "btnAtuoGroup"));
+                Assert.Equal(new[] { "所有群新建完毕,请关闭窗口" }, dialogs.Texts);
+            }
+
+            Assert.InRange(watch.Elapsed.TotalSeconds, 2, 30);
+            WXUser first = account.groupList.Cast<WXUser>().Single(g => g.NickName == "球友1");
+            WXUser second = account.groupList.Cast<WXUser>().Single(g => g.NickName == "球友2");
+            Assert.Equal(new[] { "冯四娘", "吴二妹", "管群主", "褚六", "郑三" }, host.Members(first.UserName));
+            Assert.Equal(new[] { "管群主", "陈五" }, host.Members(second.UserName));
+            Assert.Equal(first.UserName, account.dicGroupUserName["球友1"]);
+            Assert.Contains(wu.Sync()["AddMsgList"], m => (string)m["FromUserName"] == first.UserName && ((string)m["Content"]).EndsWith(":<br/>您已添加了该群聊,以便于进行会话。"));
+        }
+
+        [Fact]
+        public void QuickJoinAddsTheTickedFriendsToTheTickedGroups()
+        {
+            PagePlayer host = this.main.AddAccount("ticket-gt-host", 2);
+            MultiAccount account = CommonSysPara.dicMulAccount[host.UserName];
+            GroupPages.Open(this.main, "btnQuickInGroup");
+            FrmGroupQuickIn page = (FrmGroupQuickIn)CommonSysPara.frmGrouIQ;
+            GroupPages.Tick(GroupPages.Find<DataGridView>(page, "dgvFriData"), "NickName", "冯四娘", "陈五");
+            GroupPages.Tick(GroupPages.Find<DataGridView>(page, "dgvGrouData"), "GroupName", "羽毛球群", "读书角");
+
+            using (Dialogs dialogs = new Dialogs("OK"))
+            {
+                MainWindow.Click(GroupPages.Find<Button>(page, "btnQuickCreate"));
+                PagePlayer.WaitFor(() => dialogs.Texts.Count > 0);
+                Assert.Equal(new[] { "拉人入群完成。" }, dialogs.Texts);
+            }
+
+            Assert.Equal(new[] { "冯四娘", "吴二妹", "周一鸣", "管群主", "陈五" }, host.Members(account.dicGroupUserName["羽毛球群"]));
+            Assert.Equal(new[] { "冯四娘", "管群主", "郑三", "陈五" }, host.Members(account.dicGroupUserName["读书角"]));
+        }
+
+        [Fact]
+        public void AutoJoinRuleIsStoredAndInvitesTheSenderWhileHosting()
+        {
+            PagePlayer zhou = this.main.AddAccount("ticket-gt-zhou", 1);
+            PagePlayer host = this.main.AddAccount("ticket-gt-host", 2);
+            GroupPages.Open(this.main, "btnAutoInGroup");
+            FrmGroupAutoIn page = (FrmGroupAutoIn)CommonSysPara.frmGrouIA;
+            string name = "进群" + Guid.NewGuid().ToString("N");
+            GroupPages.SaveAutoJoinRule(page, name, new[] { "加群", "入群" }, "读书角", "羽毛球群");
+            DataGridView rules = GroupPages.Find<DataGridView>(page, "dgvData");
+            DataGridViewRow row = rules.Rows[GroupPages.Row(rules, "StrateName", name)];
+            Assert.Equal("加群|入群", row.Cells["Key"].Value);
+            Assert.Equal("读书角|羽毛球群", row.Cells["selGroup"].Value);
+
+            // Logged in again, the account loads the stored rule, and hosting applies it.
+            this.Restart();
+            zhou = this.main.AddAccount("ticket-gt-zhou", 1);
+            host = this.main.AddAccount("ticket-gt-host", 2);
+            MultiAccount account = CommonSysPara.dicMulAccount[host.UserName];
+            GroupPages.Open(this.main, "btnAutoInGroup");
+            rules = GroupPages.Find<DataGridView>(CommonSysPara.frmGrouIA, "dgvData");
+            row = rules.Rows[GroupPages.Row(rules, "StrateName", name)];
+            Assert.Equal(new object[] { "加群|入群", "读书角|羽毛球群", 1 }, new[] { row.Cells["Key"].Value, row.Cells["selGroup"].Value, row.Cells["operate"].Tag });
+            account.isTuoGuan = true;
+            zhou.SendText(host.UserName, "我想加群");
+            host.Sync();
+            GroupPages.WaitForMember(host, account.dicGroupUserName["读书角"], "周一鸣", true);
+        }
+
+        [Fact]
+        public void BanRuleAndWhitelistAreStoredAndHostingRemovesTheSender()
+        {
+            this.main.AddAccount("ticket-gt-host", 2);
+            GroupPages.Open(this.main, "btnDel");
+            FrmGroupDelete page = (FrmGroupDelete)CommonSysPara.frmGrouDel;
+            GroupPages.ChooseWhitelist(page, "吴二妹", "郑三");
+            string name = "广告" + Guid.NewGuid().ToString("N");
+            GroupPages.AddBanRule(page, name, new[] { "代购", "刷单" }, "羽毛球群", "读书角");
+            DataGridView rules = GroupPages.Find<DataGridView>(page, "dgvRuleData");
+            DataGridViewRow row = rules.Rows[GroupPages.Row(rules, "RuleName", name)];
+            Assert.Equal(new object[] { "羽毛球群|读书角", "代购|刷单", 1 }, new[] { row.Cells["Groups"].Value, row.Cells["Sensi"].Value, row.Cells["Status"].Tag });
+            Assert.Equal(new[] { "吴二妹", "郑三" }, GroupPages.Find<DataGridView>(page, "dgvWhite").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["whiteNickName"].Value));
+
+            // Logged in again, the account loads the stored rule and whitelist, and hosting
+            // removes a member who posts a banned word, sparing a whitelisted one.
+            this.Restart();
+            PagePlayer zhou = this.main.AddAccount("ticket-gt-zhou", 1);
+            PagePlayer wu = this.main.AddAccount("ticket-gt-wu", 1);
+            PagePlayer host = this.main.AddAccount("ticket-gt-host", 2);
+            MultiAccount account = CommonSysPara.dicMulAccount[host.UserName];
+            GroupPages.Open(this.main, "btnDel");
+            rules = GroupPages.Find<DataGridView>(CommonSysPara.frmGrouDel, "dgvRuleData");
+            row = rules.Rows[GroupPages.Row(rules, "RuleName", name)];
+            Assert.Equal(new object[] { "羽毛球群|读书角", 1 }, new[] { row.Cells["Groups"].Value, row.Cells["Status"].Tag });
+            Assert.Equal(2, GroupPages.Find<DataGridView>(CommonSysPara.frmGrouDel, "dgvWhite").Rows.Count);
+            account.isTuoGuan = true;
+            string badminton = account.dicGroupUserName["羽毛球群"];
+            wu.SendText(badminton, "刷单找我");
+            zhou.SendText(badminton, "低价代购");
+            host.Sync();
+            GroupPages.WaitForMember(host, badminton, "周一鸣", false);
+            Assert.Equal(new[] { "吴二妹", "管群主" }, host.Members(badminton));
+        }
+    }
+
+    /// <summary>
+    /// The checks the group pages make and the branches the jobs rest on.
+    /// </summary>
+    public class GroupToolChecksTests : GroupToolsTest
+    {
+        [Fact]
+        public void StopEndsAnAutoCreateRunDuringTheDelay()
+        {
+            PagePlayer host = this.main.AddAccount("ticket-gt-host", 2);
+            MultiAccount account = CommonSysPara.dicMulAccount[host.UserName];
+            GroupPages.Open(this.main, "btnAtuoGroup");
+            FrmGroupAutoCreate page = (FrmGroupAutoCreate)CommonSysPara.frmGrouAC;
+            GroupPages.Find<TextBox>(page, "txtAutoGroup").Text = "停群";
+            GroupPages.Find<NumericUpDown>(page, "numTime").Value = 3;
+            GroupPages.Tick(GroupPages.Find<DataGridView>(page, "dgvData"), "NickName", "吴二妹", "郑三", "冯四娘", "陈五", "褚六");
+
+            using (Dialogs dialogs = new Dialogs("OK"))
+            {
+                Func<bool> firstMade = () => account.groupList.Cast<WXUser>().Any(g => g.NickName == "停群1");
+                GroupPages.WhenOpen<FrmOperateAutoCreGroup>(firstMade, f => GroupPages.Find<Button>(f, "btnStopRun").PerformClick());
+                MainWindow.Click(GroupPages.Find<Button>(page, "btnAtuoGroup"));
+                PagePlayer.WaitFor(firstMade);
+                DateTime end = DateTime.Now.AddSeconds(5);
+                PagePlayer.WaitFor(() => DateTime.Now > end);
+                Assert.Empty(dialogs.Texts);
+            }
+            Assert.DoesNotContain(account.groupList.Cast<WXUser>(), g => g.NickName == "停群2");
+        }
+
+        [Fact]
+        public void QuickJoinRunsAgainOnTheSamePage()
+        {
+            PagePlayer host = this.main.AddAccount("ticket-gt-host", 2);
+            MultiAccount account = CommonSysPara.dicMulAccount[host.UserName];
+            GroupPages.Open(this.main, "btnQuickInGroup");
+            FrmGroupQuickIn page = (FrmGroupQuickIn)CommonSysPara.frmGrouIQ;
+            DataGridView friends = GroupPages.Find<DataGridView>(page, "dgvFriData");
+            GroupPages.Tick(GroupPages.Find<DataGridView>(page, "dgvGrouData"), "GroupName", "读书角");
+
+            using (Dialogs dialogs = new Dialogs("OK"))
+            {
+                GroupPages.Tick(friends, "NickName", "吴二妹");
+                MainWindow.Click(GroupPages.Find<Button>(page, "btnQuickCreate"));
+                PagePlayer.WaitFor(() => dialogs.Texts.Count == 1);
+                GroupPages.Tick(friends, "NickName", "吴二妹", "褚六");
+                MainWindow.Click(GroupPages.Find<Button>(page, "btnQuickCreate"));
+                PagePlayer.WaitFor(() => dialogs.Texts.Count == 2);
+            }
+
+            Assert.Contains("褚六", host.Members(account.dicGroupUserName["读书角"]));
+        }
+
+        [Fact]
+        public void CreateAndJoinPagesRefuseIncompleteInput()
+        {
+            this.main.AddAccount("ticket-gt-host", 2);
+            using (Dialogs dialogs = new Dialogs("OK"))
+            {
+                GroupPages.Open(this.main, "btnQuickGroup");
+                FrmGroupQuickCreate quick = (FrmGroupQuickCreate)CommonSysPara.frmGrouC;
+                Button create = GroupPages.Find<Button>(quick, "btnQuickCreate");
+                GroupPages.Tick(GroupPages.Find<DataGridView>(quick, "dgvData"), "NickName", "郑三");
+                create.PerformClick();
+                GroupPages.Find<TextBox>(quick, "txtGroupName").Text = "两人群";
+                create.PerformClick();
+
+                MainWindow.Click(MainWindow.Find(CommonSysPara.frmGrouM, "btnAtuoGroup"));
+                FrmGroupAutoCreate auto = (FrmGroupAutoCreate)CommonSysPara.frmGrouAC;
+                Button start = GroupPages.Find<Button>(auto, "btnAtuoGroup");
+                NumericUpDown size = GroupPages.Find<NumericUpDown>(auto, "numGroupNum");
+                NumericUpDown delay = GroupPages.Find<NumericUpDown>(auto, "numTime");
+                GroupPages.Tick(GroupPages.Find<DataGridView>(auto, "dgvData"), "NickName", "郑三", "陈五", "褚六");
+                start.PerformClick();
+                GroupPages.Find<TextBox>(auto, "txtAutoGroup").Text = "小群";
+                size.Value = 3;
+                start.PerformClick();
+                size.Value = 4;
+                delay.Value = 0;
+                start.PerformClick();
+                Assert.Equal(15, delay.Value);
+                start.PerformClick();
+
+                MainWindow.Click(MainWindow.Find(CommonSysPara.frmGrouM, "btnQuickInGroup"));
+                FrmGroupQuickIn join = (FrmGroupQuickIn)CommonSysPara.frmGrouIQ;
+                Button add = GroupPages.Find<Button>(join, "btnQuickCreate");
+                add.PerformClick();
+                GroupPages.Tick(GroupPages.Find<DataGridView>(join, "dgvFriData"), "NickName", "郑三");
+                add.PerformClick();
+
+                Assert.Equal(new[]
+                {
+                    "请输入群名", "选择的好友不少于2人，系统才能创建群组",
+                    "请输入群名", "群组人数不能少于4人", "延迟时间不能为0，设置默认时间为15秒", "选择的好友不少于4人，系统才能创建群组",
+                    "请选择好友！", "请选择群聊！"
+                }, dialogs.Texts);
+            }
+            Assert.Equal(2, CommonSysPara.dicMulAccount.Values.Single().groupList.Count);
+        }
+
+        [Fact]
+        public void RulePagesRefuseIncompleteInput()
+        {
+            this.main.AddAccount("ticket-gt-host", 2);
+            using (Dialogs dialogs = new Dialogs("OK"))
+            {
+                GroupPages.Open(this.main, "btnAutoInGroup");
+                FrmGroupAutoIn autoIn = (FrmGroupAutoIn)CommonSysPara.frmGrouIA;
+                Button save = GroupPages.Find<Button>(autoIn, "btnSave");
+                save.PerformClick();
+                GroupPages.Find<TextBox>(autoIn, "txtStrate").Text = "不完整";
+                save.PerformClick();
+                GroupPages.Find<TextBox>(autoIn, "txtKey").Text = "词";
+                GroupPages.Find<Button>(autoIn, "btnAddKey").PerformClick();
+                save.PerformClick();
+
+                MainWindow.Click(MainWindow.Find(CommonSysPara.frmGrouM, "btnDel"));
+                FrmGroupDelete page = (FrmGroupDelete)CommonSysPara.frmGrouDel;
+                GroupPages.WhenOpen<FrmOperateDelRule>(() => true, dialog =>
+                {
+                    Button keep = GroupPages.Find<Button>(dialog, "btnSave");
+                    keep.PerformClick();
+                    GroupPages.Find<TextBox>(dialog, "txtRule").Text = "不完整";
+                    keep.PerformClick();
+                    GroupPages.Tick(GroupPages.Find<DataGridView>(dialog, "dgvGroups"), "Status", "读书角");
+                    keep.PerformClick();
+                    GroupPages.Find<Button>(dialog, "btnAdd").PerformClick();
+                    dialog.Close();
+                });
+                GroupPages.Find<Button>(page, "btnAddRules").PerformClick();
+                GroupPages.ChooseWhitelist(page);
+
+                Assert.Equal(new[]
+                {
+                    "请输入规则名称", "关键词输入有误", "请选择要自动转发的好友或群",
+                    "必填，请输入规则名称", "必选，请选择群聊", "必填，请添加关键词", "多个关键词用,分开", "请选择好友！"
+                }, dialogs.Texts);
+            }
+        }
+
+        [Fact]
+        public void AutoJoinEditsSwitchesDeletesAndMatchModesAreStoredAndApplied()
+        {
+            PagePlayer host = this.main.AddAccount("ticket-gt-host", 2);
+            GroupPages.Open(this.main, "btnAutoInGroup");
+            FrmGroupAutoIn page = (FrmGroupAutoIn)CommonSysPara.frmGrouIA;
+            DataGridView rules = GroupPages.Find<DataGridView>(page, "dgvData");
+            string tag = Guid.NewGuid().ToString("N");
+            GroupPages.SaveAutoJoinRule(page, "甲" + tag, new[] { "要进" }, "读书角");
+            GroupPages.SaveAutoJoinRule(page, "乙" + tag, new[] { "乙" }, "羽毛球群");
+            GroupPages.SaveAutoJoinRule(page, "丙" + tag, new[] { "丙" }, "读书角");
+
+            TextBox search = GroupPages.Find<TextBox>(page, "txtSearch");
+            search.Text = "乙" + tag;
+            Assert.Equal(new object[] { "乙" + tag }, rules.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["StrateName"].Value));
+            search.Text = string.Empty;
+            GroupPages.ClickCell(rules, 4, GroupPages.Row(rules, "StrateName", "甲" + tag));
+            GroupPages.Find<TextBox>(page, "txtStrate").Text = "甲改" + tag;
+            MainWindow.Click(GroupPages.Find<PictureBox>(page, "picCurrent"));
+            GroupPages.Find<Button>(page, "btnSave").PerformClick();
+            GroupPages.ClickCell(rules, 6, GroupPages.Row(rules, "StrateName", "乙" + tag));
+            GroupPages.ClickCell(rules, 5, GroupPages.Row(rules, "StrateName", "丙" + tag));
+            Assert.Equal(1, rules.Rows[GroupPages.Row(rules, "StrateName", "甲改" + tag)].Cells["operate"].Tag);
+            Assert.DoesNotContain(rules.Rows.Cast<DataGridViewRow>(), r => (string)r.Cells["StrateName"].Value == "丙" + tag);
+
+            this.Restart();
+            PagePlayer wu = this.main.AddAccount("ticket-gt-wu", 1);
+            PagePlayer zhou = this.main.AddAccount("ticket-gt-zhou", 1);
+            host = this.main.AddAccount("ticket-gt-host", 2);
+            MultiAccount account = CommonSysPara.dicMulAccount[host.UserName];
+            Dictionary<string, bool> started = account.dicAtuoStrate.Values.Where(r => r.StrateName.EndsWith(tag)).ToDictionary(r => r.StrateName, r => r.IsStart);
+            Assert.Equal(new Dictionary<string, bool> { { "甲改" + tag, true }, { "乙" + tag, false } }, started);
+            // The edited rule matches exactly now: a text holding its keyword invites nobody, the
+            // keyword itself invites the sender.
+            account.isTuoGuan = true;
+            string reading = account.dicGroupUserName["读书角"];
+            wu.SendText(host.UserName, "我要进");
+            zhou.SendText(host.UserName, "要进");
+            host.Sync();
+            GroupPages.WaitForMember(host, reading, "周一鸣", true);
+            Assert.DoesNotContain("吴二妹", host.Members(reading));
+        }
+
+        [Fact]
+        public void BanRuleEditsSwitchesDeletesAndWhitelistRemovalsAreStored()
+        {
+            this.main.AddAccount("ticket-gt-host", 2);
+            GroupPages.Open(this.main, "btnDel");
+            FrmGroupDelete page = (FrmGroupDelete)CommonSysPara.frmGrouDel;
+            DataGridView rules = GroupPages.Find<DataGridView>(page, "dgvRuleData");
+            DataGridView white = GroupPages.Find<DataGridView>(page, "dgvWhite");
+            GroupPages.ChooseWhitelist(page, "周一鸣", "吴二妹");
+            GroupPages.ClickCell(white, 6, GroupPages.Row(white, "whiteNickName", "吴二妹"));
+            string tag = Guid.NewGuid().ToString("N");
+            GroupPages.AddBanRule(page, "一" + tag, new[] { "词一" }, "羽毛球群");
+            GroupPages.AddBanRule(page, "二" + tag, new[] { "词二" }, "读书角");
+            GroupPages.AddBanRule(page, "三" + tag, new[] { "词三" }, "读书角");
+            GroupPages.ClickCell(rules, 6, GroupPages.Row(rules, "RuleName", "二" + tag));
+            GroupPages.ClickCell(rules, 5, GroupPages.Row(rules, "RuleName", "三" + tag));
+
+            // A rule loaded at the next login is edited; the login after that loads the edit.
+            this.Restart();
+            PagePlayer host = this.main.AddAccount("ticket-gt-host", 2);
+            MultiAccount account = CommonSysPara.dicMulAccount[host.UserName];
+            Assert.Equal(new[] { "周一鸣" }, account.whiteList.Select(u => account.friendList.Cast<WXUser>().Single(f => f.UserName == u).NickName));
+            GroupPages.Open(this.main, "btnDel");
+            rules = GroupPages.Find<DataGridView>(CommonSysPara.frmGrouDel, "dgvRuleData");
+            Assert.Equal(0, rules.Rows[GroupPages.Row(rules, "RuleName", "二" + tag)].Cells["Status"].Tag);
+            Assert.DoesNotContain(rules.Rows.Cast<DataGridViewRow>(), r => (string)r.Cells["RuleName"].Value == "三" + tag);
+            GroupPages.WhenOpen<FrmOperateDelRule>(() => true, dialog =>
+            {
+                GroupPages.Tick(GroupPages.Find<DataGridView>(dialog, "dgvGroups"), "Status", "读书角");
+                GroupPages.Find<TextBox>(dialog, "txtKey").Text = "词四";
+                GroupPages.Find<Button>(dialog, "btnAdd").PerformClick();
+                GroupPages.Find<Button>(dialog, "btnSave").PerformClick();
+            });
+            GroupPages.ClickCell(rules, 4, GroupPages.Row(rules, "RuleName", "一" + tag));
+
+            this.Restart();
+            host = this.main.AddAccount("ticket-gt-host", 2);
+            account = CommonSysPara.dicMulAccount[host.UserName];
+            Assert.Equal("羽毛球群|读书角", account.dicDel.Values.Single(d => d.DelSensiKey == "词一|词四").Groups);
+        }
+
+        [Fact]
+        public void MasterSwitchesAskBeforeTurningOffAndSayWhatHostingDoes()
+        {
+            PagePlayer host = this.main.AddAccount("ticket-gt-host", 2);
+            MultiAccount account = CommonSysPara.dicMulAccount[host.UserName];
+            GroupPages.Open(this.main, "btnAutoInGroup");
+            FrmGroupAutoIn autoIn = (FrmGroupAutoIn)CommonSysPara.frmGrouIA;
+            Label autoLabel = GroupPages.Find<Label>(autoIn, "lbStopFunc");
+            GroupPages.WhenOpen<FrmInfoWarn>(() => true, f => GroupPages.Find<Button>(f, "btnOk").PerformClick());
+            MainWindow.Click(GroupPages.Find<PictureBox>(autoIn, "picStopFunc"));
+            Assert.Equal(new object[] { false, "已关闭" }, new object[] { account.autoInGFlg, autoLabel.Text });
+            MainWindow.Click(GroupPages.Find<PictureBox>(autoIn, "picStopFunc"));
+            Assert.Equal(new object[] { true, "已开启" }, new object[] { account.autoInGFlg, autoLabel.Text });
+
+            MainWindow.Click(MainWindow.Find(CommonSysPara.frmGrouM, "btnDel"));
+            FrmGroupDelete page = (FrmGroupDelete)CommonSysPara.frmGrouDel;
+            Label delLabel = GroupPages.Find<Label>(page, "lbStopFunc");
+            Assert.Equal(new object[] { true, "监控规则已开启" }, new object[] { account.delFlg, delLabel.Text });
+            string asked = null;
+            GroupPages.WhenOpen<FrmInfoWarn>(() => true, f =>
+            {
+                asked = GroupPages.Find<Label>(f, "lbText").Text;
+                GroupPages.Find<Button>(f, "btnOk").PerformClick();
+            });
+            MainWindow.Click(GroupPages.Find<PictureBox>(page, "picStopFunc"));
+            Assert.Equal(new object[] { false, "监控规则已关闭", "确认要关闭删除监控规则吗？" }, new object[] { account.delFlg, delLabel.Text, asked });
+            MainWindow.Click(GroupPages.Find<PictureBox>(page, "picStopFunc"));
+            Assert.Equal(new object[] { true, "监控规则已开启" }, new object[] { account.delFlg, delLabel.Text });
+        }
+    }
+}
