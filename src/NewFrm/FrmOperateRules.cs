@@ -499,7 +499,7 @@ namespace LanteNix.NewFrm
         }
         /// <summary>
         /// Creates 32-pixel cells for rows 0-11 and columns 0-10, placed at column*32 and row*32
-        /// inside panEmo. Each cell loads Resources\Emoji64\id.gif with id = row*10 + column. For
+        /// inside panEmo. Each cell loads Resources/Emoji64/id.gif with id = row*10 + column. For
         /// example, row 2, column 3 is id 23 at left 96, top 64. A missing file makes
         /// Image.FromFile throw.
         /// </summary>
@@ -513,7 +513,7 @@ namespace LanteNix.NewFrm
                     int emoId = i * 10 + j; 
                     lstPicture[i, j] = new PictureBox();
                     lstPicture[i, j].Height = lstPicture[i, j].Width = 32;
-                    lstPicture[i, j].Image = Image.FromFile(@"Resources\Emoji64\" + emoId + ".gif");
+                    lstPicture[i, j].Image = Image.FromFile("Resources/Emoji64/" + emoId + ".gif");
                     lstPicture[i, j].Top = i * 32;
                     lstPicture[i, j].Left = j * 32;
                     lstPicture[i, j].Tag = "[" + emoId + "]";

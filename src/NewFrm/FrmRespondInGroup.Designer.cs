@@ -767,7 +767,7 @@ namespace LanteNix.NewFrm
                     string emjoy = num.ToString();
                     pbArr[i, j] = new PictureBox();
                     pbArr[i, j].Height = pbArr[i, j].Width = 32;
-                    pbArr[i, j].Image = Image.FromFile(@"Images\Expression_" + num + @".png");
+                    pbArr[i, j].Image = Image.FromFile("Images/Expression_" + num + ".png");
                     pbArr[i, j].Top = i * 32;
                     pbArr[i, j].Left = j * 32;
                     pbArr[i, j].Tag = "/:" + num + @"}";

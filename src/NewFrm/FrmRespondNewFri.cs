@@ -646,9 +646,8 @@ namespace LanteNix.NewFrm
         /// <summary>
         /// Builds the emoji buttons in panEmo as 32-pixel PictureBoxes. The loops cover 12 rows and
         /// 11 columns, each at Top i*32 and Left j*32, with index num = i*10+j. For example, i=2,
-        /// j=3 gives num 23, position (96, 64), Tag "0(23)0" and the image path "\emojy\0
-        /// (23)\0_-0.gif". The leading backslash makes the path rooted at the current drive.
-        /// Image.FromFile throws when the file is absent.
+        /// j=3 gives num 23, position (96, 64), Tag "0(23)0" and the image path "emojy/0
+        /// (23)/0_-0.gif" beside the program. Image.FromFile throws when the file is absent.
         /// </summary>
         private void LoadingEmotion()
         {
@@ -660,7 +659,7 @@ namespace LanteNix.NewFrm
                     int num = i * 10 + j;
                     array[i, j] = new PictureBox();
                     array[i, j].Height = array[i, j].Width = 32;
-                    array[i, j].Image = Image.FromFile(@"\emojy\0 (" + num + @")\0_-0.gif");
+                    array[i, j].Image = Image.FromFile("emojy/0 (" + num + ")/0_-0.gif");
                     array[i, j].Top = i * 32;
                     array[i, j].Left = j * 32;
                     array[i, j].Tag = "0(" + num + ")0";

@@ -391,7 +391,7 @@ namespace LanteNix.NewFrm
                     // The path is relative to the process working directory, and Image.FromFile
                     // throws if the file is missing, which would stop building the rest of the
                     // grid.
-                    pbArr[i, j].Image = Image.FromFile(@".\WeChatImgs\" + k.ToString() + ".png");
+                    pbArr[i, j].Image = Image.FromFile("./WeChatImgs/" + k.ToString() + ".png");
                     // Cells are positioned by pixel offsets; panEmo has AutoScroll on, so rows
                     // beyond its 95-pixel height are reached by scrolling.
                     pbArr[i, j].Top = i * 32;

@@ -438,14 +438,6 @@ namespace LanteNix.Tests
         {
             PagePlayer sun = this.main.AddAccount("ticket-sun", 3);
             PagePlayer wu = this.main.AddAccount("ticket-wu", 2);
-            // The emoji pictures the page lists, beside the program.
-            for (int i = 0; i <= 120; i++)
-            {
-                using (Bitmap bitmap = new Bitmap(4, 4))
-                {
-                    bitmap.Save(@"Images\Expression_" + i + ".png", ImageFormat.Png);
-                }
-            }
             Form page = this.OpenAutoReply(sun, "btnInGroupWel");
             DataGridView groups = Find<DataGridView>(page, "dgvGroups");
             DataGridView strates = Find<DataGridView>(page, "dgvData");

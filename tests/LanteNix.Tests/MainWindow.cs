@@ -50,7 +50,7 @@ namespace LanteNix.Tests
 
         /// <summary>
         /// Clicks the top bar's add button and logs the new page in as the web client does, until
-        /// the account's groups have their members.
+        /// the account's groups have their members and its stored rules are loaded.
         /// </summary>
         public PagePlayer AddAccount(string ticket, int groups)
         {
@@ -59,7 +59,7 @@ namespace LanteNix.Tests
             PagePlayer.WaitFor(() => page.browser != null);
             PagePlayer player = new PagePlayer(page.browser);
             player.Login(ticket);
-            PagePlayer.WaitFor(() => CommonSysPara.dicMulAccount[player.UserName].frmWx == page && CommonSysPara.dicMulAccount[player.UserName].dicWxGroupDetial.Count == groups);
+            PagePlayer.WaitFor(() => CommonSysPara.dicMulAccount[player.UserName].frmWx == page && CommonSysPara.dicMulAccount[player.UserName].dicWxGroupDetial.Count == groups && CommonSysPara.dicMulAccount[player.UserName].isLoadInStrate);
             return player;
         }
 

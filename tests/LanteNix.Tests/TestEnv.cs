@@ -1,6 +1,7 @@
 /*
  * Gives the test run a fresh working directory before the program's shared state is first
- * touched, so its database, settings and logs start empty. It runs as the test assembly loads:
+ * touched, so its database, settings and logs start empty; the folders the program reads beside
+ * itself (the emoji pictures) are copied into it. It runs as the test assembly loads:
  * Mono sets up a class's static fields as soon as a method that uses them is compiled, which can
  * be before a test's own first line runs.
  */
@@ -26,6 +27,17 @@ namespace LanteNix.Tests
                 }
                 string dir = Path.Combine(Path.GetTempPath(), "lantenix-tests-" + Guid.NewGuid().ToString("N"));
                 Directory.CreateDirectory(dir);
+                string program = AppDomain.CurrentDomain.BaseDirectory;
+                foreach (string file in Directory.GetFiles(program, "*", SearchOption.AllDirectories))
+                {
+                    string folder = Path.GetDirectoryName(file);
+                    if (folder.TrimEnd('/') != program.TrimEnd('/'))
+                    {
+                        string copy = Path.Combine(dir, file.Substring(program.Length).TrimStart('/'));
+                        Directory.CreateDirectory(Path.GetDirectoryName(copy));
+                        File.Copy(file, copy);
+                    }
+                }
                 Environment.CurrentDirectory = dir;
                 ready = true;
             }
