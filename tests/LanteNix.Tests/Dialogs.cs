@@ -49,6 +49,24 @@ namespace LanteNix.Tests
             }
         }
 
+        /// <summary>
+        /// Acts once on the first form of type T as soon as it shows, as the user would on a dialog.
+        /// </summary>
+        public static void WhenShown<T>(Action<T> act) where T : Form
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form != null)
+                {
+                    timer.Dispose();
+                    act(form);
+                }
+            };
+            timer.Start();
+        }
+
         public void Dispose()
         {
             this.timer.Stop();

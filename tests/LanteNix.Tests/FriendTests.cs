@@ -87,7 +87,7 @@ namespace LanteNix.Tests
             string oldRemark = null;
             using (Dialogs dialogs = new Dialogs("OK"))
             {
-                WhenOpen<FrmFMModify>(dialog =>
+                Dialogs.WhenShown<FrmFMModify>(dialog =>
                 {
                     oldRemark = MainWindow.Find(dialog, "lbOldRemark").Text;
                     Button save = (Button)MainWindow.Find(dialog, "btnModify");
@@ -128,7 +128,7 @@ namespace LanteNix.Tests
             // Messages are logged under 李小红's remark (小红 in data.json).
             string shown = CommonSysPara.dicMulAccount[zhang.UserName].friendList.Cast<WXUser>().Single(w => w.NickName == "李小红").ShowName;
             string[] record = null;
-            WhenOpen<FrmFMRecord>(dialog =>
+            Dialogs.WhenShown<FrmFMRecord>(dialog =>
             {
                 record = ((DataGridView)MainWindow.Find(dialog, "dgvData")).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value + ":" + r.Cells[2].Value).ToArray();
                 dialog.Close();
@@ -151,24 +151,6 @@ namespace LanteNix.Tests
         private static void CellClick(DataGridView grid, int column, int row)
         {
             typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(column, row) });
-        }
-
-        /// <summary>
-        /// Acts once on the modal dialog of type T as soon as it shows.
-        /// </summary>
-        private static void WhenOpen<T>(Action<T> act) where T : Form
-        {
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (form != null)
-                {
-                    timer.Dispose();
-                    act(form);
-                }
-            };
-            timer.Start();
         }
     }
 }

@@ -54,11 +54,11 @@ namespace LanteNix.Tests
             // The dialog shows the current account's summary and the detail of its greeting line,
             // then every account's, and starts hosting for all of them.
             string[] summary = null, detail = null, all = null;
-            WhenShown<FrmOperateTuoguan>(dialog =>
+            Dialogs.WhenShown<FrmOperateTuoguan>(dialog =>
             {
                 DataGridView grid = (DataGridView)MainWindow.Find(dialog, "dgvData");
                 summary = Cells(grid, 0);
-                WhenShown<FrmOperateTuoguanPre>(pre =>
+                Dialogs.WhenShown<FrmOperateTuoguanPre>(pre =>
                 {
                     detail = Cells((DataGridView)MainWindow.Find(pre, "dgvData"), 2);
                     pre.Close();
@@ -82,7 +82,7 @@ namespace LanteNix.Tests
             Assert.False(CommonSysPara.dicMulAccount[he1.UserName].isTuoGuan);
             Assert.True(CommonSysPara.dicMulAccount[he2.UserName].isTuoGuan);
 
-            WhenShown<FrmOperateTuoguan>(dialog => MainWindow.Click(MainWindow.Find(dialog, "btnTuoguan")));
+            Dialogs.WhenShown<FrmOperateTuoguan>(dialog => MainWindow.Click(MainWindow.Find(dialog, "btnTuoguan")));
             MainWindow.Click(button);
             Assert.True(CommonSysPara.dicMulAccount[he1.UserName].isTuoGuan);
         }
@@ -313,7 +313,7 @@ namespace LanteNix.Tests
         /// </summary>
         private void Host()
         {
-            WhenShown<FrmOperateTuoguan>(dialog => MainWindow.Click(MainWindow.Find(dialog, "btnTuoguan")));
+            Dialogs.WhenShown<FrmOperateTuoguan>(dialog => MainWindow.Click(MainWindow.Find(dialog, "btnTuoguan")));
             MainWindow.Click(this.main.Find("btnTuoGuan"));
         }
 
@@ -406,24 +406,6 @@ namespace LanteNix.Tests
         private static string[] Cells(DataGridView grid, int column)
         {
             return grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
-        }
-
-        /// <summary>
-        /// Acts on the first form of type T once it shows, as the user would on a dialog.
-        /// </summary>
-        private static void WhenShown<T>(Action<T> act) where T : Form
-        {
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (form != null)
-                {
-                    timer.Dispose();
-                    act(form);
-                }
-            };
-            timer.Start();
         }
     }
 }
