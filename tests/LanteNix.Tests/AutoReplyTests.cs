@@ -133,16 +133,6 @@ namespace LanteNix.Tests
             this.main.Dispose();
         }
 
-        private static T Find<T>(Control form, string name) where T : Control
-        {
-            return (T)MainWindow.Find(form, name);
-        }
-
-        private static void CellClick(DataGridView grid, int column, int row)
-        {
-            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(column, row) });
-        }
-
         private static DataGridViewRow Row(DataGridView grid, string column, string text)
         {
             return grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[column].Value == text);
@@ -158,12 +148,12 @@ namespace LanteNix.Tests
         /// </summary>
         private static void Tick(Form dialog, string column, params string[] names)
         {
-            DataGridView grid = Find<DataGridView>(dialog, "dgvData");
+            DataGridView grid = MainWindow.Find<DataGridView>(dialog, "dgvData");
             foreach (DataGridViewRow row in grid.Rows)
             {
                 if (names.Contains((string)row.Cells[column].Value))
                 {
-                    CellClick(grid, 0, row.Index);
+                    MainWindow.ClickCell(grid, 0, row.Index);
                 }
             }
         }
@@ -181,7 +171,7 @@ namespace LanteNix.Tests
         {
             MainWindow.Click(new[] { "picFristS", "picSecondS", "picThreeS", "picFourthS" }.Select(this.main.Find).First(p => account.UserName.Equals(p.Tag)));
             MainWindow.Click(this.main.Find("btnAtuoRespond"));
-            MainWindow.Click(Find<Button>(CommonSysPara.frmResM, tab));
+            MainWindow.Click(MainWindow.Find<Button>(CommonSysPara.frmResM, tab));
             return new Form[] { CommonSysPara.frmResFk, CommonSysPara.frmResGk, CommonSysPara.frmResIg, CommonSysPara.frmResNf }[new[] { "btnKeyRespond", "btnGrouKey", "btnInGroupWel", "btnNewFri" }.ToList().IndexOf(tab)];
         }
 
@@ -237,21 +227,21 @@ namespace LanteNix.Tests
         {
             using (Steps steps = new Steps().On<FrmOperateRules>(f =>
             {
-                Find<TextBox>(f, "txtRule").Text = name;
+                MainWindow.Find<TextBox>(f, "txtRule").Text = name;
                 foreach (string key in keys)
                 {
-                    Find<TextBox>(f, "txtKey").Text = key;
-                    Find<Button>(f, "btnAdd").PerformClick();
+                    MainWindow.Find<TextBox>(f, "txtKey").Text = key;
+                    MainWindow.Find<Button>(f, "btnAdd").PerformClick();
                 }
-                Find<TextBox>(f, "txtResContent").Text = reply;
+                MainWindow.Find<TextBox>(f, "txtResContent").Text = reply;
                 if (exact)
                 {
-                    MainWindow.Click(Find<PictureBox>(f, "picCurrent"));
+                    MainWindow.Click(MainWindow.Find<PictureBox>(f, "picCurrent"));
                 }
-                Find<Button>(f, "btnSave").PerformClick();
+                MainWindow.Find<Button>(f, "btnSave").PerformClick();
             }))
             {
-                MainWindow.Click(Find<Button>(page, "btnNewRule"));
+                MainWindow.Click(MainWindow.Find<Button>(page, "btnNewRule"));
                 Assert.True(steps.Done);
             }
         }
@@ -260,17 +250,17 @@ namespace LanteNix.Tests
         {
             using (Steps steps = new Steps().On<FrmOperateRules>(f =>
             {
-                Find<TextBox>(f, box).Text = text;
-                Find<Button>(f, "btnSave").PerformClick();
+                MainWindow.Find<TextBox>(f, box).Text = text;
+                MainWindow.Find<Button>(f, "btnSave").PerformClick();
             }))
             {
-                CellClick(rules, 5, Row(rules, "RuleName", name).Index);
+                MainWindow.ClickCell(rules, 5, Row(rules, "RuleName", name).Index);
             }
         }
 
         private static void Confirm(PictureBox control, bool ok)
         {
-            using (Steps steps = new Steps().On<FrmInfoWarn>(f => Find<Button>(f, ok ? "btnOk" : "btnCancle").PerformClick()))
+            using (Steps steps = new Steps().On<FrmInfoWarn>(f => MainWindow.Find<Button>(f, ok ? "btnOk" : "btnCancle").PerformClick()))
             {
                 MainWindow.Click(control);
                 Assert.True(steps.Done);
@@ -285,27 +275,27 @@ namespace LanteNix.Tests
             PagePlayer wu = this.main.AddAccount("ticket-wu", 2);
             PagePlayer zheng = this.main.AddAccount("ticket-zheng", 1);
             Form page = this.OpenAutoReply(sun, "btnKeyRespond");
-            DataGridView friends = Find<DataGridView>(page, "dgvFriData");
-            DataGridView rules = Find<DataGridView>(page, "dgvRuleData");
+            DataGridView friends = MainWindow.Find<DataGridView>(page, "dgvFriData");
+            DataGridView rules = MainWindow.Find<DataGridView>(page, "dgvRuleData");
 
             using (new Steps().On<FrmOpeFriend>(f =>
             {
                 Tick(f, "Nick", "吴兰", "陈红");
-                Find<Button>(f, "btnSelectOk").PerformClick();
+                MainWindow.Find<Button>(f, "btnSelectOk").PerformClick();
             }))
             {
-                MainWindow.Click(Find<Button>(page, "btnFriSele"));
+                MainWindow.Click(MainWindow.Find<Button>(page, "btnFriSele"));
             }
-            Find<TextBox>(page, "txtName").Text = "兰";
+            MainWindow.Find<TextBox>(page, "txtName").Text = "兰";
             Assert.Equal(new[] { "兰兰" }, Column(friends, "NickName"));
-            Find<TextBox>(page, "txtName").Text = string.Empty;
+            MainWindow.Find<TextBox>(page, "txtName").Text = string.Empty;
             Assert.Equal(new[] { "兰兰", "陈红" }, Column(friends, "NickName"));
-            CellClick(friends, 4, Row(friends, "NickName", "陈红").Index);
+            MainWindow.ClickCell(friends, 4, Row(friends, "NickName", "陈红").Index);
 
             NewRule(page, "问候" + this.tag, new[] { "你好" + this.tag, "您好" + this.tag }, "您好，我是孙悦" + this.tag, true);
             NewRule(page, "价格" + this.tag, new[] { "多少钱" + this.tag }, "九十九元" + this.tag, false);
             NewRule(page, "作废" + this.tag, new[] { "作废" + this.tag }, "作废" + this.tag, false);
-            CellClick(rules, 6, Row(rules, "RuleName", "作废" + this.tag).Index);
+            MainWindow.ClickCell(rules, 6, Row(rules, "RuleName", "作废" + this.tag).Index);
             string picture = Path.Combine(Environment.CurrentDirectory, "pic" + this.tag + ".png");
             using (Bitmap bitmap = new Bitmap(8, 6))
             {
@@ -313,41 +303,41 @@ namespace LanteNix.Tests
             }
             using (new Steps().On<FrmOperateRules>(f =>
             {
-                Find<TextBox>(f, "txtRule").Text = "看图" + this.tag;
-                Find<TextBox>(f, "txtKey").Text = "看图" + this.tag;
-                Find<Button>(f, "btnAdd").PerformClick();
-                MainWindow.Click(Find<PictureBox>(f, "picPhoto"));
-                Find<Button>(f, "btnSave").PerformClick();
+                MainWindow.Find<TextBox>(f, "txtRule").Text = "看图" + this.tag;
+                MainWindow.Find<TextBox>(f, "txtKey").Text = "看图" + this.tag;
+                MainWindow.Find<Button>(f, "btnAdd").PerformClick();
+                MainWindow.Click(MainWindow.Find<PictureBox>(f, "picPhoto"));
+                MainWindow.Find<Button>(f, "btnSave").PerformClick();
             }).PickFile(picture))
             {
-                MainWindow.Click(Find<Button>(page, "btnNewRule"));
+                MainWindow.Click(MainWindow.Find<Button>(page, "btnNewRule"));
             }
             Assert.Equal("links..." + picture, Row(rules, "RuleName", "看图" + this.tag).Cells["Resp"].Value);
             EditRule(rules, "价格" + this.tag, "txtResContent", "八十八元" + this.tag);
             EditRule(rules, "看图" + this.tag, "txtRule", "看图片" + this.tag);
             Assert.Equal("links..." + picture, Row(rules, "RuleName", "看图片" + this.tag).Cells["Resp"].Value);
-            CellClick(rules, 7, Row(rules, "RuleName", "价格" + this.tag).Index);
-            MainWindow.Click(Find<PictureBox>(page, "picOpAll"));
-            Find<TextBox>(page, "txtRuleSearch").Text = "价格" + this.tag;
+            MainWindow.ClickCell(rules, 7, Row(rules, "RuleName", "价格" + this.tag).Index);
+            MainWindow.Click(MainWindow.Find<PictureBox>(page, "picOpAll"));
+            MainWindow.Find<TextBox>(page, "txtRuleSearch").Text = "价格" + this.tag;
             Assert.Equal(new[] { "价格" + this.tag }, Column(rules, "RuleName"));
-            Find<TextBox>(page, "txtRuleSearch").Text = string.Empty;
+            MainWindow.Find<TextBox>(page, "txtRuleSearch").Text = string.Empty;
             Assert.All(rules.Rows.Cast<DataGridViewRow>(), r => Assert.Equal("1", r.Cells["Status"].Tag.ToString()));
 
-            Confirm(Find<PictureBox>(page, "picStopFunc"), true);
+            Confirm(MainWindow.Find<PictureBox>(page, "picStopFunc"), true);
             Assert.False(CommonSysPara.dicMulAccount[sun.UserName].resFriFlg);
-            MainWindow.Click(Find<PictureBox>(page, "picStopFunc"));
+            MainWindow.Click(MainWindow.Find<PictureBox>(page, "picStopFunc"));
             Assert.True(CommonSysPara.dicMulAccount[sun.UserName].resFriFlg);
             using (new Steps().On<FrmRespondUni>(f =>
             {
-                Find<TextBox>(f, "txtResContent").Text = "稍后回复" + this.tag;
-                MainWindow.Click(Find<PictureBox>(f, "picLimit"));
-                Find<TextBox>(f, "txtNum").Text = "1";
-                Find<Button>(f, "btnModify").PerformClick();
+                MainWindow.Find<TextBox>(f, "txtResContent").Text = "稍后回复" + this.tag;
+                MainWindow.Click(MainWindow.Find<PictureBox>(f, "picLimit"));
+                MainWindow.Find<TextBox>(f, "txtNum").Text = "1";
+                MainWindow.Find<Button>(f, "btnModify").PerformClick();
             }))
             {
-                MainWindow.Click(Find<PictureBox>(page, "picStartRes"));
+                MainWindow.Click(MainWindow.Find<PictureBox>(page, "picStartRes"));
             }
-            Assert.Equal("已启动", Find<Label>(page, "lbStartRes").Text);
+            Assert.Equal("已启动", MainWindow.Find<Label>(page, "lbStartRes").Text);
 
             sun = this.LogInAgain(sun, "ticket-sun", 3);
             MultiAccount account = CommonSysPara.dicMulAccount[sun.UserName];
@@ -357,12 +347,12 @@ namespace LanteNix.Tests
             page = this.OpenAutoReply(sun, "btnKeyRespond");
             using (new Steps().On<FrmRespondUni>(f =>
             {
-                Assert.Equal("稍后回复" + this.tag, Find<TextBox>(f, "txtResContent").Text);
-                Assert.Equal("1", Find<TextBox>(f, "txtNum").Text);
-                Find<Button>(f, "btnModify").PerformClick();
+                Assert.Equal("稍后回复" + this.tag, MainWindow.Find<TextBox>(f, "txtResContent").Text);
+                Assert.Equal("1", MainWindow.Find<TextBox>(f, "txtNum").Text);
+                MainWindow.Find<Button>(f, "btnModify").PerformClick();
             }))
             {
-                MainWindow.Click(Find<PictureBox>(page, "picStartRes"));
+                MainWindow.Click(MainWindow.Find<PictureBox>(page, "picStartRes"));
             }
             account.isTuoGuan = true;
             foreach (string text in new[] { "你好" + this.tag, "请问多少钱" + this.tag + "呀", "看图" + this.tag, "随便" + this.tag, "再来" + this.tag })
@@ -385,29 +375,29 @@ namespace LanteNix.Tests
             PagePlayer sun = this.main.AddAccount("ticket-sun", 3);
             PagePlayer wu = this.main.AddAccount("ticket-wu", 2);
             Form page = this.OpenAutoReply(sun, "btnGrouKey");
-            DataGridView groups = Find<DataGridView>(page, "dgvGroupData");
-            DataGridView rules = Find<DataGridView>(page, "dgvRuleData");
+            DataGridView groups = MainWindow.Find<DataGridView>(page, "dgvGroupData");
+            DataGridView rules = MainWindow.Find<DataGridView>(page, "dgvRuleData");
 
             using (new Steps().On<FrmOpeGroup>(f =>
             {
                 Tick(f, "GroupName", "读书角", "同学会");
-                Find<Button>(f, "btnSelectOk").PerformClick();
+                MainWindow.Find<Button>(f, "btnSelectOk").PerformClick();
             }))
             {
-                MainWindow.Click(Find<Button>(page, "btnGroupSele"));
+                MainWindow.Click(MainWindow.Find<Button>(page, "btnGroupSele"));
             }
-            Find<TextBox>(page, "txtName").Text = "读书";
+            MainWindow.Find<TextBox>(page, "txtName").Text = "读书";
             Assert.Equal(new[] { "读书角" }, Column(groups, "NickName"));
-            Find<TextBox>(page, "txtName").Text = string.Empty;
+            MainWindow.Find<TextBox>(page, "txtName").Text = string.Empty;
             Assert.Equal(new[] { "读书角", "同学会" }, Column(groups, "NickName"));
 
             NewRule(page, "群问候" + this.tag, new[] { "早上好" + this.tag }, "大家早" + this.tag, true);
             NewRule(page, "群活动" + this.tag, new[] { "活动" + this.tag, "报名" + this.tag }, "周六下午三点" + this.tag, false);
-            CellClick(rules, 7, Row(rules, "RuleName", "群活动" + this.tag).Index);
-            MainWindow.Click(Find<PictureBox>(page, "picOpAll"));
-            Confirm(Find<PictureBox>(page, "picStopFunc"), true);
+            MainWindow.ClickCell(rules, 7, Row(rules, "RuleName", "群活动" + this.tag).Index);
+            MainWindow.Click(MainWindow.Find<PictureBox>(page, "picOpAll"));
+            Confirm(MainWindow.Find<PictureBox>(page, "picStopFunc"), true);
             Assert.False(CommonSysPara.dicMulAccount[sun.UserName].resGrouFlg);
-            MainWindow.Click(Find<PictureBox>(page, "picStopFunc"));
+            MainWindow.Click(MainWindow.Find<PictureBox>(page, "picStopFunc"));
             Assert.True(CommonSysPara.dicMulAccount[sun.UserName].resGrouFlg);
 
             sun = this.LogInAgain(sun, "ticket-sun", 3);
@@ -426,7 +416,7 @@ namespace LanteNix.Tests
 
             // The page's switch turns the replies off.
             page = this.OpenAutoReply(sun, "btnGrouKey");
-            Confirm(Find<PictureBox>(page, "picStopFunc"), true);
+            Confirm(MainWindow.Find<PictureBox>(page, "picStopFunc"), true);
             wu.SendText(badminton, "报名" + this.tag + "啦");
             sun.Sync();
             Handled("孙悦", "羽毛球群", "报名" + this.tag + "啦");
@@ -439,49 +429,49 @@ namespace LanteNix.Tests
             PagePlayer sun = this.main.AddAccount("ticket-sun", 3);
             PagePlayer wu = this.main.AddAccount("ticket-wu", 2);
             Form page = this.OpenAutoReply(sun, "btnInGroupWel");
-            DataGridView groups = Find<DataGridView>(page, "dgvGroups");
-            DataGridView strates = Find<DataGridView>(page, "dgvData");
-            TextBox reply = Find<TextBox>(page, "txtResp");
-            Action save = () => Find<Button>(page, "btnSaveGroupKey").PerformClick();
+            DataGridView groups = MainWindow.Find<DataGridView>(page, "dgvGroups");
+            DataGridView strates = MainWindow.Find<DataGridView>(page, "dgvData");
+            TextBox reply = MainWindow.Find<TextBox>(page, "txtResp");
+            Action save = () => MainWindow.Find<Button>(page, "btnSaveGroupKey").PerformClick();
 
-            Find<TextBox>(page, "txtStrate").Text = "欢迎" + this.tag;
+            MainWindow.Find<TextBox>(page, "txtStrate").Text = "欢迎" + this.tag;
             reply.Text = "欢迎[成员]加入，[邀请人]辛苦了" + this.tag;
-            CellClick(groups, 0, Row(groups, "Status", "读书角").Index);
-            CellClick(groups, 0, Row(groups, "Status", "同学会").Index);
+            MainWindow.ClickCell(groups, 0, Row(groups, "Status", "读书角").Index);
+            MainWindow.ClickCell(groups, 0, Row(groups, "Status", "同学会").Index);
             save();
-            Find<TextBox>(page, "txtStrate").Text = "告别" + this.tag;
+            MainWindow.Find<TextBox>(page, "txtStrate").Text = "告别" + this.tag;
             reply.Text = "再见[成员]" + this.tag;
-            MainWindow.Click(Find<PictureBox>(page, "picGroupSelectMode"));
-            CellClick(groups, 0, Row(groups, "Status", "读书角").Index);
-            CellClick(groups, 0, Row(groups, "Status", "同学会").Index);
-            Assert.Equal("已选1个群组", Find<Label>(page, "lbSelGroup").Text);
+            MainWindow.Click(MainWindow.Find<PictureBox>(page, "picGroupSelectMode"));
+            MainWindow.ClickCell(groups, 0, Row(groups, "Status", "读书角").Index);
+            MainWindow.ClickCell(groups, 0, Row(groups, "Status", "同学会").Index);
+            Assert.Equal("已选1个群组", MainWindow.Find<Label>(page, "lbSelGroup").Text);
             save();
-            Find<TextBox>(page, "txtStrate").Text = "作废" + this.tag;
+            MainWindow.Find<TextBox>(page, "txtStrate").Text = "作废" + this.tag;
             reply.Text = "作废" + this.tag;
-            CellClick(groups, 0, Row(groups, "Status", "羽毛球群").Index);
+            MainWindow.ClickCell(groups, 0, Row(groups, "Status", "羽毛球群").Index);
             save();
-            CellClick(strates, 5, Row(strates, "StrateName", "作废" + this.tag).Index);
+            MainWindow.ClickCell(strates, 5, Row(strates, "StrateName", "作废" + this.tag).Index);
             Assert.Equal(new[] { "读书角|同学会", "羽毛球群" }, new[] { "欢迎", "告别" }.Select(n => Row(strates, "StrateName", n + this.tag).Cells["Groups"].Value));
 
-            CellClick(strates, 4, Row(strates, "StrateName", "欢迎" + this.tag).Index);
-            Find<TextBox>(page, "txtGroupSearch").Text = "读书";
+            MainWindow.ClickCell(strates, 4, Row(strates, "StrateName", "欢迎" + this.tag).Index);
+            MainWindow.Find<TextBox>(page, "txtGroupSearch").Text = "读书";
             Assert.Equal("1", Row(groups, "Status", "读书角").Cells[0].Tag.ToString());
-            Find<TextBox>(page, "txtGroupSearch").Text = string.Empty;
+            MainWindow.Find<TextBox>(page, "txtGroupSearch").Text = string.Empty;
             Assert.Equal(new[] { "0", "1", "1" }, new[] { "羽毛球群", "读书角", "同学会" }.Select(n => Row(groups, "Status", n).Cells[0].Tag.ToString()));
             reply.Text = "欢迎[成员]来到本群，感谢[邀请人]" + this.tag;
             reply.SelectionStart = 2;
-            MainWindow.Click(Find<PictureBox>(page, "picEmotion"));
-            MainWindow.Click(Find<Panel>(page, "panEmo").Controls[0]);
+            MainWindow.Click(MainWindow.Find<PictureBox>(page, "picEmotion"));
+            MainWindow.Click(MainWindow.Find<Panel>(page, "panEmo").Controls[0]);
             Assert.StartsWith("欢迎/:", reply.Text);
-            Assert.False(Find<Panel>(page, "panEmo").Visible);
+            Assert.False(MainWindow.Find<Panel>(page, "panEmo").Visible);
             string greeting = reply.Text;
             save();
-            CellClick(strates, 6, Row(strates, "StrateName", "告别" + this.tag).Index);
+            MainWindow.ClickCell(strates, 6, Row(strates, "StrateName", "告别" + this.tag).Index);
 
             // The page reads its rows back when it opens again.
             page = this.OpenAutoReply(sun, "btnGrouKey");
             page = this.OpenAutoReply(sun, "btnInGroupWel");
-            Assert.Equal(greeting, Row(Find<DataGridView>(page, "dgvData"), "StrateName", "欢迎" + this.tag).Cells["Resp"].Value);
+            Assert.Equal(greeting, Row(MainWindow.Find<DataGridView>(page, "dgvData"), "StrateName", "欢迎" + this.tag).Cells["Resp"].Value);
 
             sun = this.LogInAgain(sun, "ticket-sun", 3);
             CommonSysPara.dicMulAccount[sun.UserName].isTuoGuan = true;
@@ -502,27 +492,27 @@ namespace LanteNix.Tests
             Form page = this.OpenAutoReply(sun, "btnNewFri");
             string text = "你好" + this.tag + Environment.NewLine + "欢迎#加入";
 
-            MainWindow.Click(Find<PictureBox>(page, "picAp"));
-            MainWindow.Click(Find<PictureBox>(page, "picRes"));
-            MainWindow.Click(Find<PictureBox>(page, "picInGroup"));
-            Find<TextBox>(page, "txtResContent").Text = text;
-            MainWindow.Click(Find<PictureBox>(page, "picSelGroup"));
-            DataGridView groups = Find<DataGridView>(page, "dgvGroups");
-            Find<TextBox>(page, "txtGroupSearch").Text = "同学";
-            CellClick(groups, 0, Row(groups, "NickName", "同学会").Index);
-            Find<TextBox>(page, "txtGroupSearch").Text = string.Empty;
+            MainWindow.Click(MainWindow.Find<PictureBox>(page, "picAp"));
+            MainWindow.Click(MainWindow.Find<PictureBox>(page, "picRes"));
+            MainWindow.Click(MainWindow.Find<PictureBox>(page, "picInGroup"));
+            MainWindow.Find<TextBox>(page, "txtResContent").Text = text;
+            MainWindow.Click(MainWindow.Find<PictureBox>(page, "picSelGroup"));
+            DataGridView groups = MainWindow.Find<DataGridView>(page, "dgvGroups");
+            MainWindow.Find<TextBox>(page, "txtGroupSearch").Text = "同学";
+            MainWindow.ClickCell(groups, 0, Row(groups, "NickName", "同学会").Index);
+            MainWindow.Find<TextBox>(page, "txtGroupSearch").Text = string.Empty;
             Assert.Equal(3, groups.Rows.Count);
-            Assert.Equal("同学会", Find<Label>(page, "lbSelGroup").Text);
-            Find<Button>(page, "btnSave").PerformClick();
-            Assert.StartsWith("保存成功", Find<Label>(page, "lbSave").Text);
+            Assert.Equal("同学会", MainWindow.Find<Label>(page, "lbSelGroup").Text);
+            MainWindow.Find<Button>(page, "btnSave").PerformClick();
+            Assert.StartsWith("保存成功", MainWindow.Find<Label>(page, "lbSave").Text);
 
             // Watching off, and on again after the page was opened anew.
-            Confirm(Find<PictureBox>(page, "picStopFunc"), true);
+            Confirm(MainWindow.Find<PictureBox>(page, "picStopFunc"), true);
             Assert.False(CommonSysPara.dicMulAccount[sun.UserName].resNewFriFlg);
             page = this.OpenAutoReply(sun, "btnKeyRespond");
             page = this.OpenAutoReply(sun, "btnNewFri");
-            Assert.Equal("启用时将被监控", Find<Label>(page, "lbStopFunc").Text);
-            MainWindow.Click(Find<PictureBox>(page, "picStopFunc"));
+            Assert.Equal("启用时将被监控", MainWindow.Find<Label>(page, "lbStopFunc").Text);
+            MainWindow.Click(MainWindow.Find<PictureBox>(page, "picStopFunc"));
             Assert.True(CommonSysPara.dicMulAccount[sun.UserName].resNewFriFlg);
 
             sun = this.LogInAgain(sun, "ticket-sun", 3);
@@ -531,8 +521,8 @@ namespace LanteNix.Tests
             Assert.Equal(text, account.ResContent);
             Assert.Equal("同学会", account.InGroupName);
             page = this.OpenAutoReply(sun, "btnNewFri");
-            Assert.Equal(new[] { "1", "1", "1" }, new[] { "picAp", "picRes", "picInGroup" }.Select(p => Find<PictureBox>(page, p).Tag.ToString()));
-            Assert.Equal(text, Find<TextBox>(page, "txtResContent").Text);
+            Assert.Equal(new[] { "1", "1", "1" }, new[] { "picAp", "picRes", "picInGroup" }.Select(p => MainWindow.Find<PictureBox>(page, p).Tag.ToString()));
+            Assert.Equal(text, MainWindow.Find<TextBox>(page, "txtResContent").Text);
 
             // Hosting accepts the request of someone who is no friend yet.
             account.isTuoGuan = true;
@@ -551,67 +541,67 @@ namespace LanteNix.Tests
         {
             PagePlayer sun = this.main.AddAccount("ticket-sun", 3);
             Form page = this.OpenAutoReply(sun, "btnKeyRespond");
-            int rules = Find<DataGridView>(page, "dgvRuleData").Rows.Count;
+            int rules = MainWindow.Find<DataGridView>(page, "dgvRuleData").Rows.Count;
             using (Dialogs dialogs = new Dialogs("OK"))
             {
                 using (new Steps().On<FrmOperateRules>(f =>
                 {
-                    Button save = Find<Button>(f, "btnSave");
+                    Button save = MainWindow.Find<Button>(f, "btnSave");
                     save.PerformClick();
-                    Find<TextBox>(f, "txtRule").Text = "规则" + this.tag;
+                    MainWindow.Find<TextBox>(f, "txtRule").Text = "规则" + this.tag;
                     save.PerformClick();
-                    Find<TextBox>(f, "txtResContent").Text = "回复" + this.tag;
+                    MainWindow.Find<TextBox>(f, "txtResContent").Text = "回复" + this.tag;
                     save.PerformClick();
-                    Find<TextBox>(f, "txtKey").Text = "  ";
-                    Find<Button>(f, "btnAdd").PerformClick();
+                    MainWindow.Find<TextBox>(f, "txtKey").Text = "  ";
+                    MainWindow.Find<Button>(f, "btnAdd").PerformClick();
                     save.PerformClick();
                     f.Close();
                 }))
                 {
-                    MainWindow.Click(Find<Button>(page, "btnNewRule"));
+                    MainWindow.Click(MainWindow.Find<Button>(page, "btnNewRule"));
                 }
-                Assert.Equal(rules, Find<DataGridView>(page, "dgvRuleData").Rows.Count);
+                Assert.Equal(rules, MainWindow.Find<DataGridView>(page, "dgvRuleData").Rows.Count);
                 using (new Steps().On<FrmOpeFriend>(f =>
                 {
-                    DataGridView grid = Find<DataGridView>(f, "dgvData");
+                    DataGridView grid = MainWindow.Find<DataGridView>(f, "dgvData");
                     foreach (DataGridViewRow row in grid.Rows.Cast<DataGridViewRow>().Where(r => r.Cells[0].Tag.ToString() == "1").ToArray())
                     {
-                        CellClick(grid, 0, row.Index);
+                        MainWindow.ClickCell(grid, 0, row.Index);
                     }
-                    Find<Button>(f, "btnSelectOk").PerformClick();
+                    MainWindow.Find<Button>(f, "btnSelectOk").PerformClick();
                     f.Close();
                 }))
                 {
-                    MainWindow.Click(Find<Button>(page, "btnFriSele"));
+                    MainWindow.Click(MainWindow.Find<Button>(page, "btnFriSele"));
                 }
                 using (new Steps().On<FrmRespondUni>(f =>
                 {
-                    Find<TextBox>(f, "txtResContent").Text = string.Empty;
-                    Find<Button>(f, "btnModify").PerformClick();
-                    Find<TextBox>(f, "txtResContent").Text = "稍后回复";
-                    if (Find<PictureBox>(f, "picLimit").Tag.ToString() == "0")
+                    MainWindow.Find<TextBox>(f, "txtResContent").Text = string.Empty;
+                    MainWindow.Find<Button>(f, "btnModify").PerformClick();
+                    MainWindow.Find<TextBox>(f, "txtResContent").Text = "稍后回复";
+                    if (MainWindow.Find<PictureBox>(f, "picLimit").Tag.ToString() == "0")
                     {
-                        MainWindow.Click(Find<PictureBox>(f, "picLimit"));
+                        MainWindow.Click(MainWindow.Find<PictureBox>(f, "picLimit"));
                     }
-                    Find<TextBox>(f, "txtNum").Text = string.Empty;
-                    Find<Button>(f, "btnModify").PerformClick();
-                    Find<Button>(f, "btnCancle").PerformClick();
+                    MainWindow.Find<TextBox>(f, "txtNum").Text = string.Empty;
+                    MainWindow.Find<Button>(f, "btnModify").PerformClick();
+                    MainWindow.Find<Button>(f, "btnCancle").PerformClick();
                 }))
                 {
-                    MainWindow.Click(Find<PictureBox>(page, "picStartRes"));
+                    MainWindow.Click(MainWindow.Find<PictureBox>(page, "picStartRes"));
                 }
-                Confirm(Find<PictureBox>(page, "picStopFunc"), false);
+                Confirm(MainWindow.Find<PictureBox>(page, "picStopFunc"), false);
 
                 page = this.OpenAutoReply(sun, "btnInGroupWel");
-                int strates = Find<DataGridView>(page, "dgvData").Rows.Count;
-                Button saveGreeting = Find<Button>(page, "btnSaveGroupKey");
+                int strates = MainWindow.Find<DataGridView>(page, "dgvData").Rows.Count;
+                Button saveGreeting = MainWindow.Find<Button>(page, "btnSaveGroupKey");
                 saveGreeting.PerformClick();
-                Find<TextBox>(page, "txtStrate").Text = "欢迎" + this.tag;
+                MainWindow.Find<TextBox>(page, "txtStrate").Text = "欢迎" + this.tag;
                 saveGreeting.PerformClick();
-                DataGridView groups = Find<DataGridView>(page, "dgvGroups");
-                CellClick(groups, 0, Row(groups, "Status", "读书角").Index);
+                DataGridView groups = MainWindow.Find<DataGridView>(page, "dgvGroups");
+                MainWindow.ClickCell(groups, 0, Row(groups, "Status", "读书角").Index);
                 saveGreeting.PerformClick();
-                Assert.Equal(strates, Find<DataGridView>(page, "dgvData").Rows.Count);
+                Assert.Equal(strates, MainWindow.Find<DataGridView>(page, "dgvData").Rows.Count);
 
                 Assert.Equal(new[]
                 {

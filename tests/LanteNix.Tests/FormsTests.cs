@@ -33,11 +33,6 @@ namespace LanteNix.Tests
             CommonSysPara.mulCurrentName = "测试号";
         }
 
-        private static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
-        }
-
         [Fact]
         public void InfoWarnAnswersChoiceForOkAndCancelOtherwise()
         {
@@ -46,7 +41,7 @@ namespace LanteNix.Tests
                 int result = 0;
                 FrmInfoWarn warn = new FrmInfoWarn("提示", "确认要开启删除监控规则吗？", 2);
                 warn.EventClick += (s, e) => { result = e.Result; (s as FrmInfoWarn).Close(); };
-                warn.Shown += (s, e) => Find<Button>(warn, button).PerformClick();
+                warn.Shown += (s, e) => MainWindow.Find<Button>(warn, button).PerformClick();
                 warn.ShowDialog();
                 Assert.Equal(button == "btnOk" ? (int)FrmInfoWarn.ResultType.Choice : (int)FrmInfoWarn.ResultType.Cancel, result);
             }
@@ -77,9 +72,9 @@ namespace LanteNix.Tests
             form.EventSeleFri += (s, e) => { chosen = e.SelectList; (s as FrmOpeGroup).Close(); };
             form.Shown += (s, e) =>
             {
-                DataGridView grid = Find<DataGridView>(form, "dgvData");
-                typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, 0) });
-                Find<Button>(form, "btnSelectOk").PerformClick();
+                DataGridView grid = MainWindow.Find<DataGridView>(form, "dgvData");
+                MainWindow.ClickCell(grid, 0, 0);
+                MainWindow.Find<Button>(form, "btnSelectOk").PerformClick();
             };
             form.ShowDialog();
             Assert.Equal(new[] { "@@g2", "@@g1" }, chosen);
@@ -95,7 +90,7 @@ namespace LanteNix.Tests
             FrmFMRecord form = new FrmFMRecord("测试号", "张三");
             form.Shown += (s, e) =>
             {
-                foreach (DataGridViewRow row in Find<DataGridView>(form, "dgvData").Rows)
+                foreach (DataGridViewRow row in MainWindow.Find<DataGridView>(form, "dgvData").Rows)
                 {
                     lines.Add(row.Cells[0].Value + " " + row.Cells[1].Value + " " + row.Cells[2].Value);
                 }

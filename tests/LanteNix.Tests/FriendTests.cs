@@ -98,7 +98,7 @@ namespace LanteNix.Tests
                     MainWindow.Find(dialog, "txtNewMark").Text = "红红";
                     save.PerformClick();
                 });
-                CellClick(grid, 8, 0);
+                MainWindow.ClickCell(grid, 8, 0);
                 Assert.Equal(new[] { "与当前备注相同", "输入新备注名" }, dialogs.Texts);
             }
             Assert.Equal("小红", oldRemark);
@@ -133,7 +133,7 @@ namespace LanteNix.Tests
                 record = ((DataGridView)MainWindow.Find(dialog, "dgvData")).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value + ":" + r.Cells[2].Value).ToArray();
                 dialog.Close();
             });
-            CellClick((DataGridView)MainWindow.Find(fm, "dgvData"), 6, 0);
+            MainWindow.ClickCell((DataGridView)MainWindow.Find(fm, "dgvData"), 6, 0);
             Assert.Equal(new[] { "张晓明:好的" + mark, shown + ":你好" + mark }, record.Where(r => r.EndsWith(mark)));
         }
 
@@ -146,11 +146,6 @@ namespace LanteNix.Tests
         private static string[] Names(FrmFM fm)
         {
             return ((DataGridView)MainWindow.Find(fm, "dgvData")).Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["NickName"].Value).ToArray();
-        }
-
-        private static void CellClick(DataGridView grid, int column, int row)
-        {
-            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(column, row) });
         }
     }
 }

@@ -88,26 +88,13 @@ namespace LanteNix.Tests
         }
 
         /// <summary>
-        /// A control of a form by its field name (some controls have no Name of their own).
-        /// </summary>
-        public static T Find<T>(Control form, string name) where T : Control
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        public static void ClickCell(DataGridView grid, int column, int row)
-        {
-            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(column, row) });
-        }
-
-        /// <summary>
         /// Ticks (column 0) the rows whose cell in the column shows one of the texts.
         /// </summary>
         public static void Tick(DataGridView grid, string column, params string[] texts)
         {
             foreach (string text in texts)
             {
-                ClickCell(grid, 0, Row(grid, column, text));
+                MainWindow.ClickCell(grid, 0, Row(grid, column, text));
             }
         }
 
@@ -121,14 +108,14 @@ namespace LanteNix.Tests
         /// </summary>
         public static void SaveAutoJoinRule(FrmGroupAutoIn page, string name, string[] keys, params string[] groups)
         {
-            Find<TextBox>(page, "txtStrate").Text = name;
+            MainWindow.Field<TextBox>(page, "txtStrate").Text = name;
             foreach (string key in keys)
             {
-                Find<TextBox>(page, "txtKey").Text = key;
-                Find<Button>(page, "btnAddKey").PerformClick();
+                MainWindow.Field<TextBox>(page, "txtKey").Text = key;
+                MainWindow.Field<Button>(page, "btnAddKey").PerformClick();
             }
-            Tick(Find<DataGridView>(page, "dgvGroups"), "NickName", groups);
-            Find<Button>(page, "btnSave").PerformClick();
+            Tick(MainWindow.Field<DataGridView>(page, "dgvGroups"), "NickName", groups);
+            MainWindow.Field<Button>(page, "btnSave").PerformClick();
         }
 
         /// <summary>
@@ -138,16 +125,16 @@ namespace LanteNix.Tests
         {
             WhenOpen<FrmOperateDelRule>(() => true, dialog =>
             {
-                Find<TextBox>(dialog, "txtRule").Text = name;
-                Tick(Find<DataGridView>(dialog, "dgvGroups"), "Status", groups);
+                MainWindow.Field<TextBox>(dialog, "txtRule").Text = name;
+                Tick(MainWindow.Field<DataGridView>(dialog, "dgvGroups"), "Status", groups);
                 foreach (string word in words)
                 {
-                    Find<TextBox>(dialog, "txtKey").Text = word;
-                    Find<Button>(dialog, "btnAdd").PerformClick();
+                    MainWindow.Field<TextBox>(dialog, "txtKey").Text = word;
+                    MainWindow.Field<Button>(dialog, "btnAdd").PerformClick();
                 }
-                Find<Button>(dialog, "btnSave").PerformClick();
+                MainWindow.Field<Button>(dialog, "btnSave").PerformClick();
             });
-            Find<Button>(page, "btnAddRules").PerformClick();
+            MainWindow.Field<Button>(page, "btnAddRules").PerformClick();
         }
 
         /// <summary>
@@ -158,18 +145,18 @@ namespace LanteNix.Tests
         {
             WhenOpen<FrmOperateFriend>(() => true, dialog =>
             {
-                DataGridView grid = Find<DataGridView>(dialog, "dgvData");
+                DataGridView grid = MainWindow.Field<DataGridView>(dialog, "dgvData");
                 foreach (DataGridViewRow row in grid.Rows)
                 {
                     if (friends.Contains(row.Cells["NickName"].Value) != (row.Cells[0].Tag.ToString() == "1"))
                     {
-                        ClickCell(grid, 0, row.Index);
+                        MainWindow.ClickCell(grid, 0, row.Index);
                     }
                 }
-                Find<Button>(dialog, "btnSelectOk").PerformClick();
+                MainWindow.Field<Button>(dialog, "btnSelectOk").PerformClick();
                 dialog.Close();
             });
-            Find<Button>(page, "btnEditWhite").PerformClick();
+            MainWindow.Field<Button>(page, "btnEditWhite").PerformClick();
         }
 
         /// <summary>
@@ -266,12 +253,12 @@ namespace LanteNix.Tests
             MultiAccount account = CommonSysPara.dicMulAccount[host.UserName];
             GroupPages.Open(this.main, "btnQuickGroup");
             FrmGroupQuickCreate page = (FrmGroupQuickCreate)CommonSysPara.frmGrouC;
-            GroupPages.Find<TextBox>(page, "txtGroupName").Text = "周末聚餐";
-            GroupPages.Tick(GroupPages.Find<DataGridView>(page, "dgvData"), "NickName", "吴二妹", "郑三");
+            MainWindow.Field<TextBox>(page, "txtGroupName").Text = "周末聚餐";
+            GroupPages.Tick(MainWindow.Field<DataGridView>(page, "dgvData"), "NickName", "吴二妹", "郑三");
 
             using (Dialogs dialogs = new Dialogs("OK", typeof(FrmOperateQuickCreGroup)))
             {
-                MainWindow.Click(GroupPages.Find<Button>(page, "btnQuickCreate"));
+                MainWindow.Click(MainWindow.Field<Button>(page, "btnQuickCreate"));
                 Assert.Equal(new[] { "创建群完成。" }, dialogs.Texts);
             }
 
@@ -291,11 +278,11 @@ namespace LanteNix.Tests
             MultiAccount account = CommonSysPara.dicMulAccount[host.UserName];
             GroupPages.Open(this.main, "btnAtuoGroup");
             FrmGroupAutoCreate page = (FrmGroupAutoCreate)CommonSysPara.frmGrouAC;
-            GroupPages.Find<TextBox>(page, "txtAutoGroup").Text = "球友";
-            GroupPages.Find<NumericUpDown>(page, "numGroupNum").Value = 4;
-            GroupPages.Find<NumericUpDown>(page, "numTime").Value = 2;
-            DataGridView friends = GroupPages.Find<DataGridView>(page, "dgvData");
-            TextBox region = GroupPages.Find<TextBox>(page, "txtProvence");
+            MainWindow.Field<TextBox>(page, "txtAutoGroup").Text = "球友";
+            MainWindow.Field<NumericUpDown>(page, "numGroupNum").Value = 4;
+            MainWindow.Field<NumericUpDown>(page, "numTime").Value = 2;
+            DataGridView friends = MainWindow.Field<DataGridView>(page, "dgvData");
+            TextBox region = MainWindow.Field<TextBox>(page, "txtProvence");
             region.Text = "广东";
             Assert.Equal(3, friends.Rows.Count);
             GroupPages.Tick(friends, "NickName", "冯四娘", "褚六");
@@ -306,7 +293,7 @@ namespace LanteNix.Tests
             using (Dialogs dialogs = new Dialogs("OK"))
             {
                 GroupPages.CloseWhen<FrmOperateAutoCreGroup>(() => dialogs.Texts.Count > 0);
-                MainWindow.Click(GroupPages.Find<Button>(page, "btnAtuoGroup"));
+                MainWindow.Click(MainWindow.Field<Button>(page, "btnAtuoGroup"));
                 Assert.Equal(new[] { "所有群新建完毕,请关闭窗口" }, dialogs.Texts);
             }
 
@@ -326,12 +313,12 @@ namespace LanteNix.Tests
             MultiAccount account = CommonSysPara.dicMulAccount[host.UserName];
             GroupPages.Open(this.main, "btnQuickInGroup");
             FrmGroupQuickIn page = (FrmGroupQuickIn)CommonSysPara.frmGrouIQ;
-            GroupPages.Tick(GroupPages.Find<DataGridView>(page, "dgvFriData"), "NickName", "冯四娘", "陈五");
-            GroupPages.Tick(GroupPages.Find<DataGridView>(page, "dgvGrouData"), "GroupName", "羽毛球群", "读书角");
+            GroupPages.Tick(MainWindow.Field<DataGridView>(page, "dgvFriData"), "NickName", "冯四娘", "陈五");
+            GroupPages.Tick(MainWindow.Field<DataGridView>(page, "dgvGrouData"), "GroupName", "羽毛球群", "读书角");
 
             using (Dialogs dialogs = new Dialogs("OK"))
             {
-                MainWindow.Click(GroupPages.Find<Button>(page, "btnQuickCreate"));
+                MainWindow.Click(MainWindow.Field<Button>(page, "btnQuickCreate"));
                 PagePlayer.WaitFor(() => dialogs.Texts.Count > 0);
                 Assert.Equal(new[] { "拉人入群完成。" }, dialogs.Texts);
             }
@@ -349,7 +336,7 @@ namespace LanteNix.Tests
             FrmGroupAutoIn page = (FrmGroupAutoIn)CommonSysPara.frmGrouIA;
             string name = "进群" + Guid.NewGuid().ToString("N");
             GroupPages.SaveAutoJoinRule(page, name, new[] { "加群", "入群" }, "读书角", "羽毛球群");
-            DataGridView rules = GroupPages.Find<DataGridView>(page, "dgvData");
+            DataGridView rules = MainWindow.Field<DataGridView>(page, "dgvData");
             DataGridViewRow row = rules.Rows[GroupPages.Row(rules, "StrateName", name)];
             Assert.Equal("加群|入群", row.Cells["Key"].Value);
             Assert.Equal("读书角|羽毛球群", row.Cells["selGroup"].Value);
@@ -360,7 +347,7 @@ namespace LanteNix.Tests
             host = this.main.AddAccount("ticket-gt-host", 2);
             MultiAccount account = CommonSysPara.dicMulAccount[host.UserName];
             GroupPages.Open(this.main, "btnAutoInGroup");
-            rules = GroupPages.Find<DataGridView>(CommonSysPara.frmGrouIA, "dgvData");
+            rules = MainWindow.Field<DataGridView>(CommonSysPara.frmGrouIA, "dgvData");
             row = rules.Rows[GroupPages.Row(rules, "StrateName", name)];
             Assert.Equal(new object[] { "加群|入群", "读书角|羽毛球群", 1 }, new[] { row.Cells["Key"].Value, row.Cells["selGroup"].Value, row.Cells["operate"].Tag });
             account.isTuoGuan = true;
@@ -378,10 +365,10 @@ namespace LanteNix.Tests
             GroupPages.ChooseWhitelist(page, "吴二妹", "郑三");
             string name = "广告" + Guid.NewGuid().ToString("N");
             GroupPages.AddBanRule(page, name, new[] { "代购", "刷单" }, "羽毛球群", "读书角");
-            DataGridView rules = GroupPages.Find<DataGridView>(page, "dgvRuleData");
+            DataGridView rules = MainWindow.Field<DataGridView>(page, "dgvRuleData");
             DataGridViewRow row = rules.Rows[GroupPages.Row(rules, "RuleName", name)];
             Assert.Equal(new object[] { "羽毛球群|读书角", "代购|刷单", 1 }, new[] { row.Cells["Groups"].Value, row.Cells["Sensi"].Value, row.Cells["Status"].Tag });
-            Assert.Equal(new[] { "吴二妹", "郑三" }, GroupPages.Find<DataGridView>(page, "dgvWhite").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["whiteNickName"].Value));
+            Assert.Equal(new[] { "吴二妹", "郑三" }, MainWindow.Field<DataGridView>(page, "dgvWhite").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["whiteNickName"].Value));
 
             // Logged in again, the account loads the stored rule and whitelist, and hosting
             // removes a member who posts a banned word, sparing a whitelisted one.
@@ -391,10 +378,10 @@ namespace LanteNix.Tests
             PagePlayer host = this.main.AddAccount("ticket-gt-host", 2);
             MultiAccount account = CommonSysPara.dicMulAccount[host.UserName];
             GroupPages.Open(this.main, "btnDel");
-            rules = GroupPages.Find<DataGridView>(CommonSysPara.frmGrouDel, "dgvRuleData");
+            rules = MainWindow.Field<DataGridView>(CommonSysPara.frmGrouDel, "dgvRuleData");
             row = rules.Rows[GroupPages.Row(rules, "RuleName", name)];
             Assert.Equal(new object[] { "羽毛球群|读书角", 1 }, new[] { row.Cells["Groups"].Value, row.Cells["Status"].Tag });
-            Assert.Equal(2, GroupPages.Find<DataGridView>(CommonSysPara.frmGrouDel, "dgvWhite").Rows.Count);
+            Assert.Equal(2, MainWindow.Field<DataGridView>(CommonSysPara.frmGrouDel, "dgvWhite").Rows.Count);
             account.isTuoGuan = true;
             string badminton = account.dicGroupUserName["羽毛球群"];
             wu.SendText(badminton, "刷单找我");
@@ -417,15 +404,15 @@ namespace LanteNix.Tests
             MultiAccount account = CommonSysPara.dicMulAccount[host.UserName];
             GroupPages.Open(this.main, "btnAtuoGroup");
             FrmGroupAutoCreate page = (FrmGroupAutoCreate)CommonSysPara.frmGrouAC;
-            GroupPages.Find<TextBox>(page, "txtAutoGroup").Text = "停群";
-            GroupPages.Find<NumericUpDown>(page, "numTime").Value = 3;
-            GroupPages.Tick(GroupPages.Find<DataGridView>(page, "dgvData"), "NickName", "吴二妹", "郑三", "冯四娘", "陈五", "褚六");
+            MainWindow.Field<TextBox>(page, "txtAutoGroup").Text = "停群";
+            MainWindow.Field<NumericUpDown>(page, "numTime").Value = 3;
+            GroupPages.Tick(MainWindow.Field<DataGridView>(page, "dgvData"), "NickName", "吴二妹", "郑三", "冯四娘", "陈五", "褚六");
 
             using (Dialogs dialogs = new Dialogs("OK"))
             {
                 Func<bool> firstMade = () => account.groupList.Cast<WXUser>().Any(g => g.NickName == "停群1");
-                GroupPages.WhenOpen<FrmOperateAutoCreGroup>(firstMade, f => GroupPages.Find<Button>(f, "btnStopRun").PerformClick());
-                MainWindow.Click(GroupPages.Find<Button>(page, "btnAtuoGroup"));
+                GroupPages.WhenOpen<FrmOperateAutoCreGroup>(firstMade, f => MainWindow.Field<Button>(f, "btnStopRun").PerformClick());
+                MainWindow.Click(MainWindow.Field<Button>(page, "btnAtuoGroup"));
                 PagePlayer.WaitFor(firstMade);
                 DateTime end = DateTime.Now.AddSeconds(5);
                 PagePlayer.WaitFor(() => DateTime.Now > end);
@@ -441,16 +428,16 @@ namespace LanteNix.Tests
             MultiAccount account = CommonSysPara.dicMulAccount[host.UserName];
             GroupPages.Open(this.main, "btnQuickInGroup");
             FrmGroupQuickIn page = (FrmGroupQuickIn)CommonSysPara.frmGrouIQ;
-            DataGridView friends = GroupPages.Find<DataGridView>(page, "dgvFriData");
-            GroupPages.Tick(GroupPages.Find<DataGridView>(page, "dgvGrouData"), "GroupName", "读书角");
+            DataGridView friends = MainWindow.Field<DataGridView>(page, "dgvFriData");
+            GroupPages.Tick(MainWindow.Field<DataGridView>(page, "dgvGrouData"), "GroupName", "读书角");
 
             using (Dialogs dialogs = new Dialogs("OK"))
             {
                 GroupPages.Tick(friends, "NickName", "吴二妹");
-                MainWindow.Click(GroupPages.Find<Button>(page, "btnQuickCreate"));
+                MainWindow.Click(MainWindow.Field<Button>(page, "btnQuickCreate"));
                 PagePlayer.WaitFor(() => dialogs.Texts.Count == 1);
                 GroupPages.Tick(friends, "NickName", "吴二妹", "褚六");
-                MainWindow.Click(GroupPages.Find<Button>(page, "btnQuickCreate"));
+                MainWindow.Click(MainWindow.Field<Button>(page, "btnQuickCreate"));
                 PagePlayer.WaitFor(() => dialogs.Texts.Count == 2);
             }
 
@@ -465,20 +452,20 @@ namespace LanteNix.Tests
             {
                 GroupPages.Open(this.main, "btnQuickGroup");
                 FrmGroupQuickCreate quick = (FrmGroupQuickCreate)CommonSysPara.frmGrouC;
-                Button create = GroupPages.Find<Button>(quick, "btnQuickCreate");
-                GroupPages.Tick(GroupPages.Find<DataGridView>(quick, "dgvData"), "NickName", "郑三");
+                Button create = MainWindow.Field<Button>(quick, "btnQuickCreate");
+                GroupPages.Tick(MainWindow.Field<DataGridView>(quick, "dgvData"), "NickName", "郑三");
                 create.PerformClick();
-                GroupPages.Find<TextBox>(quick, "txtGroupName").Text = "两人群";
+                MainWindow.Field<TextBox>(quick, "txtGroupName").Text = "两人群";
                 create.PerformClick();
 
                 MainWindow.Click(MainWindow.Find(CommonSysPara.frmGrouM, "btnAtuoGroup"));
                 FrmGroupAutoCreate auto = (FrmGroupAutoCreate)CommonSysPara.frmGrouAC;
-                Button start = GroupPages.Find<Button>(auto, "btnAtuoGroup");
-                NumericUpDown size = GroupPages.Find<NumericUpDown>(auto, "numGroupNum");
-                NumericUpDown delay = GroupPages.Find<NumericUpDown>(auto, "numTime");
-                GroupPages.Tick(GroupPages.Find<DataGridView>(auto, "dgvData"), "NickName", "郑三", "陈五", "褚六");
+                Button start = MainWindow.Field<Button>(auto, "btnAtuoGroup");
+                NumericUpDown size = MainWindow.Field<NumericUpDown>(auto, "numGroupNum");
+                NumericUpDown delay = MainWindow.Field<NumericUpDown>(auto, "numTime");
+                GroupPages.Tick(MainWindow.Field<DataGridView>(auto, "dgvData"), "NickName", "郑三", "陈五", "褚六");
                 start.PerformClick();
-                GroupPages.Find<TextBox>(auto, "txtAutoGroup").Text = "小群";
+                MainWindow.Field<TextBox>(auto, "txtAutoGroup").Text = "小群";
                 size.Value = 3;
                 start.PerformClick();
                 size.Value = 4;
@@ -489,9 +476,9 @@ namespace LanteNix.Tests
 
                 MainWindow.Click(MainWindow.Find(CommonSysPara.frmGrouM, "btnQuickInGroup"));
                 FrmGroupQuickIn join = (FrmGroupQuickIn)CommonSysPara.frmGrouIQ;
-                Button add = GroupPages.Find<Button>(join, "btnQuickCreate");
+                Button add = MainWindow.Field<Button>(join, "btnQuickCreate");
                 add.PerformClick();
-                GroupPages.Tick(GroupPages.Find<DataGridView>(join, "dgvFriData"), "NickName", "郑三");
+                GroupPages.Tick(MainWindow.Field<DataGridView>(join, "dgvFriData"), "NickName", "郑三");
                 add.PerformClick();
 
                 Assert.Equal(new[]
@@ -512,28 +499,28 @@ namespace LanteNix.Tests
             {
                 GroupPages.Open(this.main, "btnAutoInGroup");
                 FrmGroupAutoIn autoIn = (FrmGroupAutoIn)CommonSysPara.frmGrouIA;
-                Button save = GroupPages.Find<Button>(autoIn, "btnSave");
+                Button save = MainWindow.Field<Button>(autoIn, "btnSave");
                 save.PerformClick();
-                GroupPages.Find<TextBox>(autoIn, "txtStrate").Text = "不完整";
+                MainWindow.Field<TextBox>(autoIn, "txtStrate").Text = "不完整";
                 save.PerformClick();
-                GroupPages.Find<TextBox>(autoIn, "txtKey").Text = "词";
-                GroupPages.Find<Button>(autoIn, "btnAddKey").PerformClick();
+                MainWindow.Field<TextBox>(autoIn, "txtKey").Text = "词";
+                MainWindow.Field<Button>(autoIn, "btnAddKey").PerformClick();
                 save.PerformClick();
 
                 MainWindow.Click(MainWindow.Find(CommonSysPara.frmGrouM, "btnDel"));
                 FrmGroupDelete page = (FrmGroupDelete)CommonSysPara.frmGrouDel;
                 GroupPages.WhenOpen<FrmOperateDelRule>(() => true, dialog =>
                 {
-                    Button keep = GroupPages.Find<Button>(dialog, "btnSave");
+                    Button keep = MainWindow.Field<Button>(dialog, "btnSave");
                     keep.PerformClick();
-                    GroupPages.Find<TextBox>(dialog, "txtRule").Text = "不完整";
+                    MainWindow.Field<TextBox>(dialog, "txtRule").Text = "不完整";
                     keep.PerformClick();
-                    GroupPages.Tick(GroupPages.Find<DataGridView>(dialog, "dgvGroups"), "Status", "读书角");
+                    GroupPages.Tick(MainWindow.Field<DataGridView>(dialog, "dgvGroups"), "Status", "读书角");
                     keep.PerformClick();
-                    GroupPages.Find<Button>(dialog, "btnAdd").PerformClick();
+                    MainWindow.Field<Button>(dialog, "btnAdd").PerformClick();
                     dialog.Close();
                 });
-                GroupPages.Find<Button>(page, "btnAddRules").PerformClick();
+                MainWindow.Field<Button>(page, "btnAddRules").PerformClick();
                 GroupPages.ChooseWhitelist(page);
 
                 Assert.Equal(new[]
@@ -550,22 +537,22 @@ namespace LanteNix.Tests
             PagePlayer host = this.main.AddAccount("ticket-gt-host", 2);
             GroupPages.Open(this.main, "btnAutoInGroup");
             FrmGroupAutoIn page = (FrmGroupAutoIn)CommonSysPara.frmGrouIA;
-            DataGridView rules = GroupPages.Find<DataGridView>(page, "dgvData");
+            DataGridView rules = MainWindow.Field<DataGridView>(page, "dgvData");
             string tag = Guid.NewGuid().ToString("N");
             GroupPages.SaveAutoJoinRule(page, "甲" + tag, new[] { "要进" }, "读书角");
             GroupPages.SaveAutoJoinRule(page, "乙" + tag, new[] { "乙" }, "羽毛球群");
             GroupPages.SaveAutoJoinRule(page, "丙" + tag, new[] { "丙" }, "读书角");
 
-            TextBox search = GroupPages.Find<TextBox>(page, "txtSearch");
+            TextBox search = MainWindow.Field<TextBox>(page, "txtSearch");
             search.Text = "乙" + tag;
             Assert.Equal(new object[] { "乙" + tag }, rules.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["StrateName"].Value));
             search.Text = string.Empty;
-            GroupPages.ClickCell(rules, 4, GroupPages.Row(rules, "StrateName", "甲" + tag));
-            GroupPages.Find<TextBox>(page, "txtStrate").Text = "甲改" + tag;
-            MainWindow.Click(GroupPages.Find<PictureBox>(page, "picCurrent"));
-            GroupPages.Find<Button>(page, "btnSave").PerformClick();
-            GroupPages.ClickCell(rules, 6, GroupPages.Row(rules, "StrateName", "乙" + tag));
-            GroupPages.ClickCell(rules, 5, GroupPages.Row(rules, "StrateName", "丙" + tag));
+            MainWindow.ClickCell(rules, 4, GroupPages.Row(rules, "StrateName", "甲" + tag));
+            MainWindow.Field<TextBox>(page, "txtStrate").Text = "甲改" + tag;
+            MainWindow.Click(MainWindow.Field<PictureBox>(page, "picCurrent"));
+            MainWindow.Field<Button>(page, "btnSave").PerformClick();
+            MainWindow.ClickCell(rules, 6, GroupPages.Row(rules, "StrateName", "乙" + tag));
+            MainWindow.ClickCell(rules, 5, GroupPages.Row(rules, "StrateName", "丙" + tag));
             Assert.Equal(1, rules.Rows[GroupPages.Row(rules, "StrateName", "甲改" + tag)].Cells["operate"].Tag);
             Assert.DoesNotContain(rules.Rows.Cast<DataGridViewRow>(), r => (string)r.Cells["StrateName"].Value == "丙" + tag);
 
@@ -593,16 +580,16 @@ namespace LanteNix.Tests
             this.main.AddAccount("ticket-gt-host", 2);
             GroupPages.Open(this.main, "btnDel");
             FrmGroupDelete page = (FrmGroupDelete)CommonSysPara.frmGrouDel;
-            DataGridView rules = GroupPages.Find<DataGridView>(page, "dgvRuleData");
-            DataGridView white = GroupPages.Find<DataGridView>(page, "dgvWhite");
+            DataGridView rules = MainWindow.Field<DataGridView>(page, "dgvRuleData");
+            DataGridView white = MainWindow.Field<DataGridView>(page, "dgvWhite");
             GroupPages.ChooseWhitelist(page, "周一鸣", "吴二妹");
-            GroupPages.ClickCell(white, 6, GroupPages.Row(white, "whiteNickName", "吴二妹"));
+            MainWindow.ClickCell(white, 6, GroupPages.Row(white, "whiteNickName", "吴二妹"));
             string tag = Guid.NewGuid().ToString("N");
             GroupPages.AddBanRule(page, "一" + tag, new[] { "词一" }, "羽毛球群");
             GroupPages.AddBanRule(page, "二" + tag, new[] { "词二" }, "读书角");
             GroupPages.AddBanRule(page, "三" + tag, new[] { "词三" }, "读书角");
-            GroupPages.ClickCell(rules, 6, GroupPages.Row(rules, "RuleName", "二" + tag));
-            GroupPages.ClickCell(rules, 5, GroupPages.Row(rules, "RuleName", "三" + tag));
+            MainWindow.ClickCell(rules, 6, GroupPages.Row(rules, "RuleName", "二" + tag));
+            MainWindow.ClickCell(rules, 5, GroupPages.Row(rules, "RuleName", "三" + tag));
 
             // A rule loaded at the next login is edited; the login after that loads the edit.
             this.Restart();
@@ -610,17 +597,17 @@ namespace LanteNix.Tests
             MultiAccount account = CommonSysPara.dicMulAccount[host.UserName];
             Assert.Equal(new[] { "周一鸣" }, account.whiteList.Select(u => account.friendList.Cast<WXUser>().Single(f => f.UserName == u).NickName));
             GroupPages.Open(this.main, "btnDel");
-            rules = GroupPages.Find<DataGridView>(CommonSysPara.frmGrouDel, "dgvRuleData");
+            rules = MainWindow.Field<DataGridView>(CommonSysPara.frmGrouDel, "dgvRuleData");
             Assert.Equal(0, rules.Rows[GroupPages.Row(rules, "RuleName", "二" + tag)].Cells["Status"].Tag);
             Assert.DoesNotContain(rules.Rows.Cast<DataGridViewRow>(), r => (string)r.Cells["RuleName"].Value == "三" + tag);
             GroupPages.WhenOpen<FrmOperateDelRule>(() => true, dialog =>
             {
-                GroupPages.Tick(GroupPages.Find<DataGridView>(dialog, "dgvGroups"), "Status", "读书角");
-                GroupPages.Find<TextBox>(dialog, "txtKey").Text = "词四";
-                GroupPages.Find<Button>(dialog, "btnAdd").PerformClick();
-                GroupPages.Find<Button>(dialog, "btnSave").PerformClick();
+                GroupPages.Tick(MainWindow.Field<DataGridView>(dialog, "dgvGroups"), "Status", "读书角");
+                MainWindow.Field<TextBox>(dialog, "txtKey").Text = "词四";
+                MainWindow.Field<Button>(dialog, "btnAdd").PerformClick();
+                MainWindow.Field<Button>(dialog, "btnSave").PerformClick();
             });
-            GroupPages.ClickCell(rules, 4, GroupPages.Row(rules, "RuleName", "一" + tag));
+            MainWindow.ClickCell(rules, 4, GroupPages.Row(rules, "RuleName", "一" + tag));
 
             this.Restart();
             host = this.main.AddAccount("ticket-gt-host", 2);
@@ -635,26 +622,26 @@ namespace LanteNix.Tests
             MultiAccount account = CommonSysPara.dicMulAccount[host.UserName];
             GroupPages.Open(this.main, "btnAutoInGroup");
             FrmGroupAutoIn autoIn = (FrmGroupAutoIn)CommonSysPara.frmGrouIA;
-            Label autoLabel = GroupPages.Find<Label>(autoIn, "lbStopFunc");
-            GroupPages.WhenOpen<FrmInfoWarn>(() => true, f => GroupPages.Find<Button>(f, "btnOk").PerformClick());
-            MainWindow.Click(GroupPages.Find<PictureBox>(autoIn, "picStopFunc"));
+            Label autoLabel = MainWindow.Field<Label>(autoIn, "lbStopFunc");
+            GroupPages.WhenOpen<FrmInfoWarn>(() => true, f => MainWindow.Field<Button>(f, "btnOk").PerformClick());
+            MainWindow.Click(MainWindow.Field<PictureBox>(autoIn, "picStopFunc"));
             Assert.Equal(new object[] { false, "已关闭" }, new object[] { account.autoInGFlg, autoLabel.Text });
-            MainWindow.Click(GroupPages.Find<PictureBox>(autoIn, "picStopFunc"));
+            MainWindow.Click(MainWindow.Field<PictureBox>(autoIn, "picStopFunc"));
             Assert.Equal(new object[] { true, "已开启" }, new object[] { account.autoInGFlg, autoLabel.Text });
 
             MainWindow.Click(MainWindow.Find(CommonSysPara.frmGrouM, "btnDel"));
             FrmGroupDelete page = (FrmGroupDelete)CommonSysPara.frmGrouDel;
-            Label delLabel = GroupPages.Find<Label>(page, "lbStopFunc");
+            Label delLabel = MainWindow.Field<Label>(page, "lbStopFunc");
             Assert.Equal(new object[] { true, "监控规则已开启" }, new object[] { account.delFlg, delLabel.Text });
             string asked = null;
             GroupPages.WhenOpen<FrmInfoWarn>(() => true, f =>
             {
-                asked = GroupPages.Find<Label>(f, "lbText").Text;
-                GroupPages.Find<Button>(f, "btnOk").PerformClick();
+                asked = MainWindow.Field<Label>(f, "lbText").Text;
+                MainWindow.Field<Button>(f, "btnOk").PerformClick();
             });
-            MainWindow.Click(GroupPages.Find<PictureBox>(page, "picStopFunc"));
+            MainWindow.Click(MainWindow.Field<PictureBox>(page, "picStopFunc"));
             Assert.Equal(new object[] { false, "监控规则已关闭", "确认要关闭删除监控规则吗？" }, new object[] { account.delFlg, delLabel.Text, asked });
-            MainWindow.Click(GroupPages.Find<PictureBox>(page, "picStopFunc"));
+            MainWindow.Click(MainWindow.Field<PictureBox>(page, "picStopFunc"));
             Assert.Equal(new object[] { true, "监控规则已开启" }, new object[] { account.delFlg, delLabel.Text });
         }
     }

@@ -63,7 +63,7 @@ namespace LanteNix.Tests
                     detail = Cells((DataGridView)MainWindow.Find(pre, "dgvData"), 2);
                     pre.Close();
                 });
-                typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(1, 5) });
+                MainWindow.ClickCell(grid, 1, 5);
                 MainWindow.Click(MainWindow.Find(dialog, "picAllAc"));
                 all = Cells(grid, 0);
                 MainWindow.Click(MainWindow.Find(dialog, "btnTuoguan"));

@@ -13,11 +13,6 @@ namespace LanteNix.Tests
             TestEnv.Init();
         }
 
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
         [Fact]
         public void StartShowsTheLoginWindowAndTheVendorRefusesTheSignIn()
         {
@@ -29,9 +24,9 @@ namespace LanteNix.Tests
                 PagePlayer.WaitFor(() => dialogs.Texts.Count == 1);
                 Assert.Equal("1.0.0.0", CommonSysPara.new_Version);
 
-                Field<TextBox>(login, "txtUserName").Text = "13800000000";
-                Field<TextBox>(login, "txtUserPwd").Text = "secret";
-                Field<Button>(login, "btnLogin").PerformClick();
+                MainWindow.Field<TextBox>(login, "txtUserName").Text = "13800000000";
+                MainWindow.Field<TextBox>(login, "txtUserPwd").Text = "secret";
+                MainWindow.Field<Button>(login, "btnLogin").PerformClick();
 
                 PagePlayer.WaitFor(() => dialogs.Texts.Count == 2);
                 Assert.Null(CommonSysPara.userLoginData.token);

@@ -35,6 +35,11 @@ namespace LanteNix.Tests
             return form.Controls.Find(name, true)[0];
         }
 
+        public static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)Find(form, name);
+        }
+
         /// <summary>
         /// Raises a control's event as the user's action would, e.g. Raise(pic, "OnClick").
         /// </summary>
@@ -46,6 +51,22 @@ namespace LanteNix.Tests
         public static void Click(Control control)
         {
             Raise(control, "OnClick");
+        }
+
+        /// <summary>
+        /// Clicks a grid cell as the user would.
+        /// </summary>
+        public static void ClickCell(DataGridView grid, int column, int row)
+        {
+            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(column, row) });
+        }
+
+        /// <summary>
+        /// A form's control (or other member) by its field name, for controls with no Name.
+        /// </summary>
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
         /// <summary>

@@ -441,7 +441,7 @@ namespace LanteNix.Tests
         private static void CellClick(DataGridView grid, int column, int row)
         {
             grid.CurrentCell = grid.Rows[row].Cells[1];
-            typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(column, row) });
+            MainWindow.ClickCell(grid, column, row);
         }
 
         /// <summary>

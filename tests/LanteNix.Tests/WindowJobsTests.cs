@@ -34,11 +34,6 @@ namespace LanteNix.Tests
             this.main.Dispose();
         }
 
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, Private).GetValue(owner);
-        }
-
         private static void Raise(object target, string onEvent, EventArgs args)
         {
             target.GetType().GetMethod(onEvent, Private, null, new[] { args.GetType() }, null).Invoke(target, new object[] { args });
@@ -78,7 +73,7 @@ namespace LanteNix.Tests
             Raise(head, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 0, 0, 0));
             Assert.Equal(new Point(origin.X + 40, origin.Y + 30), this.main.Form.Location);
 
-            NotifyIcon tray = Field<NotifyIcon>(this.main.Form, "notifyIcon1");
+            NotifyIcon tray = MainWindow.Field<NotifyIcon>(this.main.Form, "notifyIcon1");
             MainWindow.Click(this.main.Find("picMin"));
             Assert.False(this.main.Form.Visible);
             Raise(tray, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
@@ -185,7 +180,7 @@ static class Exit
 
             MainWindow.Click(this.main.Find("btnMsgManger"));
             FrmMsgManager form = (FrmMsgManager)this.main.Find("panelMain").Controls[0];
-            DataGridView grid = Field<DataGridView>(form, "dgvData");
+            DataGridView grid = MainWindow.Field<DataGridView>(form, "dgvData");
             Func<string, DataGridViewRow> row = name => grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[2].Value == name);
             Func<string[]> names = () => grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[2].Value).ToArray();
             Assert.Equal("小红", row("李小红").Cells[3].Value);
@@ -202,18 +197,18 @@ static class Exit
             Assert.StartsWith("class=\"right", bubbles.Single(b => b.Contains("早" + mark)));
             Assert.StartsWith("class=\"left", bubbles.Single(b => b.Contains("晚" + mark)));
 
-            TextBox search = Field<TextBox>(form, "txtSearch");
+            TextBox search = MainWindow.Field<TextBox>(form, "txtSearch");
             search.Text = "赵";
             Assert.Equal(new[] { "赵大海" }, names());
             search.Text = string.Empty;
-            Raise(grid, "OnCellClick", new DataGridViewCellEventArgs(0, row("李小红").Index));
-            Raise(grid, "OnCellClick", new DataGridViewCellEventArgs(0, row("赵大海").Index));
-            MainWindow.Click(Field<PictureBox>(form, "picSelects"));
-            Field<Button>(form, "btnSelectGrou").PerformClick();
+            MainWindow.ClickCell(grid, 0, row("李小红").Index);
+            MainWindow.ClickCell(grid, 0, row("赵大海").Index);
+            MainWindow.Click(MainWindow.Field<PictureBox>(form, "picSelects"));
+            MainWindow.Field<Button>(form, "btnSelectGrou").PerformClick();
             Assert.Contains("周末爬山群", names());
             Assert.DoesNotContain("李小红", names());
-            MainWindow.Click(Field<PictureBox>(form, "picSelects"));
-            Field<Button>(form, "btnSelectFri").PerformClick();
+            MainWindow.Click(MainWindow.Field<PictureBox>(form, "picSelects"));
+            MainWindow.Field<Button>(form, "btnSelectFri").PerformClick();
             Assert.DoesNotContain("周末爬山群", names());
             Assert.Equal("1", row("李小红").Cells[0].Tag.ToString());
             Assert.Equal("1", row("赵大海").Cells[0].Tag.ToString());
@@ -233,7 +228,7 @@ static class Exit
                     }
                 };
                 save.Start();
-                Field<Button>(form, "btnExportMsg").PerformClick();
+                MainWindow.Field<Button>(form, "btnExportMsg").PerformClick();
                 PagePlayer.WaitFor(() => dialogs.Texts.Count == 1);
                 Assert.Equal("导出聊天记录成功", dialogs.Texts[0]);
             }
@@ -244,22 +239,22 @@ static class Exit
             Assert.Contains("**********赵大海**********", export);
             Assert.DoesNotContain("山" + mark, export);
 
-            DateTimePicker from = Field<DateTimePicker>(form, "dtStartTime");
-            DateTimePicker to = Field<DateTimePicker>(form, "dtEndTime");
+            DateTimePicker from = MainWindow.Field<DateTimePicker>(form, "dtStartTime");
+            DateTimePicker to = MainWindow.Field<DateTimePicker>(form, "dtEndTime");
             using (Dialogs dialogs = new Dialogs("OK"))
             {
                 from.Value = to.Value.AddDays(1);
-                Field<Button>(form, "btnRefresh").PerformClick();
+                MainWindow.Field<Button>(form, "btnRefresh").PerformClick();
                 Assert.Equal(new[] { "开始时间不能大于结束时间" }, dialogs.Texts);
             }
             from.Value = to.Value.AddDays(-1);
             to.Value = to.Value.AddDays(1);
-            Field<Button>(form, "btnRefresh").PerformClick();
+            MainWindow.Field<Button>(form, "btnRefresh").PerformClick();
             Assert.Contains("李小红", names());
             Assert.DoesNotContain("周末爬山群", names());
             from.Value = to.Value.AddDays(-1).AddMinutes(1);
-            Field<Button>(form, "btnRefresh").PerformClick();
-            Assert.True(Field<Label>(form, "lbNoDataFlg").Visible);
+            MainWindow.Field<Button>(form, "btnRefresh").PerformClick();
+            Assert.True(MainWindow.Field<Label>(form, "lbNoDataFlg").Visible);
         }
 
         [Fact]
@@ -279,14 +274,14 @@ static class Exit
                     {
                         timer.Stop();
                         FrmSetAbout about = CommonSysPara.frmSAbout;
-                        shown.Add(Field<Label>(about, "lbCurAccount").Text);
-                        shown.Add(Field<Label>(about, "lbCurVer").Text);
+                        shown.Add(MainWindow.Field<Label>(about, "lbCurAccount").Text);
+                        shown.Add(MainWindow.Field<Label>(about, "lbCurVer").Text);
                         using (Dialogs dialogs = new Dialogs("No"))
                         {
-                            Field<Button>(about, "btnChkUpdate").PerformClick();
+                            MainWindow.Field<Button>(about, "btnChkUpdate").PerformClick();
                             asked = dialogs.Texts;
                         }
-                        MainWindow.Click(Field<PictureBox>(settings, "picClose"));
+                        MainWindow.Click(MainWindow.Field<PictureBox>(settings, "picClose"));
                     }
                 };
                 timer.Start();
