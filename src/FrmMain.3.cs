@@ -57,6 +57,14 @@ namespace LanteNix
         /// </summary>
         private Icon[] icons;
 
+        /// <summary>
+        /// The four slots' big pictures, left to right; their Tags hold the slots' accounts.
+        /// </summary>
+        private PictureBox[] SlotBigPictures
+        {
+            get { return new PictureBox[] { picFristB, picSecondB, picThreeB, picFourthB }; }
+        }
+
         public FrmMain()
         {
             InitializeComponent();
@@ -259,7 +267,7 @@ namespace LanteNix
             btnUserFlg = index;
             CommonSysPara.mulCurrentName = CommonSysPara.dicMulAccount[userName].LoginUser.NickName;
             Panel[] panels = { panelFrist, panelSecond, panelThree, panelFourth };
-            PictureBox[] bigs = { picFristB, picSecondB, picThreeB, picFourthB };
+            PictureBox[] bigs = SlotBigPictures;
             PictureBox[] smalls = { picFristS, picSecondS, picThreeS, picFourthS };
             for (int i = 0; i < panels.Length; i++)
             {
@@ -285,7 +293,7 @@ namespace LanteNix
             {
                 dicUnReadCount.Remove(userName);
             }
-            PictureBox[] bigs = { picFristB, picSecondB, picThreeB, picFourthB };
+            PictureBox[] bigs = SlotBigPictures;
             Label[] lbBigs = { lbFirstB, lbSecondB, lbThreeB, lbFourthB };
             Label[] lbSmalls = { lbFirstS, lbSecondS, lbThreeS, lbFourthS };
             for (int i = 0; i < bigs.Length; i++)
@@ -322,8 +330,7 @@ namespace LanteNix
                 // The slots are filled from the left, so the last filled one stands in for a
                 // highlight left on a slot that emptied.
                 int index = Math.Min(btnUserFlg, dicAccount.Count - 1);
-                PictureBox[] bigs = { picFristB, picSecondB, picThreeB, picFourthB };
-                ChangeUserInfo(bigs[index], index, true);
+                ChangeUserInfo(SlotBigPictures[index], index, true);
             }
             else
             {

@@ -1330,9 +1330,9 @@ namespace LanteNix
 		}
 		/// <summary>
 		/// Loads every scheduled broadcast into listTimeMass and starts a MassSend thread for each
-		/// of this account's ones whose date range includes today. Inside the time window it sends at once, when the
-		/// entry has no weekday filter or its TimeWeek contains today's token. Before the window it
-		/// starts a thread that waits for TimeStart.
+		/// of this account's ones whose date range includes today. Inside the time window it sends
+		/// at once, when the entry has no weekday filter or its TimeWeek contains today's token.
+		/// Before the window it starts a thread that waits for TimeStart.
 		/// </summary>
 		public void GetMassData()
 		{
@@ -1925,10 +1925,9 @@ namespace LanteNix
 											applyEntry.Applier = useAp.NickName;
 											applyEntry.ApplierUserName = useAp.UserName;
 											DateTime now = DateTime.Now;
-											// AgreeTime is stored as "yyyy-MM-dd HH:mm", which the
-											// DATE column reads back and FrmFM's date filters match,
-											// and TimeStamp as the ConvertDateTimeToInt value of the
-											// same moment.
+											// AgreeTime is stored as "yyyy-MM-dd HH:mm", which
+											// FrmFM's date filters match, and TimeStamp as the
+											// ConvertDateTimeToInt value of the same moment.
 											applyEntry.AgreeTime = now.ToString("yyyy-MM-dd HH:mm");
 											applyEntry.Provence = useAp.Province;
 											applyEntry.City = useAp.City;
