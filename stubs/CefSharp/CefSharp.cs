@@ -12,10 +12,7 @@ using System.Threading.Tasks;
 
 namespace CefSharp
 {
-    public interface IWebBrowser
-    {
-        IRequestHandler RequestHandler { get; set; }
-    }
+    public interface IWebBrowser { }
 
     public interface IBrowser { }
 
@@ -83,26 +80,20 @@ namespace CefSharp
         public object Result { get; set; }
     }
 
-    public class CefSettings
-    {
-        public string CachePath { get; set; }
+    public class CefSettings { }
 
-        public string Locale { get; set; }
-    }
-
+    /// <summary>
+    /// There is no browser process to start or stop.
+    /// </summary>
     public static class Cef
     {
-        public static bool IsInitialized { get; private set; }
-
         public static bool Initialize(CefSettings settings)
         {
-            IsInitialized = true;
             return true;
         }
 
         public static void Shutdown()
         {
-            IsInitialized = false;
         }
     }
 
@@ -167,17 +158,11 @@ namespace CefSharp
 
         string Url { get; }
 
-        string Method { get; }
-
         IPostData PostData { get; }
     }
 
     public interface IResponse
     {
-        int StatusCode { get; }
-
-        string MimeType { get; }
-
         NameValueCollection ResponseHeaders { get; }
     }
 

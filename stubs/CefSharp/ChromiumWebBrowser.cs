@@ -23,11 +23,6 @@ namespace CefSharp.WinForms
             get { return this.IsHandleCreated; }
         }
 
-        /// <summary>
-        /// Counts Reload calls; there is no page to load again.
-        /// </summary>
-        public int ReloadCount { get; private set; }
-
         public RequestContext RequestContext { get; set; }
 
         public IContextMenuHandler MenuHandler { get; set; }
@@ -38,14 +33,11 @@ namespace CefSharp.WinForms
 
         public IJsDialogHandler JsDialogHandler { get; set; }
 
-        public void Load(string address)
-        {
-            this.Address = address;
-        }
-
+        /// <summary>
+        /// There is no page to load again.
+        /// </summary>
         public void Reload()
         {
-            this.ReloadCount++;
         }
     }
 }

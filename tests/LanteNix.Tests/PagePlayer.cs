@@ -173,8 +173,6 @@ namespace LanteNix.Tests
             {
                 answer.GetResponseStream().CopyTo(copy);
                 data = copy.ToArray();
-                response.StatusCode = (int)answer.StatusCode;
-                response.MimeType = answer.ContentType.Split(';')[0];
                 foreach (string name in answer.Headers.AllKeys)
                 {
                     foreach (string value in answer.Headers.GetValues(name))
@@ -187,7 +185,6 @@ namespace LanteNix.Tests
             {
                 Identifier = (ulong)Interlocked.Increment(ref lastIdentifier),
                 Url = url,
-                Method = method,
                 PostData = posted == null ? null : new PostData { Elements = new List<IPostDataElement> { new PostDataElement { Bytes = posted } } }
             };
             IRequestHandler handler = this.browser.RequestHandler;
@@ -256,8 +253,6 @@ namespace LanteNix.Tests
 
             public string Url { get; set; }
 
-            public string Method { get; set; }
-
             public IPostData PostData { get; set; }
         }
 
@@ -273,10 +268,6 @@ namespace LanteNix.Tests
 
         private class PageResponse : IResponse
         {
-            public int StatusCode { get; set; }
-
-            public string MimeType { get; set; }
-
             public NameValueCollection ResponseHeaders { get; } = new NameValueCollection();
         }
     }
