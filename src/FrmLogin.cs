@@ -210,6 +210,10 @@ namespace LanteNix
                     bool flag2 = CommonHelper.StartNewProcess(Environment.CurrentDirectory + EncodedStrings.Get(9942), user_Update_Data.client_download + EncodedStrings.Get(936) + user_Update_Data.client_version);
                     if (flag2)
                     {
+                        // Under Mono the prompt stays owned by this form, and its finalizer at exit
+                        // lays this form out again with fonts already freed; disposing it first
+                        // lets the process end with 0.
+                        base.Dispose();
                         Environment.Exit(0);
                     }
                     else

@@ -142,6 +142,61 @@ static class Exit
         }
 
         /// <summary>
+        /// Accepting the offered update, at start or on the settings' About page, hands over to the
+        /// updater beside the program and ends the process: a program of its own does each.
+        /// </summary>
+        [Fact]
+        public void AcceptingTheOfferedUpdateHandsOverToTheUpdaterAndExits()
+        {
+            const string program = @"
+using System; using System.Linq; using System.Reflection; using System.Windows.Forms;
+using LanteNix; using LanteNix.API; using LanteNix.Common; using LanteNix.NewFrm;
+static class Update
+{
+    static void Main(string[] args)
+    {
+        Timer yes = new Timer { Interval = 50 };
+        yes.Tick += delegate
+        {
+            Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == ""MessageBoxForm"");
+            if (box != null)
+            {
+                yes.Stop();
+                box.BeginInvoke(new Action(box.Controls.OfType<Button>().Single(b => b.Text == ""Yes"").PerformClick));
+            }
+        };
+        yes.Start();
+        if (args[0] == ""start"")
+        {
+            Application.Run(new FrmLogin());
+        }
+        CommonSysPara.userLoginData = new User_Login_Data { expire_time = ""1893456000"" };
+        FrmSet settings = new FrmSet(0);
+        settings.Shown += delegate
+        {
+            Button check = (Button)typeof(FrmSetAbout).GetField(""btnChkUpdate"", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(CommonSysPara.frmSAbout);
+            settings.BeginInvoke(new Action(check.PerformClick));
+        };
+        Application.Run(settings);
+    }
+}";
+            string bin = AppDomain.CurrentDomain.BaseDirectory;
+            string build = Path.Combine(Path.GetTempPath(), "lantenix-update-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(build);
+            File.WriteAllText(Path.Combine(build, "Update.cs"), program);
+            Run("mcs", "-nologo -out:Update.exe -r:" + Path.Combine(bin, "LanteNix.exe") + " -r:System.Windows.Forms.dll Update.cs", build, bin);
+            foreach (string way in new[] { "start", "about" })
+            {
+                string folder = Path.Combine(build, way);
+                Directory.CreateDirectory(folder);
+                // The updater ships beside the program, which starts it from its working folder.
+                File.Copy(Path.Combine(bin, "9942"), Path.Combine(folder, "9942"));
+                string output = Run("mono", Path.Combine(build, "Update.exe") + " " + way, folder, bin);
+                Assert.StartsWith("update: fetch http://wxchat.teldenia.com.au/download/LanteNix-1.0.0.0.zip", output);
+            }
+        }
+
+        /// <summary>
         /// Runs a program to its end with the test's libraries at hand; what it printed. It must end
         /// with exit code 0.
         /// </summary>
