@@ -8,7 +8,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
-using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -120,16 +119,12 @@ static class Exit
         Application.Run(frm);
     }
 }";
-            string bin = AppDomain.CurrentDomain.BaseDirectory;
-            string build = Path.Combine(Path.GetTempPath(), "lantenix-exit-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(build);
-            File.WriteAllText(Path.Combine(build, "Exit.cs"), program);
-            Run("mcs", "-nologo -out:Exit.exe -r:" + Path.Combine(bin, "LanteNix.exe") + " -r:System.Windows.Forms.dll Exit.cs", build, bin);
+            string build = OwnProcess.Compile("Exit", program);
             foreach (string way in new[] { "tray", "close" })
             {
                 string folder = Path.Combine(build, way);
                 Directory.CreateDirectory(folder);
-                string capture = Run("mono", Path.Combine(build, "Exit.exe") + " " + way, folder, bin).Trim();
+                string capture = OwnProcess.Run("mono", Path.Combine(build, "Exit.exe") + " " + way, folder).Trim();
                 Assert.False(Directory.Exists(capture));
                 using (SQLiteConnection db = new SQLiteConnection("Data Source=" + Path.Combine(folder, "LanteNix.db")))
                 {
@@ -181,35 +176,15 @@ static class Update
     }
 }";
             string bin = AppDomain.CurrentDomain.BaseDirectory;
-            string build = Path.Combine(Path.GetTempPath(), "lantenix-update-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(build);
-            File.WriteAllText(Path.Combine(build, "Update.cs"), program);
-            Run("mcs", "-nologo -out:Update.exe -r:" + Path.Combine(bin, "LanteNix.exe") + " -r:System.Windows.Forms.dll Update.cs", build, bin);
+            string build = OwnProcess.Compile("Update", program);
             foreach (string way in new[] { "start", "about" })
             {
                 string folder = Path.Combine(build, way);
                 Directory.CreateDirectory(folder);
                 // The updater ships beside the program, which starts it from its working folder.
                 File.Copy(Path.Combine(bin, "9942"), Path.Combine(folder, "9942"));
-                string output = Run("mono", Path.Combine(build, "Update.exe") + " " + way, folder, bin);
+                string output = OwnProcess.Run("mono", Path.Combine(build, "Update.exe") + " " + way, folder);
                 Assert.StartsWith("update: fetch http://wxchat.teldenia.com.au/download/LanteNix-1.0.0.0.zip", output);
-            }
-        }
-
-        /// <summary>
-        /// Runs a program to its end with the test's libraries at hand; what it printed. It must end
-        /// with exit code 0.
-        /// </summary>
-        private static string Run(string file, string arguments, string folder, string bin)
-        {
-            ProcessStartInfo start = new ProcessStartInfo(file, arguments) { WorkingDirectory = folder, UseShellExecute = false, RedirectStandardOutput = true };
-            start.EnvironmentVariables["MONO_PATH"] = bin;
-            using (Process process = Process.Start(start))
-            {
-                string output = process.StandardOutput.ReadToEnd();
-                Assert.True(process.WaitForExit(60000));
-                Assert.Equal(0, process.ExitCode);
-                return output;
             }
         }
 
@@ -229,9 +204,6 @@ static class Update
             li.SendText(zhang.UserName, "晚" + mark);
             zhang.Sync();
             PagePlayer.WaitFor(() => SqliteBll.GetMsgByUserName("张晓明", "小红").Select("[text] = '晚" + mark + "'").Length == 1);
-            // The conversation page starts from the program's template (its path is hidden).
-            Directory.CreateDirectory(CommonSysPara.stylePathDir);
-            File.WriteAllText(CommonSysPara.baseFullStyle, "<ul>");
 
             MainWindow.Click(this.main.Find("btnMsgManger"));
             FrmMsgManager form = (FrmMsgManager)this.main.Find("panelMain").Controls[0];
@@ -248,6 +220,9 @@ static class Update
             Raise(grid, "OnDoubleClick", EventArgs.Empty);
             Application.DoEvents();
             Assert.Equal("file:///" + CommonSysPara.tempFullStyle, form.browser.Address);
+            // The page is a copy of the template that ships with the program, the messages after it.
+            Assert.Contains("<meta charset=\"utf-8\">", File.ReadAllText(CommonSysPara.baseFullStyle));
+            Assert.StartsWith(File.ReadAllText(CommonSysPara.baseFullStyle), File.ReadAllText(CommonSysPara.tempFullStyle));
             string[] bubbles = WebUtility.HtmlDecode(File.ReadAllText(CommonSysPara.tempFullStyle)).Split(new[] { "<li " }, StringSplitOptions.None);
             Assert.StartsWith("class=\"right", bubbles.Single(b => b.Contains("早" + mark)));
             Assert.StartsWith("class=\"left", bubbles.Single(b => b.Contains("晚" + mark)));
@@ -310,6 +285,33 @@ static class Update
             from.Value = to.Value.AddDays(-1).AddMinutes(1);
             MainWindow.Field<Button>(form, "btnRefresh").PerformClick();
             Assert.True(MainWindow.Field<Label>(form, "lbNoDataFlg").Visible);
+        }
+
+        [Fact]
+        public void AGroupsConversationShowsItsMembersByName()
+        {
+            PagePlayer zhang = this.main.AddAccount("ticket-zhang", 2);
+            PagePlayer li = this.main.AddAccount("ticket-li", 2);
+            MainWindow.Click(this.main.Find("picFristS"));
+            CommonSysPara.dicMulAccount[zhang.UserName].isTuoGuan = true;
+            string text = "山顶见" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            li.SendText(CommonSysPara.dicMulAccount[li.UserName].dicGroupUserName["周末爬山群"], text);
+            zhang.Sync();
+            PagePlayer.WaitFor(() => SqliteBll.GetMsgByUserName("张晓明", "周末爬山群").Select("[text] like '%" + text + "'").Length == 1);
+
+            MainWindow.Click(this.main.Find("btnMsgManger"));
+            FrmMsgManager form = (FrmMsgManager)this.main.Find("panelMain").Controls[0];
+            DataGridView grid = MainWindow.Field<DataGridView>(form, "dgvData");
+            foreach (string name in new[] { "李小红", "周末爬山群" })
+            {
+                grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells[2].Value == name).Cells[1];
+                Raise(grid, "OnDoubleClick", EventArgs.Empty);
+                Application.DoEvents();
+            }
+            Assert.Equal("file:///" + CommonSysPara.tempFullStyle, form.browser.Address);
+            string page = WebUtility.HtmlDecode(File.ReadAllText(CommonSysPara.tempFullStyle));
+            Assert.Contains("小红" + ConstantUtil.JOIN + text, page);
+            Assert.DoesNotContain(li.UserName, page);
         }
 
         [Fact]

@@ -91,20 +91,20 @@ namespace WeChat.NET.BLL
                 // raw key.
                 return;
             }
-            if (wxmsg.Msg.Contains(""))
+            if (wxmsg.Msg.Contains(ConstantUtil.JOIN))
             {
                 // If the text splits into two or more parts on the separator, the first part is
                 // used as a key in dicNameUser and replaced by its mapped name, and the second
                 // part is joined back after the separator. Any parts after the second are not
                 // carried into txtContent.
-                string[] arr = wxmsg.Msg.Split(new string[] { "" }, StringSplitOptions.None);
+                string[] arr = wxmsg.Msg.Split(new string[] { ConstantUtil.JOIN }, StringSplitOptions.None);
                 if (arr.Length >= 2)
                 {
                     try
                     {
                         // If the first part is not a key in dicNameUser, the lookup throws and the
                         // catch below stores the untouched original message.
-                        txtContent = mult.dicNameUser[arr[0]] + "" + arr[1];
+                        txtContent = mult.dicNameUser[arr[0]] + ConstantUtil.JOIN + arr[1];
                     }
                     catch (Exception)
                     {
