@@ -231,8 +231,8 @@ namespace LanteNix.NewFrm
             }
 
             // With no criteria, the grid is rebuilt only if it shows fewer rows than the full
-            // list. A grid that already lists everyone is left as it is, and rebuilt rows are
-            // added unticked.
+            // list. A grid that already lists everyone is left as it is, and rebuilt rows come
+            // back ticked when their UserName is in selectFris, as in the filtered branch.
             if (!queryFlg)
             {
                 // 如果当前行的数量小于friendList.count
@@ -248,7 +248,7 @@ namespace LanteNix.NewFrm
                         foreach (object item in fris)
                         {
                             WXUser userTemp = item as WXUser;
-                            this.AddFriToDgv(userTemp, false);
+                            this.AddFriToDgv(userTemp, this.selectFris.Contains(userTemp.UserName));
                         }
                     }
                 }

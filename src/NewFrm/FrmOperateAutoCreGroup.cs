@@ -452,11 +452,13 @@ namespace LanteNix.NewFrm
 
 		/// <summary>
 		/// When called off the UI thread, it re-invokes itself on the label's thread through Invoke
-		/// and then takes the direct branch; the other Update helpers follow the same pattern.
+		/// and then takes the direct branch; the other Update helpers follow the same pattern. Once
+		/// Stop has closed the form the label has no handle, and the text is set directly, as on
+		/// Windows, while Mono's Invoke would throw.
 		/// </summary>
 		private void UpdateLbTxt(Label lb, string value)
 		{
-			if (lb.InvokeRequired)
+			if (lb.InvokeRequired && lb.IsHandleCreated)
 			{
 				lb.Invoke(new FrmOperateAutoCreGroup.upLableTxt(this.UpdateLbTxt), new object[] { lb, value });
 			}

@@ -400,6 +400,12 @@ namespace LanteNix.Tests
         [Fact]
         public void StopEndsAnAutoCreateRunDuringTheDelay()
         {
+            // The worker's exceptions end the program, while the test host swallows them.
+            OwnProcess.Test(typeof(GroupToolChecksTests), nameof(this.StopDuringTheDelay));
+        }
+
+        public void StopDuringTheDelay()
+        {
             PagePlayer host = this.main.AddAccount("ticket-gt-host", 2);
             MultiAccount account = CommonSysPara.dicMulAccount[host.UserName];
             GroupPages.Open(this.main, "btnAtuoGroup");
@@ -442,6 +448,22 @@ namespace LanteNix.Tests
             }
 
             Assert.Contains("褚六", host.Members(account.dicGroupUserName["读书角"]));
+        }
+
+        [Fact]
+        public void QuickJoinShowsTheFriendsTickedUnderAFilterOnceItIsCleared()
+        {
+            this.main.AddAccount("ticket-gt-host", 2);
+            GroupPages.Open(this.main, "btnQuickInGroup");
+            FrmGroupQuickIn page = (FrmGroupQuickIn)CommonSysPara.frmGrouIQ;
+            DataGridView friends = MainWindow.Field<DataGridView>(page, "dgvFriData");
+            TextBox region = MainWindow.Field<TextBox>(page, "txtProvence");
+            region.Text = "广东";
+            GroupPages.Tick(friends, "NickName", "冯四娘");
+            region.Text = string.Empty;
+
+            Assert.Equal(6, friends.Rows.Count);
+            Assert.Equal(new[] { "冯四娘" }, friends.Rows.Cast<DataGridViewRow>().Where(r => r.Cells[0].Tag.ToString() == "1").Select(r => r.Cells["NickName"].Value));
         }
 
         [Fact]
