@@ -1332,7 +1332,7 @@ namespace LanteNix
 		/// Loads every scheduled broadcast into listTimeMass and starts a MassSend thread for each
 		/// of this account's ones whose date range includes today. Inside the time window it sends
 		/// at once, when the entry has no weekday filter or its TimeWeek contains today's token.
-		/// Before the window it starts a thread that waits for TimeStart.
+		/// Before the window, on such a day, it starts a thread that waits for TimeStart.
 		/// </summary>
 		public void GetMassData()
 		{
@@ -1350,35 +1350,35 @@ namespace LanteNix
 					// formatted that way.
 					if (massEntry.User == this._meself.NickName && CommonHelper.GetCompare(massEntry.DateStart, DateTime.Now.ToString("yyyy-MM-dd"), 0) && CommonHelper.GetCompare(DateTime.Now.ToString("yyyy-MM-dd"), massEntry.DateEnd, 0))
 					{
+						string text = string.Empty;
+						// Today's weekday maps to one ConstantUtil token (Monday to Sunday in
+						// the order shown), and TimeWeek is matched against it by substring.
+						switch (DateTime.Now.DayOfWeek)
+						{
+						case DayOfWeek.Monday:
+							text = ConstantUtil.OPEN;
+							break;
+						case DayOfWeek.Tuesday:
+							text = ConstantUtil.CLOSE;
+							break;
+						case DayOfWeek.Wednesday:
+							text = ConstantUtil.MAYBE;
+							break;
+						case DayOfWeek.Thursday:
+							text = ConstantUtil.PLATFORM_IOS;
+							break;
+						case DayOfWeek.Friday:
+							text = ConstantUtil.PLATFORM_AN;
+							break;
+						case DayOfWeek.Saturday:
+							text = ConstantUtil.PLATFORM_WX;
+							break;
+						case DayOfWeek.Sunday:
+							text = ConstantUtil.PLATFORM_WB;
+							break;
+						}
 						if (CommonHelper.GetCompare(massEntry.TimeStart, DateTime.Now.ToString("HH:mm:ss"), 1) && CommonHelper.GetCompare(DateTime.Now.ToString("HH:mm:ss"), massEntry.TimeEnd, 1))
 						{
-							string text = string.Empty;
-							// Today's weekday maps to one ConstantUtil token (Monday to Sunday in
-							// the order shown), and TimeWeek is matched against it by substring.
-							switch (DateTime.Now.DayOfWeek)
-							{
-							case DayOfWeek.Monday:
-								text = ConstantUtil.OPEN;
-								break;
-							case DayOfWeek.Tuesday:
-								text = ConstantUtil.CLOSE;
-								break;
-							case DayOfWeek.Wednesday:
-								text = ConstantUtil.MAYBE;
-								break;
-							case DayOfWeek.Thursday:
-								text = ConstantUtil.PLATFORM_IOS;
-								break;
-							case DayOfWeek.Friday:
-								text = ConstantUtil.PLATFORM_AN;
-								break;
-							case DayOfWeek.Saturday:
-								text = ConstantUtil.PLATFORM_WX;
-								break;
-							case DayOfWeek.Sunday:
-								text = ConstantUtil.PLATFORM_WB;
-								break;
-							}
 							if (string.IsNullOrEmpty(massEntry.TimeWeek))
 							{
 								massEntry.SendFlg = "0";
@@ -1390,11 +1390,12 @@ namespace LanteNix
 								new Thread(new ParameterizedThreadStart(this.MassSend)).Start(massEntry);
 							}
 						}
-						else if (CommonHelper.GetCompare(DateTime.Now.ToString("HH:mm:ss"), massEntry.TimeStart, 1))
+						else if (CommonHelper.GetCompare(DateTime.Now.ToString("HH:mm:ss"), massEntry.TimeStart, 1) && (string.IsNullOrEmpty(massEntry.TimeWeek) || massEntry.TimeWeek.Contains(text)))
 						{
 							// A waiting thread starts only when the current time is still before
-							// TimeStart. SendFlg OPEN marks this case and "0" marks an immediate
-							// send; once the window has passed, nothing is started.
+							// TimeStart, on a day the entry allows as above. SendFlg OPEN marks this
+							// case and "0" marks an immediate send; once the window has passed,
+							// nothing is started.
 							massEntry.SendFlg = ConstantUtil.OPEN;
 							new Thread(new ParameterizedThreadStart(this.MassSend)).Start(massEntry);
 						}

@@ -375,7 +375,7 @@ namespace LanteNix.Http
             MultiAccount multiAccount = CommonSysPara.dicMulAccount[from];
 
             string json = "{{\"BaseRequest\":{{\"Sid\":\"{0}\",\"Uin\":\"{1}\",\"Skey\":\"{6}\",\"DeviceID\":\"{10}\"}},"
-                                + "\"Msg\":{{\"Type\":{5},\"Content\":\"{2}\",\"FromUserName\":\"{3}\",\"ToUserName\":\"{4}\",\"LocalID\":\"{7}\",\"ClientMsgId\":\"{8}\",\"MediaId\":\"\"}}, \"Scene\":{9}}}";
+                                + "\"Msg\":{{\"Type\":{5},\"Content\":{2},\"FromUserName\":\"{3}\",\"ToUserName\":\"{4}\",\"LocalID\":\"{7}\",\"ClientMsgId\":\"{8}\",\"MediaId\":\"\"}}, \"Scene\":{9}}}";
 
             if (multiAccount.SessionInfo.Uin != null && multiAccount.SessionInfo.Sid != null)
             {
@@ -383,7 +383,7 @@ namespace LanteNix.Http
                 // Each value lies in 0–999, and the three can differ if the clock moves on between
                 // reads.
                 json = string.Format(json, multiAccount.SessionInfo.Sid, multiAccount.SessionInfo.Uin,
-                                        msg, from, to, type, multiAccount.SessionInfo.Skey, DateTime.Now.Millisecond,
+                                        JsonConvert.ToString(msg), from, to, type, multiAccount.SessionInfo.Skey, DateTime.Now.Millisecond,
                                         DateTime.Now.Millisecond, DateTime.Now.Millisecond, multiAccount.SessionInfo.DeviceID);
                 BaseService baseService = new BaseService();
                 byte[] result = baseService.SendPostRequest(_sendmsg_url + "?sid=" + multiAccount.SessionInfo.Sid + "&lang=zh_CN&pass_ticket=" + multiAccount.SessionInfo.Passticket, json, from);

@@ -39,6 +39,8 @@ namespace LanteNix.NewFrm
 
         private void FrmMassManager_Load(object sender, EventArgs e)
         {
+            // Under Mono Load runs again each time the main window adds the cached page back.
+            this.Load -= new EventHandler(FrmMassManager_Load);
             // Both buttons get CommonHelper's shared styling before any rows are added.
             CommonHelper.SetButton(this.btnNewMass);
             CommonHelper.SetButton(this.btnClear);
@@ -261,39 +263,39 @@ namespace LanteNix.NewFrm
                                         // against today formatted as yyyy-MM-dd.
                                         if (CommonHelper.GetCompare(me2.DateStart, DateTime.Now.ToString("yyyy-MM-dd"), 0) && CommonHelper.GetCompare(DateTime.Now.ToString("yyyy-MM-dd"), me2.DateEnd, 0))
                                         {
+                                            // dayname becomes the ConstantUtil token the switch
+                                            // assigns to today's DayOfWeek, and the task runs
+                                            // only if TimeWeek contains that token.
+                                            string dayname = string.Empty;
+                                            DayOfWeek day = DateTime.Now.DayOfWeek;
+                                            switch (day)
+                                            {
+                                                case DayOfWeek.Monday:
+                                                    dayname = ConstantUtil.OPEN;
+                                                    break;
+                                                case DayOfWeek.Tuesday:
+                                                    dayname = ConstantUtil.CLOSE;
+                                                    break;
+                                                case DayOfWeek.Wednesday:
+                                                    dayname = ConstantUtil.MAYBE;
+                                                    break;
+                                                case DayOfWeek.Thursday:
+                                                    dayname = ConstantUtil.PLATFORM_IOS;
+                                                    break;
+                                                case DayOfWeek.Friday:
+                                                    dayname = ConstantUtil.PLATFORM_AN;
+                                                    break;
+                                                case DayOfWeek.Saturday:
+                                                    dayname = ConstantUtil.PLATFORM_WX;
+                                                    break;
+                                                case DayOfWeek.Sunday:
+                                                    dayname = ConstantUtil.PLATFORM_WB;
+                                                    break;
+                                            }
                                             // Time checks use mode 1 with the clock formatted
                                             // "HH:mm", as the editor's time pickers are.
                                             if (CommonHelper.GetCompare(me2.TimeStart, DateTime.Now.ToString("HH:mm"), 1) && CommonHelper.GetCompare(DateTime.Now.ToString("HH:mm"), me2.TimeEnd, 1))
                                             {
-                                                // dayname becomes the ConstantUtil token the switch
-                                                // assigns to today's DayOfWeek, and the task runs
-                                                // only if TimeWeek contains that token.
-                                                string dayname = string.Empty;
-                                                DayOfWeek day = DateTime.Now.DayOfWeek;
-                                                switch (day)
-                                                {
-                                                    case DayOfWeek.Monday:
-                                                        dayname = ConstantUtil.OPEN;
-                                                        break;
-                                                    case DayOfWeek.Tuesday:
-                                                        dayname = ConstantUtil.CLOSE;
-                                                        break;
-                                                    case DayOfWeek.Wednesday:
-                                                        dayname = ConstantUtil.MAYBE;
-                                                        break;
-                                                    case DayOfWeek.Thursday:
-                                                        dayname = ConstantUtil.PLATFORM_IOS;
-                                                        break;
-                                                    case DayOfWeek.Friday:
-                                                        dayname = ConstantUtil.PLATFORM_AN;
-                                                        break;
-                                                    case DayOfWeek.Saturday:
-                                                        dayname = ConstantUtil.PLATFORM_WX;
-                                                        break;
-                                                    case DayOfWeek.Sunday:
-                                                        dayname = ConstantUtil.PLATFORM_WB;
-                                                        break;
-                                                }
                                                 // An empty TimeWeek means no weekday limit.
                                                 if ((string.IsNullOrEmpty(me2.TimeWeek) || me2.TimeWeek.Contains(dayname)))
                                                 {
@@ -314,14 +316,18 @@ namespace LanteNix.NewFrm
                                             {
                                                 // Before the start time the flag stays "周", so the
                                                 // new thread polls once a second in MassSend until
-                                                // the start time is reached.
-                                                me2.SendFlg = "周";
-                                                Thread mThread2 = new Thread(new ParameterizedThreadStart(this.MassSend));
-                                                mThread2.Start(me2);
-                                                if (!dicThread.ContainsKey(this.dgvData.Rows[e.RowIndex].Tag.ToString()))
+                                                // the start time is reached, on a day the task allows
+                                                // as above.
+                                                if ((string.IsNullOrEmpty(me2.TimeWeek) || me2.TimeWeek.Contains(dayname)))
                                                 {
-                                                    this.dicThread.Add(this.dgvData.Rows[e.RowIndex].Tag.ToString(), mThread2);
-                                                    UpdateDgvValue(this.dgvData, e.RowIndex, "运行中");
+                                                    me2.SendFlg = "周";
+                                                    Thread mThread2 = new Thread(new ParameterizedThreadStart(this.MassSend));
+                                                    mThread2.Start(me2);
+                                                    if (!dicThread.ContainsKey(this.dgvData.Rows[e.RowIndex].Tag.ToString()))
+                                                    {
+                                                        this.dicThread.Add(this.dgvData.Rows[e.RowIndex].Tag.ToString(), mThread2);
+                                                        UpdateDgvValue(this.dgvData, e.RowIndex, "运行中");
+                                                    }
                                                 }
                                             }
                                             else

@@ -66,7 +66,7 @@ namespace LanteNix.Tests
             {
                 this.Tick(editor, "dgvData", zhang, "小红");
                 this.Tick(editor, "dgvData", zhang, "赵大海");
-                this.Type(editor, "txtContent", "周末一起爬山");
+                this.Type(editor, "txtContent", "周末一起\"爬山\"\\");
                 this.Type(editor, "txtSendSpan", "1");
                 MainWindow.Click(MainWindow.Find(editor, "btnSave"));
             });
@@ -99,8 +99,8 @@ namespace LanteNix.Tests
 
             JToken[] toLi = li.Sync()["AddMsgList"].ToArray();
             JToken[] toZhao = zhao.Sync()["AddMsgList"].ToArray();
-            Assert.Equal("周末一起爬山", (string)toLi.Single(m => (int)m["MsgType"] == 1)["Content"]);
-            Assert.Equal("周末一起爬山", (string)toZhao.Single(m => (int)m["MsgType"] == 1)["Content"]);
+            Assert.Equal("周末一起\"爬山\"\\", (string)toLi.Single(m => (int)m["MsgType"] == 1)["Content"]);
+            Assert.Equal("周末一起\"爬山\"\\", (string)toZhao.Single(m => (int)m["MsgType"] == 1)["Content"]);
             Assert.Equal(2, toLi.Count(m => (int)m["MsgType"] == 3 && ((string)m["Content"]).StartsWith(zhang.UserName + ":")));
             Assert.Single(toZhao, m => (int)m["MsgType"] == 3);
             ListBox log = (ListBox)MainWindow.Find(manager, "listSendInfo");
@@ -121,18 +121,44 @@ namespace LanteNix.Tests
         }
 
         [Fact]
-        public void AStoredScheduleIsSentAtItsTimeByItsOwnAccountOnly()
+        public void ThePageListsEachStoredTaskOnceOnEveryReturn()
+        {
+            PagePlayer zhang = this.main.AddAccount("ticket-zhang", 2);
+            FrmMassManager manager = this.OpenManager();
+            this.InEditor(() => MainWindow.Click(MainWindow.Find(manager, "btnNewMass")), editor =>
+            {
+                this.Tick(editor, "dgvData", zhang, "小红");
+                this.Type(editor, "txtContent", "只列一次");
+                this.Type(editor, "txtSendSpan", "1");
+                MainWindow.Click(MainWindow.Find(editor, "btnSave"));
+            });
+            for (int i = 0; i < 2; i++)
+            {
+                MainWindow.Click(this.main.Find("btnMainPage"));
+                Application.DoEvents();
+                Assert.Same(manager, this.OpenManager());
+                Application.DoEvents();
+            }
+
+            Assert.Equal(1, ((DataGridView)MainWindow.Find(manager, "dgvData")).Rows.Count);
+        }
+
+        [Fact]
+        public void AStoredScheduleIsSentAtItsTimeByItsOwnAccountOnlyOnItsDays()
         {
             PagePlayer zhang = this.main.AddAccount("ticket-zhang", 2);
             // A minute ahead, with time enough to log in again before that minute starts.
             DateTime start = DateTime.Now.AddMinutes(DateTime.Now.Second < 40 ? 1 : 2);
             start = start.Date.AddHours(start.Hour).AddMinutes(start.Minute);
+            // Tomorrow's weekday alone: not sent today.
+            string tomorrow = new[] { "picMonday", "picTueaday", "picWensday", "picThrsday", "picFriday", "picSatday", "picSunday" }[((int)start.AddDays(1).DayOfWeek + 6) % 7];
             FrmMassManager manager = this.OpenManager();
             this.SaveSchedule(manager, zhang, "btnSelectFri", "小红|赵大海", "定时好友", start);
             this.SaveSchedule(manager, zhang, "btnSelectGrou", "周末爬山群", "定时群", start);
+            this.SaveSchedule(manager, zhang, "btnSelectFri", "小红", "明天好友", start, tomorrow);
             // Closing the program clears the schedules that have ended; these end tomorrow.
             SqliteBll.DeleteExpiredMassInfo();
-            Assert.Equal(2, SqliteBll.GetTimeMassInfo().Rows.Count);
+            Assert.Equal(3, SqliteBll.GetTimeMassInfo().Rows.Count);
 
             // The next session: the stored schedules are picked up when the accounts load; one
             // saved in this session is sent by the manager's switch.
@@ -147,9 +173,12 @@ namespace LanteNix.Tests
                 MainWindow.Click(next.Find("btnMassSend"));
                 manager = next.Find("panelMain").Controls.OfType<FrmMassManager>().Single();
                 this.SaveSchedule(manager, zhang, "btnSelectGrou", "读书会", "定时开关", start);
+                this.SaveSchedule(manager, zhang, "btnSelectGrou", "读书会", "明天开关", start, tomorrow);
                 DataGridView grid = (DataGridView)MainWindow.Find(manager, "dgvData");
-                CellClick(grid, 9, 2);
-                Assert.Equal("运行中", grid.Rows[2].Cells["Status"].Value);
+                CellClick(grid, 9, 3);
+                Assert.Equal("运行中", grid.Rows[3].Cells["Status"].Value);
+                CellClick(grid, 9, 4);
+                Assert.NotEqual("运行中", grid.Rows[4].Cells["Status"].Value);
                 Assert.True(DateTime.Now < start);
                 Assert.Empty(li.Sync()["AddMsgList"]);
 
@@ -169,7 +198,7 @@ namespace LanteNix.Tests
                 // The interval is in seconds: 赵大海 has his a second after 小红.
                 Func<List<JToken>, long> friendSent = got => (long)got.Single(m => (string)m["Content"] == "定时好友")["CreateTime"];
                 Assert.True(friendSent(toZhao) - friendSent(toLi) >= 1);
-                PagePlayer.WaitFor(() => (string)grid.Rows[2].Cells["Status"].Value == "未执行");
+                PagePlayer.WaitFor(() => (string)grid.Rows[3].Cells["Status"].Value == "未执行");
                 Thread.Sleep(1500);
                 Assert.Empty(zhao.Sync()["AddMsgList"]);
             }
@@ -353,9 +382,9 @@ namespace LanteNix.Tests
 
         /// <summary>
         /// Saves a schedule for today and tomorrow at one minute through the editor: friends or
-        /// groups ticked by name, every day.
+        /// groups ticked by name, every day or on the day given.
         /// </summary>
-        private void SaveSchedule(FrmMassManager manager, PagePlayer account, string range, string names, string text, DateTime at)
+        private void SaveSchedule(FrmMassManager manager, PagePlayer account, string range, string names, string text, DateTime at, string day = "picEveday")
         {
             this.InEditor(() => MainWindow.Click(MainWindow.Find(manager, "btnNewMass")), editor =>
             {
@@ -371,7 +400,7 @@ namespace LanteNix.Tests
                 ((DateTimePicker)MainWindow.Find(editor, "dtDateEnd")).Value = at.Date.AddDays(1);
                 ((DateTimePicker)MainWindow.Find(editor, "dtTimeStart")).Value = at;
                 ((DateTimePicker)MainWindow.Find(editor, "dtTimeEnd")).Value = at;
-                MainWindow.Click(MainWindow.Find(editor, "picEveday"));
+                MainWindow.Click(MainWindow.Find(editor, day));
                 MainWindow.Click(MainWindow.Find(editor, "btnSave"));
             });
         }
