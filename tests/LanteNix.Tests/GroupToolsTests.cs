@@ -404,7 +404,7 @@ namespace LanteNix.Tests
             OwnProcess.Test(typeof(GroupToolChecksTests), nameof(this.StopDuringTheDelay));
         }
 
-        public void StopDuringTheDelay()
+        private void StopDuringTheDelay()
         {
             PagePlayer host = this.main.AddAccount("ticket-gt-host", 2);
             MultiAccount account = CommonSysPara.dicMulAccount[host.UserName];

@@ -12,7 +12,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using LanteNix.Common;
@@ -75,7 +74,7 @@ namespace LanteNix.Tests
                 MainWindow.Click(MainWindow.Find(editor, "picSelects"));
                 MainWindow.Click(MainWindow.Find(editor, "btnSelectGrou"));
                 MainWindow.Click(MainWindow.Find(editor, "picGroupSelectMode"));
-                using (new FileChooser(picture))
+                using (new Steps().PickFile(picture))
                 {
                     MainWindow.Click(MainWindow.Find(editor, "picPhoto"));
                 }
@@ -471,39 +470,6 @@ namespace LanteNix.Tests
         {
             grid.CurrentCell = grid.Rows[row].Cells[1];
             MainWindow.ClickCell(grid, column, row);
-        }
-
-        /// <summary>
-        /// Answers the file dialogs that open meanwhile with one file, as a user picking it.
-        /// </summary>
-        private sealed class FileChooser : IDisposable
-        {
-            private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
-
-            public FileChooser(string path)
-            {
-                this.timer.Tick += (s, e) =>
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "DialogForm").ToArray())
-                    {
-                        object dialog = form.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-                        ((ComboBox)Field(dialog, "fileNameComboBox")).Text = path;
-                        Button open = (Button)Field(dialog, "openSaveButton");
-                        form.BeginInvoke(new Action(open.PerformClick));
-                    }
-                };
-                this.timer.Start();
-            }
-
-            private static object Field(object dialog, string name)
-            {
-                return typeof(FileDialog).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
-            }
-
-            public void Dispose()
-            {
-                this.timer.Dispose();
-            }
         }
     }
 }

@@ -17,6 +17,7 @@ namespace LanteNix.Tests
 
         private const string Runner = @"
 using System;
+using System.Reflection;
 static class Runner
 {
     static void Main(string[] args)
@@ -25,7 +26,7 @@ static class Runner
         object test = Activator.CreateInstance(type);
         try
         {
-            type.GetMethod(args[1]).Invoke(test, null);
+            type.GetMethod(args[1], BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(test, null);
         }
         finally
         {
@@ -47,7 +48,7 @@ static class Runner
         }
 
         /// <summary>
-        /// Runs a public method of a test class, on a new instance that is then disposed, in a
+        /// Runs a method of a test class, on a new instance that is then disposed, in a
         /// process of its own beside the tests' libraries; it must end with exit code 0.
         /// </summary>
         public static void Test(Type type, string method)

@@ -245,19 +245,8 @@ static class Update
 
             string file = Path.Combine(Path.GetTempPath(), "lantenix-export-" + mark + ".doc");
             using (Dialogs dialogs = new Dialogs("OK"))
-            using (Timer save = new Timer { Interval = 50 })
+            using (new Steps().PickFile(file))
             {
-                save.Tick += (s, e) =>
-                {
-                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm");
-                    if (dialog != null)
-                    {
-                        save.Stop();
-                        dialog.Controls.OfType<ComboBox>().Single(c => c.Text.StartsWith("VXFriendInfo-")).Text = file;
-                        dialog.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
-                    }
-                };
-                save.Start();
                 MainWindow.Field<Button>(form, "btnExportMsg").PerformClick();
                 PagePlayer.WaitFor(() => dialogs.Texts.Count == 1);
                 Assert.Equal("导出聊天记录成功", dialogs.Texts[0]);
