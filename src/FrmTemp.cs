@@ -6,8 +6,8 @@
  * and group lists in mulAccount. It also logs sent messages to SQLite and queues incoming ones.
  * DealMsg drains that queue on one background thread, applying keyword replies, join and exit
  * greetings, group invitations, banned-word removal and friend-request acceptance, and pauses
- * after each action. GetFriend needs _meself from GetInit, so its thread suspends itself until
- * GetInit resumes it, then it calls GetHisData to load the stored rules once per account.
+ * after each action. GetFriend needs _meself from GetInit, so its thread waits until
+ * GetInit signals it, then it calls GetHisData to load the stored rules once per account.
  */
 using CefSharp;
 using CefSharp.WinForms;
@@ -96,10 +96,11 @@ namespace LanteNix
 		public ChromiumWebBrowser browser;
 		/// <summary>
 		/// GetFriend's thread. When it starts before _meself exists it sets tFriendFlag and
-		/// suspends itself, and GetInit clears the flag and resumes it once _meself is built.
+		/// waits on meselfReady, and GetInit clears the flag and signals it once _meself is built.
 		/// </summary>
 		private Thread tFriend = null;
 		private bool tFriendFlag;
+		private ManualResetEvent meselfReady = new ManualResetEvent(false);
 		private IContainer components = null;
 		/// <summary>
 		/// Only builds the layout. The browser is created later from the Load handler, so the URL
@@ -428,7 +429,7 @@ namespace LanteNix
 					{
 						// The contact list is fetched only while friendList is still empty, so
 						// later contact calls from the page are ignored. The thread is kept in
-						// tFriend because GetFriend may suspend it until GetInit has built
+						// tFriend because GetFriend may wait in it until GetInit has built
 						// _meself.
 						if (this.mulAccount.friendList.Count <= 0)
 						{
@@ -561,7 +562,10 @@ namespace LanteNix
 									// DealMsg neither stores nor answers them.
 									if (this.mulAccount.isTuoGuan && !flag)
 									{
-										this.queueMsg.Enqueue(msg);
+										lock (this.queueMsg)
+										{
+											this.queueMsg.Enqueue(msg);
+										}
 									}
 									// The worker is created once, on the first synced message,
 									// whether or not anything was queued.
@@ -634,16 +638,13 @@ namespace LanteNix
 							this._meself.Province = "";
 							this._meself.Sex = jObject["User"]["Sex"].ToString();
 							this._meself.Signature = jObject["User"]["Signature"].ToString();
-							// Wakes the friend-loading thread if GetFriend suspended itself while
-							// waiting for _meself.
+							// Releases the friend-loading thread if GetFriend is waiting for
+							// _meself, and lets a later wait pass at once.
 							if (this.tFriendFlag)
 							{
 								this.tFriendFlag = false;
-								if (this.tFriend != null)
-								{
-									this.tFriend.Resume();
-								}
 							}
+							this.meselfReady.Set();
 							try
 							{
 								// DeviceID comes from the captured request body's BaseRequest. If
@@ -717,6 +718,7 @@ namespace LanteNix
 						string request = wxHelp.Request;
 						if ((this.mulAccount.SessionInfo.Sid != null || this.mulAccount.SessionInfo.Skey != null) && request.Contains(this.mulAccount.SessionInfo.Sid) && request.Contains(this.mulAccount.SessionInfo.Skey) && jObject != null && jObject["BaseResponse"]["Ret"].ToString() == "0")
 						{
+							lock (this.mulAccount)
 							foreach (JToken current in jObject["ContactList"])
 							{
 								JObject jObject2 = (JObject)current;
@@ -868,12 +870,12 @@ namespace LanteNix
 		/// </summary>
 		private void GetFriend(object obj)
 		{
-			// If init has not produced _meself yet, the thread flags itself and suspends until
-			// GetInit resumes it. Execution then continues at the null check below.
+			// If init has not produced _meself yet, the thread flags itself and waits until
+			// GetInit signals it. Execution then continues at the null check below.
 			if (this._meself == null)
 			{
 				this.tFriendFlag = true;
-				this.tFriend.Suspend();
+				this.meselfReady.WaitOne();
 			}
 			if (this._meself != null)
 			{
@@ -886,6 +888,7 @@ namespace LanteNix
 					{
 						if (jObject["BaseResponse"]["Ret"].ToString() == "0")
 						{
+							lock (this.mulAccount)
 							foreach (JToken current in jObject["MemberList"])
 							{
 								JObject jObject2 = (JObject)current;
@@ -1482,7 +1485,10 @@ namespace LanteNix
 				Random random = new Random();
 				if (this.queueMsg.Count > 0)
 				{
-					msg = this.queueMsg.Dequeue();
+					lock (this.queueMsg)
+					{
+						msg = this.queueMsg.Dequeue();
+					}
 					try
 					{
 						// Storing needs _meself; an exception here is ignored and processing
