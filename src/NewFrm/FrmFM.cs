@@ -51,8 +51,8 @@ namespace LanteNix.NewFrm
 				this.loadInitDate = true;
 			}
 			// When the current name has no entry here, userName keeps its previous value, which is
-			// empty on the first Load, and the dicMulAccount lookup below still runs with that
-			// value.
+			// empty on the first Load, and the apply-data load below is skipped when dicMulAccount
+			// has no entry for that value.
 			if (CommonSysPara.dicMulName.ContainsKey(CommonSysPara.mulCurrentName))
 			{
 				this.userName = CommonSysPara.dicMulName[CommonSysPara.mulCurrentName];
@@ -67,7 +67,7 @@ namespace LanteNix.NewFrm
 			}
 			// isLoadApply makes the database read happen once per account; later Loads reuse the
 			// listApply already built.
-			if (!CommonSysPara.dicMulAccount[this.userName].isLoadApply)
+			if (CommonSysPara.dicMulAccount.ContainsKey(this.userName) && !CommonSysPara.dicMulAccount[this.userName].isLoadApply)
 			{
 				this.GetAppData();
 				CommonSysPara.dicMulAccount[this.userName].isLoadApply = true;
@@ -579,7 +579,7 @@ namespace LanteNix.NewFrm
 			{
 				flag = true;
 			}
-			else if (this.dtDateStart.Text != this.dtDateEnd.Text)
+			else if (this.dtDateStart.Text != this.dtDateEnd.Text || this.dtDateStart.Text != DateTime.Now.ToString("yyyy-MM-dd"))
 			{
 				flag = true;
 			}
