@@ -509,6 +509,7 @@ namespace LanteNix.NewFrm
                 for (int i = 0; i < dgvData.Rows.Count; i++)
                 {
                     dgvData.Rows[i].Cells[0].Value = Resources.chk_selected;
+                    dgvData.Rows[i].Cells[0].Tag = 1;
                     if (!selectFris.Contains(dgvData.Rows[i].Tag.ToString()))
                         selectFris.Add(dgvData.Rows[i].Tag.ToString());
                 }
@@ -520,6 +521,7 @@ namespace LanteNix.NewFrm
                 for (int i = 0; i < dgvData.Rows.Count; i++)
                 {
                     dgvData.Rows[i].Cells[0].Value = Resources.chk_unselect;
+                    dgvData.Rows[i].Cells[0].Tag = 0;
                     if (selectFris.Contains(dgvData.Rows[i].Tag.ToString()))
                         selectFris.Remove(dgvData.Rows[i].Tag.ToString());
                 }
