@@ -151,6 +151,7 @@ namespace LanteNix.NewFrm
                                 se.IsStart = true;
                             }
                             se.Groups = sh.Group;
+                            se.MatchType = sh.MatchType == "1" ? 1 : 0;
                             // An entry already cached from an earlier load is kept rather than
                             // replaced. AddStrateToDgv then reads the cached entry's Groups and
                             // IsStart in place of those on se.
