@@ -67,6 +67,7 @@ namespace LanteNix.NewFrm
 			this.groupTopic = grouptxt;
 			this.creTimeSpan = time;
 			this.Load += new EventHandler(this.FrmOperateAutoCreGroup_Load);
+			this.FormClosed += (s, e) => this.ManyGroupFlag = false;
 		}
 
 		/// <summary>
@@ -202,7 +203,7 @@ namespace LanteNix.NewFrm
 			// dicMulAccount with it.
 			this.userName = CommonSysPara.dicMulName[CommonSysPara.mulCurrentName];
 			this.AddFriToDgv();
-			(new Thread(new ParameterizedThreadStart(this.CreateManyGroup))).Start(CommonSysPara.dicMulAccount[this.userName].listSelFriGrou.Count);
+			(new Thread(new ParameterizedThreadStart(this.CreateManyGroup)) { IsBackground = true }).Start(CommonSysPara.dicMulAccount[this.userName].listSelFriGrou.Count);
 		}
 
 		private void InitializeComponent()
