@@ -82,9 +82,9 @@ namespace LanteNix.NewFrm
                     {
                         WXUser currentUser = item as WXUser;
                         // addOrEdit -1 is a new task, and ticks come only from selectFris. In any
-                        // other mode, ticks come from editUser matched by ShowName, and each match
-                        // is also added to selectFris by UserName so that later row clicks and
-                        // select-all treat it as chosen.
+                        // other mode, ticks come from selectFris too, which Load filled from
+                        // editUser, and each match is also added to selectFris by UserName so
+                        // that later row clicks and select-all treat it as chosen.
                         if (addOrEdit == -1)
                         {
                             if (selectFris.Contains(currentUser.UserName))
@@ -98,7 +98,7 @@ namespace LanteNix.NewFrm
                         }
                         else
                         {
-                            if (editUser.Contains(currentUser.ShowName))
+                            if (selectFris.Contains(currentUser.UserName))
                             {
                                 AddFriToDgv(currentUser, true);
                                 // The Contains check keeps selectFris free of duplicates when
@@ -520,7 +520,7 @@ namespace LanteNix.NewFrm
         /// </summary>
         private void dgvGroupData_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex == 0)
+            if (e.ColumnIndex == 0 && e.RowIndex >= 0)
             {
                 #region 方法1
                 if (dgvGroupData.Rows[e.RowIndex].Cells[0].Tag.ToString() == "0")
@@ -556,7 +556,7 @@ namespace LanteNix.NewFrm
         /// </summary>
         private void dgvData_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex == 0)
+            if (e.ColumnIndex == 0 && e.RowIndex >= 0)
             {
                 #region 方法1
                 if (dgvData.Rows[e.RowIndex].Cells[0].Tag.ToString() == "0")
