@@ -191,7 +191,7 @@ namespace LanteNix.NewFrm
         private void picInsSend_Click(object sender, EventArgs e)
         {
             // Send-now on hides the schedule panels and turns scheduling off. The off branch
-            // switches scheduling on without calling SetTimePVis(true).
+            // switches scheduling on and shows the schedule panels again.
             if (picInsSend.Tag.ToString() == "0")
             {
                 picInsSend.Image = Properties.Resources.iconS_S_on;
@@ -208,6 +208,7 @@ namespace LanteNix.NewFrm
 
                 picTimeFlg.Image = Properties.Resources.iconS_S_on;
                 picTimeFlg.Tag = 1;
+                SetTimePVis(true);
             }
         }
 
