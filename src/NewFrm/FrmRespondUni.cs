@@ -380,12 +380,16 @@ namespace LanteNix.NewFrm
             PictureBox[,] pbArr = new PictureBox[12, 18];
             for (int i = 0; i < 12; i++)
             {
-                // Cell index k = i * 10 + j, so for example i = 2, j = 3 gives k = 23, which loads
-                // 23.png, is placed at Left 96, Top 64, and gets Tag "[23]".
+                // Cell index k = i * 11 + j, so for example i = 2, j = 3 gives k = 25, which loads
+                // 25.png, is placed at Left 96, Top 64, and gets Tag "[25]".
                 for (int j = 0; j < 11; j++)
                 {
                     int k = 0;
-                    k = i * 10 + j;
+                    k = i * 11 + j;
+                    if (k > 121)
+                    {
+                        break;
+                    }
                     pbArr[i, j] = new PictureBox();
                     pbArr[i, j].Height = pbArr[i, j].Width = 32;
                     // The path is relative to the process working directory, and Image.FromFile
@@ -875,7 +879,8 @@ namespace LanteNix.NewFrm
             // The count is only required in limited mode, where txtNum is visible.
             if (picLimit.Tag.ToString() == "1")
             {
-                if (string.IsNullOrEmpty(txtNum.Text.Trim()))
+                int parsedNum;
+                if (string.IsNullOrEmpty(txtNum.Text.Trim()) || !Int32.TryParse(txtNum.Text.Trim(), out parsedNum))
                 {
                     CommonHelper.ShowErrorInfo("请输入应答次数");
                     return;
