@@ -1586,14 +1586,14 @@ namespace WeChat.NET.BLL
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static DataTable GetTbExit(string tbName)
         {
-            // Queries sqlite_master for a table entry named tb_strate_help. Zero rows mean that
-            // CreateTbStrateHelp still has to run.
+            // Queries sqlite_master for a table entry named tbName. Zero rows mean that the
+            // table still has to be created.
             SQLliteHelper sqlHelper = new SQLliteHelper();
             SQLiteParameter[] pramary ={ 
                           new SQLiteParameter("@name",tbName)
                                       };
             DataTableCollection tables = sqlHelper.GetTableText
-                (@"select * from Sqlite_master where type = 'table' and name = 'tb_strate_help'", null);
+                (@"select * from Sqlite_master where type = 'table' and name = @name", pramary);
             return GetTable(tables);
         }
 
