@@ -667,7 +667,7 @@ namespace LanteNix.NewFrm
         {
             // Only clicks in column 0, the checkbox image column, change the selection. Clicks on
             // other columns only move the row highlight.
-            if (e.ColumnIndex == 0)
+            if (e.ColumnIndex == 0 && e.RowIndex >= 0)
             {
                 if (this.dgvFriData.Rows[e.RowIndex].Cells[0].Tag.ToString() == "0")
                 {
@@ -709,7 +709,7 @@ namespace LanteNix.NewFrm
         // 选择群
         private void dgvGrouData_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex == 0)
+            if (e.ColumnIndex == 0 && e.RowIndex >= 0)
             {
                 if (this.dgvGrouData.Rows[e.RowIndex].Cells[0].Tag.ToString() == "0")
                 {
