@@ -529,8 +529,8 @@ namespace LanteNix.NewFrm
 
         /// <summary>
         /// Builds the emoticon panel as 32-pixel picture boxes placed by grid position. Example:
-        /// outer 2, inner 3 gives number 23, loads emotion/23.gif, sits at top 64 and left 96, and
-        /// clicking it inserts emoji 23 at the caret of txtContent.
+        /// outer 2, inner 3 gives number 25, loads emotion/25.gif, sits at top 64 and left 96, and
+        /// clicking it inserts emoji 25 at the caret of txtContent.
         /// </summary>
         private void LoadingEmotion()
         {
@@ -539,7 +539,11 @@ namespace LanteNix.NewFrm
             {
                 for (int inner = 0; inner < 11; inner++)
                 {
-                    int temp = outer * 10 + inner;
+                    int temp = outer * 11 + inner;
+                    if (temp > 121)
+                    {
+                        break;
+                    }
                     emotionPic[outer, inner] = new PictureBox();
                     emotionPic[outer, inner].Height = emotionPic[outer, inner].Width = 32;
                     // Loads from a path relative to the working directory, with the separator both

@@ -242,7 +242,7 @@ namespace LanteNix.NewFrm
         {            
             // Creates a picture box per grid cell, loads res/Emojis/<n>.gif into it, places it at
             // 32-pixel steps and gives it a click handler that inserts "[n]" at the caret. For i =
-            // 2, j = 3, n = 23, the box sits at Top 64, Left 96 and has Tag "[23]". Image.FromFile
+            // 2, j = 3, n = 25, the box sits at Top 64, Left 96 and has Tag "[25]". Image.FromFile
             // resolves the relative path against the current working directory and throws if the
             // file is missing.
             PictureBox[,] p = new PictureBox[12, 18];
@@ -250,7 +250,11 @@ namespace LanteNix.NewFrm
             {
                 for (int j = 0; j < 11; j++)
                 {
-                    int emojiIndex = i * 10 + j;
+                    int emojiIndex = i * 11 + j;
+                    if (emojiIndex > 121)
+                    {
+                        break;
+                    }
                     p[i, j] = new PictureBox();
                     p[i, j].Height = p[i, j].Width =  32;                
                     // The image is read from disk, not from Resources, so the res/Emojis folder

@@ -510,7 +510,11 @@ namespace LanteNix.NewFrm
             {
                 for (int j = 0; j < 11; j++)
                 {
-                    int emoId = i * 10 + j; 
+                    int emoId = i * 11 + j; 
+                    if (emoId > 121)
+                    {
+                        break;
+                    }
                     lstPicture[i, j] = new PictureBox();
                     lstPicture[i, j].Height = lstPicture[i, j].Width = 32;
                     lstPicture[i, j].Image = Image.FromFile("Resources/Emoji64/" + emoId + ".gif");

@@ -763,7 +763,11 @@ namespace LanteNix.NewFrm
             {
                 for (int j = 0; j < 11; j++)
                 {
-                    int num = (i * 10) + j;
+                    int num = (i * 11) + j;
+                    if (num > 121)
+                    {
+                        break;
+                    }
                     string emjoy = num.ToString();
                     pbArr[i, j] = new PictureBox();
                     pbArr[i, j].Height = pbArr[i, j].Width = 32;

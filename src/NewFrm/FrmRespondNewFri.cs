@@ -645,9 +645,9 @@ namespace LanteNix.NewFrm
 
         /// <summary>
         /// Builds the emoji buttons in panEmo as 32-pixel PictureBoxes. The loops cover 12 rows and
-        /// 11 columns, each at Top i*32 and Left j*32, with index num = i*10+j. For example, i=2,
-        /// j=3 gives num 23, position (96, 64), Tag "0(23)0" and the image path "emojy/0
-        /// (23)/0_-0.gif" beside the program. Image.FromFile throws when the file is absent.
+        /// 11 columns, each at Top i*32 and Left j*32, with index num = i*11+j. For example, i=2,
+        /// j=3 gives num 25, position (96, 64), Tag "0(25)0" and the image path "emojy/0
+        /// (25)/0_-0.gif" beside the program. Image.FromFile throws when the file is absent.
         /// </summary>
         private void LoadingEmotion()
         {
@@ -656,7 +656,11 @@ namespace LanteNix.NewFrm
             {
                 for (int j = 0; j < 11; j++)
                 {
-                    int num = i * 10 + j;
+                    int num = i * 11 + j;
+                    if (num > 121)
+                    {
+                        break;
+                    }
                     array[i, j] = new PictureBox();
                     array[i, j].Height = array[i, j].Width = 32;
                     array[i, j].Image = Image.FromFile("emojy/0 (" + num + ")/0_-0.gif");
