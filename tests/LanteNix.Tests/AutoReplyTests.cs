@@ -585,6 +585,8 @@ namespace LanteNix.Tests
                     }
                     MainWindow.Find<TextBox>(f, "txtNum").Text = string.Empty;
                     MainWindow.Find<Button>(f, "btnModify").PerformClick();
+                    MainWindow.Find<TextBox>(f, "txtNum").Text = "99999999999";
+                    MainWindow.Find<Button>(f, "btnModify").PerformClick();
                     MainWindow.Find<Button>(f, "btnCancle").PerformClick();
                 }))
                 {
@@ -607,7 +609,7 @@ namespace LanteNix.Tests
                 {
                     "请输入规则名称。", "请输入要回复的内容。", "请添加关键词（5个以内）。", "请添加关键词（5个以内）。",
                     "请选择操作好友！",
-                    "**请输入你要加好友时的验证信息(限制300字以内)**", "请输入应答次数",
+                    "**请输入你要加好友时的验证信息(限制300字以内)**", "请输入应答次数", "请输入应答次数",
                     "設置關鍵字詞", "請選擇目標群組", "請輸入回復內容"
                 }, dialogs.Texts);
             }

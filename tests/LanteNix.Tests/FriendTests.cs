@@ -67,6 +67,11 @@ namespace LanteNix.Tests
             ((DateTimePicker)MainWindow.Find(fm, "dtDateStart")).Value = DateTime.Today.AddDays(-30);
             ((DateTimePicker)MainWindow.Find(fm, "dtDateEnd")).Value = DateTime.Today.AddDays(-3);
             Assert.Equal(new[] { "王芳", "张晓明" }, Names(fm));
+            // A range of one earlier day.
+            ((DateTimePicker)MainWindow.Find(fm, "dtDateStart")).Value = DateTime.Today.AddDays(-20);
+            ((DateTimePicker)MainWindow.Find(fm, "dtDateEnd")).Value = DateTime.Today.AddDays(-20);
+            Assert.Equal(new[] { "张晓明" }, Names(fm));
+            ((DateTimePicker)MainWindow.Find(fm, "dtDateEnd")).Value = DateTime.Today.AddDays(-3);
 
             // A start after the end shows the warning and no filter runs until a range is picked.
             ((DateTimePicker)MainWindow.Find(fm, "dtDateStart")).Value = DateTime.Today.AddDays(-1);

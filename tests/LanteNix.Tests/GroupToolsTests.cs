@@ -398,13 +398,24 @@ namespace LanteNix.Tests
     public class GroupToolChecksTests : GroupToolsTest
     {
         [Fact]
-        public void StopEndsAnAutoCreateRunDuringTheDelay()
+        public void StopOrClosingTheWindowEndsAnAutoCreateRunDuringTheDelay()
         {
             // The worker's exceptions end the program, while the test host swallows them.
             OwnProcess.Test(typeof(GroupToolChecksTests), nameof(this.StopDuringTheDelay));
+            OwnProcess.Test(typeof(GroupToolChecksTests), nameof(this.CloseDuringTheDelay));
         }
 
         private void StopDuringTheDelay()
+        {
+            this.EndDuringTheDelay(f => MainWindow.Field<Button>(f, "btnStopRun").PerformClick());
+        }
+
+        private void CloseDuringTheDelay()
+        {
+            this.EndDuringTheDelay(f => f.Close());
+        }
+
+        private void EndDuringTheDelay(Action<FrmOperateAutoCreGroup> end)
         {
             PagePlayer host = this.main.AddAccount("ticket-gt-host", 2);
             MultiAccount account = CommonSysPara.dicMulAccount[host.UserName];
@@ -417,14 +428,28 @@ namespace LanteNix.Tests
             using (Dialogs dialogs = new Dialogs("OK"))
             {
                 Func<bool> firstMade = () => account.groupList.Cast<WXUser>().Any(g => g.NickName == "停群1");
-                GroupPages.WhenOpen<FrmOperateAutoCreGroup>(firstMade, f => MainWindow.Field<Button>(f, "btnStopRun").PerformClick());
+                GroupPages.WhenOpen(firstMade, end);
                 MainWindow.Click(MainWindow.Field<Button>(page, "btnAtuoGroup"));
                 PagePlayer.WaitFor(firstMade);
-                DateTime end = DateTime.Now.AddSeconds(5);
-                PagePlayer.WaitFor(() => DateTime.Now > end);
+                DateTime after = DateTime.Now.AddSeconds(5);
+                PagePlayer.WaitFor(() => DateTime.Now > after);
                 Assert.Empty(dialogs.Texts);
             }
             Assert.DoesNotContain(account.groupList.Cast<WXUser>(), g => g.NickName == "停群2");
+        }
+
+        [Fact]
+        public void AutoCreatesHeaderTickLetsARowBeUntickedAgain()
+        {
+            this.main.AddAccount("ticket-gt-host", 2);
+            GroupPages.Open(this.main, "btnAtuoGroup");
+            FrmGroupAutoCreate page = (FrmGroupAutoCreate)CommonSysPara.frmGrouAC;
+            DataGridView friends = MainWindow.Field<DataGridView>(page, "dgvData");
+            MainWindow.Click(MainWindow.Field<PictureBox>(page, "picSelectMode"));
+            GroupPages.Tick(friends, "NickName", "褚六");
+
+            Assert.Equal("0", friends.Rows[GroupPages.Row(friends, "NickName", "褚六")].Cells[0].Tag.ToString());
+            Assert.Equal(friends.Rows.Count - 1, MainWindow.Field<List<string>>(page, "selectFris").Count);
         }
 
         [Fact]

@@ -334,6 +334,11 @@ namespace LanteNix.Tests
             this.InEditor(() => CellClick(grid, 7, 0), editor =>
             {
                 ticked = days.Where(d => MainWindow.Find(editor, d).Tag.ToString() == "1").ToArray();
+                // A recipient unticked stays so when the whole list is shown again.
+                this.Tick(editor, "dgvData", zhang, "王老师");
+                this.Tick(editor, "dgvData", zhang, "小红");
+                this.Type(editor, "txtSearch", "王");
+                this.Type(editor, "txtSearch", string.Empty);
                 // The program reads its emoji pictures from its folder, its working directory.
                 Directory.CreateDirectory("emotion");
                 foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "emotion")))
@@ -344,6 +349,7 @@ namespace LanteNix.Tests
                 content.Select(1, 0);
                 MainWindow.Click(MainWindow.Find(editor, "picEmotion"));
                 Control panel = MainWindow.Find(editor, "panEmo");
+                Assert.Equal(122, panel.Controls.Cast<Control>().Select(p => (string)p.Tag).Distinct().Count());
                 MainWindow.Click(panel.Controls.Cast<Control>().First(p => (string)p.Tag == "[23]"));
                 Assert.False(panel.Visible);
                 text = content.Text;
@@ -353,7 +359,7 @@ namespace LanteNix.Tests
             string emoji = e5d1OZESgxkHKTAiuF.eqqrt5LE3cVaS2s6Kr.e8Z2cyNK3(6914) + "23" + e5d1OZESgxkHKTAiuF.eqqrt5LE3cVaS2s6Kr.e8Z2cyNK3(6920);
             Assert.Equal("下" + emoji + "周见", text);
             saved = SqliteBll.GetMassInfoById(saved.Id);
-            Assert.Equal(new[] { "下" + emoji + "周见", "1|7" }, new[] { saved.Masscontent, saved.TimeWeek });
+            Assert.Equal(new[] { "下" + emoji + "周见", "1|7", "王老师" }, new[] { saved.Masscontent, saved.TimeWeek, saved.Massreceivers });
             Assert.Equal(1, grid.Rows.Count);
 
             CellClick(grid, 9, 0);
