@@ -1,8 +1,8 @@
 /*
  * Bulk send behind the login: the mass-send button opens the account's FrmMassManager, whose new
  * and edit actions open FrmOperateMass; saved tasks are listed, switched on and sent through the
- * web chat stand-in to the recipients' pages (J14), and an account picks up its stored schedules
- * when its contacts load and sends them at their time (J15). Then the editor's checks, grouped.
+ * web chat stand-in to the recipients' pages, and an account picks up its stored schedules when
+ * its contacts load and sends them at their time. Then the editor's checks, grouped.
  */
 using System;
 using System.Collections.Generic;
