@@ -593,15 +593,15 @@ namespace LanteNix.NewFrm
 
         /// <summary>
         /// With a real term, friends go through FilterData, which also applies the current sex and
-        /// region filters. Groups are matched with the fn_module.fn predicate after its txt is set
-        /// to the trimmed term.
+        /// region filters. Groups are matched with the groupFilter.Matches predicate after its text is
+        /// set to the trimmed term.
         /// </summary>
         private void picSearch_Click(object sender, EventArgs e)
         {
             if (txtSearch.Text != "请输入您要查找的..." && !string.IsNullOrEmpty(txtSearch.Text))
             {
-                FrmOperateMass.fnMod fn_module = new FrmOperateMass.fnMod();
-                fn_module.txt = txtSearch.Text.Trim();
+                GroupNameFilter groupFilter = new GroupNameFilter();
+                groupFilter.text = txtSearch.Text.Trim();
                 // The friend list is searched unless lbRange holds the group button's text; it
                 // starts as "指定" while the friend list is shown.
                 if (lbRange.Text != btnSelectGrou.Text)
@@ -615,7 +615,7 @@ namespace LanteNix.NewFrm
                     #region 群聊
                     // Group rows are ticked from selectGrous, so choices made before the search
                     // survive it.
-                    List<object> getList = CommonSysPara.dicMulAccount[userName].groupList.FindAll(fn_module.fn);
+                    List<object> getList = CommonSysPara.dicMulAccount[userName].groupList.FindAll(groupFilter.Matches);
                     if (getList.Count > 0)
                     {
                         dgvGroupData.Rows.Clear();
@@ -876,15 +876,15 @@ namespace LanteNix.NewFrm
         }
 
         /// <summary>
-        /// The group search: fn keeps the groups whose name contains txt.
+        /// The group search: Matches keeps the groups whose name contains text.
         /// </summary>
-        private class fnMod
+        private class GroupNameFilter
         {
-            public string txt;
+            public string text;
 
-            public bool fn(object obj)
+            public bool Matches(object obj)
             {
-                return ((WXUser)obj).ShowName.Contains(this.txt);
+                return ((WXUser)obj).ShowName.Contains(this.text);
             }
         }
     }

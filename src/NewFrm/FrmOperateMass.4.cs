@@ -1,11 +1,11 @@
 /*
  * Turns the emoji name held in emjoy into a code in two steps, a string-to-index table and then an
  * index-to-code switch, and writes the result into the message box with a marker string on each
- * side. The table is built on the first call only and kept in dg.pf, so later calls do just a hash
- * lookup. After the switch, emjoy holds the code in place of the name. The handler then works on
- * the message box: it may clear placeholder text, splices the wrapped code in at the caret, moves
- * the caret past it and hides the panel. Every table key, every code and both markers come from
- * e8Z2cyNK3 calls with numeric arguments.
+ * side. The table is built on the first call only and kept in EmojiTable.indexes, so later calls
+ * do just a hash lookup. After the switch, emjoy holds the code in place of the name. The handler
+ * then works on the message box: it may clear placeholder text, splices the wrapped code in at the
+ * caret, moves the caret past it and hides the panel. Every table key, every code and both markers
+ * come from e8Z2cyNK3 calls with numeric arguments.
  */
 using System;
 using System.Collections.Generic;
@@ -14,7 +14,7 @@ namespace LanteNix.NewFrm
 {
 	public partial class FrmOperateMass : BaseFrm
 	{
-		private sealed partial class bi
+		private sealed partial class EmojiPick
 		{
 			/// <summary>
 			/// The picked emoji's name, then its code.
@@ -24,11 +24,11 @@ namespace LanteNix.NewFrm
 			/// <summary>
 			/// The form whose message box receives the emoji.
 			/// </summary>
-			public FrmOperateMass jx;
+			public FrmOperateMass form;
 
 			/// <summary>
 			/// The (object, EventArgs) shape fits the EventHandler delegate, but neither sender nor
-			/// e is read. All input comes from the emjoy field and from what is reached through jx.
+			/// e is read. All input comes from the emjoy field and from what is reached through form.
 			/// NoInlining keeps the JIT from folding this method into its callers, so it always
 			/// runs as its own call. The order of steps matters: translate the name, clear the
 			/// placeholder, insert, move the caret, then hide the panel. If the insertion came
@@ -36,7 +36,7 @@ namespace LanteNix.NewFrm
 			/// placeholder would stay mixed into the message.
 			/// </summary>
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public void jy(object sender, EventArgs e)
+			public void Insert(object sender, EventArgs e)
 			{
 				// The lookup below uses this local copy while the switch overwrites the field.
 				// After a match, the field holds only the code and the name is gone, so a repeat
@@ -45,13 +45,11 @@ namespace LanteNix.NewFrm
 				// A null name skips the whole translation, but the insertion below still runs.
 				// String concatenation treats a null emjoy as empty, so then only the two markers
 				// end up in the message box.
-				bool flag = text != null;
-				if (flag)
+				if (text != null)
 				{
-					// The table is built only while dg.pf is null and is stored there afterwards,
-					// so its 122 entries are created once and every later pick reuses them.
-					bool flag2 = dg.pf == null;
-					if (flag2)
+					// The table is built only while EmojiTable.indexes is null and is stored there
+					// afterwards, so its 122 entries are created once and every later pick reuses them.
+					if (EmojiTable.indexes == null)
 					{
 						// Capacity 122 equals the number of Add calls below (indexes 0 to 121), so
 						// the dictionary is sized once and never grows while it is filled. It uses
@@ -61,8 +59,8 @@ namespace LanteNix.NewFrm
 						// Each entry pairs a name returned by e8Z2cyNK3 with the index that the
 						// switch below uses. Add throws ArgumentException when a key is already
 						// present, so all 122 calls must yield distinct strings. If one does not,
-						// the first pick fails before dg.pf is assigned, and the next pick tries
-						// to build the table again from the start.
+						// the first pick fails before EmojiTable.indexes is assigned, and the next pick
+						// tries to build the table again from the start.
 						dictionary.Add(e5d1OZESgxkHKTAiuF.eqqrt5LE3cVaS2s6Kr.e8Z2cyNK3(1210), 0);
 						dictionary.Add(e5d1OZESgxkHKTAiuF.eqqrt5LE3cVaS2s6Kr.e8Z2cyNK3(6950), 1);
 						dictionary.Add(e5d1OZESgxkHKTAiuF.eqqrt5LE3cVaS2s6Kr.e8Z2cyNK3(1204), 2);
@@ -193,24 +191,23 @@ namespace LanteNix.NewFrm
 						// Last entry, index 121, matching case 121, the final label in the switch;
 						// the switch has exactly one label per index.
 						dictionary.Add(e5d1OZESgxkHKTAiuF.eqqrt5LE3cVaS2s6Kr.e8Z2cyNK3(60378), 121);
-						// Assigned only after every Add has succeeded, so dg.pf never holds a
+						// Assigned only after every Add has succeeded, so EmojiTable.indexes never holds a
 						// partly filled table.
-						dg.pf = dictionary;
+						EmojiTable.indexes = dictionary;
 					}
 					// Receives the index for a matched name; TryGetValue sets it to 0 when the
 					// name is absent, but it is read only when the lookup succeeds.
-					int num;
+					int index;
 					// TryGetValue does not throw for an unknown key, and text is non-null here, so
 					// no ArgumentNullException can arise. A name that is not in the table leaves
 					// emjoy unchanged, so the raw name itself is what gets wrapped and inserted
 					// below.
-					bool flag3 = dg.pf.TryGetValue(text, out num);
-					if (flag3)
+					if (EmojiTable.indexes.TryGetValue(text, out index))
 					{
 						// Maps the index to its code and stores it back into emjoy. Indexes come
 						// only from the table, which holds 0 to 121, and every one of those has a
 						// case, so no default branch is needed.
-						switch (num)
+						switch (index)
 						{
 						case 0:
 							// Index 0 resolves through argument 60388; several later cases reuse
@@ -596,44 +593,43 @@ namespace LanteNix.NewFrm
 				// Compares the whole text with the placeholder string from e8Z2cyNK3(28180). The
 				// test is exact, so placeholder text the user has edited even by one character is
 				// not cleared and stays in the message.
-				bool flag4 = this.jx.txtContent.Text == e5d1OZESgxkHKTAiuF.eqqrt5LE3cVaS2s6Kr.e8Z2cyNK3(28180);
-				if (flag4)
+				if (this.form.txtContent.Text == e5d1OZESgxkHKTAiuF.eqqrt5LE3cVaS2s6Kr.e8Z2cyNK3(28180))
 				{
 					// Once the text is emptied, the caret can only be at 0, so the code lands at
 					// the start of an empty message rather than inside the placeholder.
-					this.jx.txtContent.Text = string.Empty;
+					this.form.txtContent.Text = string.Empty;
 					// Black replaces the placeholder colour; without it the code and anything
 					// typed after it would keep the placeholder's look.
-					this.jx.txtContent.ForeColor = System.Drawing.Color.Black;
+					this.form.txtContent.ForeColor = System.Drawing.Color.Black;
 				}
-				// Read after the placeholder step, so text2 is either the user's message or an
+				// Read after the placeholder step, so message is either the user's message or an
 				// empty string, never the placeholder.
-				string text2 = this.jx.txtContent.Text;
+				string message = this.form.txtContent.Text;
 				// Wraps the code between the marker strings from e8Z2cyNK3(6914) and
-				// e8Z2cyNK3(6920). text3.Length therefore counts both markers plus the code, which
+				// e8Z2cyNK3(6920). wrapped.Length therefore counts both markers plus the code, which
 				// the caret arithmetic below relies on.
-				string text3 = e5d1OZESgxkHKTAiuF.eqqrt5LE3cVaS2s6Kr.e8Z2cyNK3(6914) + this.emjoy + e5d1OZESgxkHKTAiuF.eqqrt5LE3cVaS2s6Kr.e8Z2cyNK3(6920);
+				string wrapped = e5d1OZESgxkHKTAiuF.eqqrt5LE3cVaS2s6Kr.e8Z2cyNK3(6914) + this.emjoy + e5d1OZESgxkHKTAiuF.eqqrt5LE3cVaS2s6Kr.e8Z2cyNK3(6920);
 				// Saved before Text is reassigned, because setting Text on a TextBox resets the
 				// caret, so the live SelectionStart no longer points at the insertion spot
 				// afterwards.
-				int selectionStart = this.jx.txtContent.SelectionStart;
-				// String.Insert accepts any index from 0 to text2.Length, and SelectionStart
+				int selectionStart = this.form.txtContent.SelectionStart;
+				// String.Insert accepts any index from 0 to message.Length, and SelectionStart
 				// always lies in that range, so the splice does not go out of bounds. Any selected
 				// text is kept and the code is placed just before it.
-				text2 = text2.Insert(this.jx.txtContent.SelectionStart, text3);
+				message = message.Insert(this.form.txtContent.SelectionStart, wrapped);
 				// Replaces the whole content in one assignment, so the box sees a single text
 				// change for the insertion.
-				this.jx.txtContent.Text = text2;
+				this.form.txtContent.Text = message;
 				// Puts the caret right after the inserted piece. With text "Hello", the caret at 5
-				// and a text3 of length 7, the caret moves to 12, the end of the new text, so the
+				// and a wrapped of length 7, the caret moves to 12, the end of the new text, so the
 				// next pick lands after this one.
-				this.jx.txtContent.SelectionStart = selectionStart + text3.Length;
+				this.form.txtContent.SelectionStart = selectionStart + wrapped.Length;
 				// Clears the flag and then copies it into panEmo.Visible, so the panel is hidden
 				// and the flag agrees with what is on screen.
-				this.jx.emotionFlag = false;
+				this.form.emotionFlag = false;
 				// Runs last, after the text is final, so the panel closes only once the code is in
 				// place; an exception in any earlier step leaves the panel open.
-				this.jx.panEmo.Visible = this.jx.emotionFlag;
+				this.form.panEmo.Visible = this.form.emotionFlag;
 			}
 		}
 	}
@@ -641,8 +637,8 @@ namespace LanteNix.NewFrm
 	/// <summary>
 	/// The emoji name table, built on the first pick.
 	/// </summary>
-	internal static class dg
+	internal static class EmojiTable
 	{
-		public static Dictionary<string, int> pf;
+		public static Dictionary<string, int> indexes;
 	}
 }

@@ -552,13 +552,13 @@ namespace LanteNix.NewFrm
                     emotionPic[outer, inner].Top = outer * 32;
                     emotionPic[outer, inner].Left = inner * 32;
                     emotionPic[outer, inner].Tag = "[" + temp + "]";
-                    // Each picture gets its own bi holding its number, so its click inserts that
-                    // emoji at the caret (bi.jy).
-                    bi pick = new bi();
+                    // Each picture gets its own EmojiPick holding its number, so its click inserts
+                    // that emoji at the caret (EmojiPick.Insert).
+                    EmojiPick pick = new EmojiPick();
                     pick.emjoy = temp.ToString();
-                    pick.jx = this;
+                    pick.form = this;
                     emotionPic[outer, inner].Parent = panEmo;
-                    emotionPic[outer, inner].Click += new EventHandler(pick.jy);
+                    emotionPic[outer, inner].Click += new EventHandler(pick.Insert);
                     panEmo.Controls.Add(emotionPic[outer, inner]);
                 }
             }
