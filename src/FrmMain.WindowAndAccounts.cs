@@ -5,7 +5,8 @@
  * account pages (adding one, switching between the four top slots, logging one out, the unread
  * counts on the slots) and the phrase library on the home page (groups and phrases stored through
  * SqliteBll and edited in FrmOperatePhraseGroup and FrmOperatePhraseEdit). The Update* helpers
- * change the top bar from any thread through the delegates declared in FrmMain.cs.cs.
+ * change the top bar from any thread through the delegates declared in
+ * FrmMain.PagesAndDelegates.cs.
  */
 using System;
 using System.Collections.Generic;
