@@ -80,9 +80,9 @@ namespace LanteNix.NewFrm
 			{
 				try
 				{
-					int num = this.dgvData.Rows.Add();
-					this.dgvData.Rows[num].Tag = listSelFriGrou;
-					this.dgvData.Rows[num].Cells[0].Value = CommonSysPara.dicMulAccount[this.userName].dicNameUser[listSelFriGrou];
+					int index = this.dgvData.Rows.Add();
+					this.dgvData.Rows[index].Tag = listSelFriGrou;
+					this.dgvData.Rows[index].Cells[0].Value = CommonSysPara.dicMulAccount[this.userName].dicNameUser[listSelFriGrou];
 				}
 				catch (Exception)
 				{
@@ -114,16 +114,16 @@ namespace LanteNix.NewFrm
 		private void CreateManyGroup(object obj)
 		{
 			Thread.Sleep(1000);
-			int num = int.Parse(obj.ToString());
+			int count = int.Parse(obj.ToString());
 			if (this.ManyGroupFlag)
 			{
-				int num1 = num / int.Parse(this.groupNum.ToString());
-				if ((num % this.groupNum == new decimal(0) ? false : true))
+				int groupCount = count / int.Parse(this.groupNum.ToString());
+				if ((count % this.groupNum == new decimal(0) ? false : true))
 				{
-					num1++;
+					groupCount++;
 				}
-				this.UpdateProgMax(this.progCurrent, num1);
-				for (int i = 0; i < num1; i++)
+				this.UpdateProgMax(this.progCurrent, groupCount);
+				for (int i = 0; i < groupCount; i++)
 				{
 					// Before every group after the first, the thread sleeps creTimeSpan seconds;
 					// for example, 2 gives 2*1000 = 2000 ms.
@@ -133,31 +133,31 @@ namespace LanteNix.NewFrm
 						Thread.Sleep(int.Parse(this.creTimeSpan.ToString()) * 1000);
 					}
 					MemberList memberList = new MemberList();
-					this.UpdateLbTxt(this.lbProgCur, string.Format("群新建总完成度({0}/{1})", i + 1, num1));
+					this.UpdateLbTxt(this.lbProgCur, string.Format("群新建总完成度({0}/{1})", i + 1, groupCount));
 					this.UpdateLbTxt(this.lbCurrent, string.Format("准备开始新建群：{0}", string.Concat(this.groupTopic, (i + 1).ToString())));
-					string empty = string.Empty;
-					int num2 = 0;
-					int num3 = (i + 1) * int.Parse(this.groupNum.ToString());
+					string members = string.Empty;
+					int memberCount = 0;
+					int end = (i + 1) * int.Parse(this.groupNum.ToString());
 					// The last batch ends at the total count instead of a full multiple, so it
 					// holds the leftover contacts.
-					if (i == num1 - 1)
+					if (i == groupCount - 1)
 					{
-						num3 = num;
+						end = count;
 					}
-					for (int j = i * int.Parse(this.groupNum.ToString()); j < num3; j++)
+					for (int j = i * int.Parse(this.groupNum.ToString()); j < end; j++)
 					{
-						num2++;
+						memberCount++;
 						memberList.UserName = CommonSysPara.dicMulAccount[this.userName].listSelFriGrou[j];
 						// Builds a comma-joined list of serialized MemberList objects; the
-						// trailing comma is trimmed after the loop, and num2 counts the members.
-						empty = string.Concat(empty, JsonConvert.SerializeObject(memberList), ",");
+						// trailing comma is trimmed after the loop, and memberCount counts the members.
+						members = string.Concat(members, JsonConvert.SerializeObject(memberList), ",");
 						if (!this.ManyGroupFlag)
 						{
 							Thread.CurrentThread.Abort();
 							this.Close();
 						}
 					}
-					empty = empty.TrimEnd(new char[] { ',' });
+					members = members.TrimEnd(new char[] { ',' });
 					if (!this.ManyGroupFlag)
 					{
 						Thread.CurrentThread.Abort();
@@ -168,14 +168,14 @@ namespace LanteNix.NewFrm
 					this.UpdateProgValue(this.progCurrent, i + 1);
 					// The group name is the topic followed by its one-based number, so a topic of
 					// T gives T1, T2 and so on.
-					JObject jObjects = CommonHelper.CreateChatRoom(this.userName, num2.ToString(), empty, string.Concat(this.groupTopic, (i + 1).ToString()));
-					if (jObjects["BaseResponse"]["Ret"].ToString() != "0")
+					JObject result = CommonHelper.CreateChatRoom(this.userName, memberCount.ToString(), members, string.Concat(this.groupTopic, (i + 1).ToString()));
+					if (result["BaseResponse"]["Ret"].ToString() != "0")
 					{
 						CommonHelper.ShowErrorInfo(string.Format("群({0})新建失败！", string.Concat(this.groupTopic, (i + 1).ToString())));
 					}
 					else
 					{
-						this.UpdateGroupInfo(CommonSysPara.mulCurrentName, jObjects);
+						this.UpdateGroupInfo(CommonSysPara.mulCurrentName, result);
 					}
 				}
 			}
@@ -375,70 +375,70 @@ namespace LanteNix.NewFrm
 		/// </summary>
 		private void UpdateGroupInfo(string wxNickName, JObject createRes)
 		{
-			string item = CommonSysPara.dicMulName[wxNickName];
+			string account = CommonSysPara.dicMulName[wxNickName];
 			try
 			{
 				if (createRes["BaseResponse"]["Ret"].ToString() == "0")
 				{
 					// The topic is used as the key in every dictionary, and ChatRoomName is the
 					// group's id, which receives the welcome message.
-					string str = createRes["Topic"].ToString();
-					int num = int.Parse(createRes["MemberCount"].ToString());
-					string str1 = createRes["ChatRoomName"].ToString();
-					WXUser wXUser = new WXUser();
-					WXMsg wXMsg = new WXMsg()
+					string topic = createRes["Topic"].ToString();
+					int memberCount = int.Parse(createRes["MemberCount"].ToString());
+					string chatRoomName = createRes["ChatRoomName"].ToString();
+					WXUser sender = new WXUser();
+					WXMsg welcome = new WXMsg()
 					{
 						From = this.userName,
 						Readed = false,
 						Time = DateTime.Now,
-						To = str1,
+						To = chatRoomName,
 						Type = 1,
 						Msg = "您已添加了该群聊,以便于进行会话。"
 					};
-					wXUser.SendMsg(wXMsg, false);
-					if (!CommonSysPara.dicMulAccount[item].dicGroupUserName.ContainsKey(str))
+					sender.SendMsg(welcome, false);
+					if (!CommonSysPara.dicMulAccount[account].dicGroupUserName.ContainsKey(topic))
 					{
-						CommonSysPara.dicMulAccount[item].dicGroupUserName.Add(str, str1);
+						CommonSysPara.dicMulAccount[account].dicGroupUserName.Add(topic, chatRoomName);
 					}
-					if (!CommonSysPara.dicMulAccount[item].dicGroupCount.ContainsKey(str))
+					if (!CommonSysPara.dicMulAccount[account].dicGroupCount.ContainsKey(topic))
 					{
-						CommonSysPara.dicMulAccount[item].dicGroupCount.Add(str, num);
+						CommonSysPara.dicMulAccount[account].dicGroupCount.Add(topic, memberCount);
 					}
-					List<string> strs = new List<string>();
-					List<WXUser> wXUsers = new List<WXUser>();
+					List<string> memberNames = new List<string>();
+					List<WXUser> members = new List<WXUser>();
 					// Members are deduplicated by UserName, so a repeated entry in MemberList is
 					// recorded only once.
-					foreach (JToken jTokens in createRes["MemberList"])
+					foreach (JToken token in createRes["MemberList"])
 					{
-						JObject jObjects = (JObject)jTokens;
-						if (strs.Contains(jObjects["UserName"].ToString()))
+						JObject member = (JObject)token;
+						if (memberNames.Contains(member["UserName"].ToString()))
 						{
 							continue;
 						}
-						WXUser wXUser1 = new WXUser()
+						WXUser user = new WXUser()
 						{
-							UserName = jObjects["UserName"].ToString(),
-							NickName = jObjects["NickName"].ToString(),
-							RemarkName = jObjects["DisplayName"].ToString(),
-							WxUserName = item
+							UserName = member["UserName"].ToString(),
+							NickName = member["NickName"].ToString(),
+							RemarkName = member["DisplayName"].ToString(),
+							WxUserName = account
 						};
-						wXUsers.Add(wXUser1);
-						strs.Add(jObjects["UserName"].ToString());
+						members.Add(user);
+						memberNames.Add(member["UserName"].ToString());
 					}
 					// The name list and the detail list are added together only if the group is
 					// not already known, which keeps the two dictionaries in step.
-					if (!CommonSysPara.dicMulAccount[item].dicWxGroupUserName.ContainsKey(str))
+					if (!CommonSysPara.dicMulAccount[account].dicWxGroupUserName.ContainsKey(topic))
 					{
-						CommonSysPara.dicMulAccount[item].dicWxGroupUserName.Add(str, strs);
-						CommonSysPara.dicMulAccount[item].dicWxGroupDetial.Add(str, wXUsers);
+						CommonSysPara.dicMulAccount[account].dicWxGroupUserName.Add(topic, memberNames);
+						CommonSysPara.dicMulAccount[account].dicWxGroupDetial.Add(topic, members);
 					}
 					// The group is added to groupList without a duplicate check and is marked as
 					// owned.
-					WXUser wXUser2 = new WXUser();
-					wXUser2.UserName = str1;
-					wXUser2.NickName = str;
-					wXUser2.IsOwer = 1;
-					CommonSysPara.dicMulAccount[item].groupList.Add(wXUser2);
+					WXUser group = new WXUser();
+					group.UserName = chatRoomName;
+					group.NickName = topic;
+					group.IsOwer = 1;
+					CommonSysPara.dicMulAccount[account].groupList.Add(group);
 				}
 				else
 				{

@@ -406,9 +406,8 @@ namespace LanteNix.NewFrm
                 lbNoFriDataFlg.Visible = false;
                 foreach (object user in userList)
                 {
-                    object temp = user;
                     // Each entry is cast to WXUser with 'as' before its fields are read.
-                    WXUser userTemp = temp as WXUser;
+                    WXUser userTemp = user as WXUser;
                     if(addOrEdit == -1)
                     {
                         AddFriToDgv(userTemp, false);
@@ -446,8 +445,7 @@ namespace LanteNix.NewFrm
                 lbNoGrouDataFlg.Visible = false;
                 foreach (object user in GrouList)
                 {
-                    object temp = user;
-                    WXUser userTemp = temp as WXUser;
+                    WXUser userTemp = user as WXUser;
                     if (addOrEdit == -1)
                     {
                         AddGroupToDgv(userTemp, false);

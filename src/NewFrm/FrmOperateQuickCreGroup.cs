@@ -75,8 +75,8 @@ namespace LanteNix.NewFrm
             JObject jobject = CommonHelper.CreateChatRoom(userName, count.ToString(), jsonMem, topic);
             // Any response other than ret "0" with the exact errMsg is dropped here without a
             // message.
-            if (((string)jobject["BaseResponse"]["Ret"]).ToString() == "0"
-                && ((string)jobject["BaseResponse"]["ErrMsg"]).ToString() == "Everything is OK")
+            if ((string)jobject["BaseResponse"]["Ret"] == "0"
+                && (string)jobject["BaseResponse"]["ErrMsg"] == "Everything is OK")
             {
                 UpdateGroupInfo(CommonSysPara.mulCurrentName, jobject);
             }
@@ -110,13 +110,13 @@ namespace LanteNix.NewFrm
             string name = CommonSysPara.dicMulName[wxNickName];
             try
             {
-                if (((string)createRes["BaseResponse"]["Ret"]).ToString() == "0")
+                if ((string)createRes["BaseResponse"]["Ret"] == "0")
                 {
                     #region 初始化群 - 根据昵称找对应的联系人
-                    string chatRoomName = ((string)createRes["Topic"]).ToString();
+                    string chatRoomName = (string)createRes["Topic"];
                     // A non-numeric MemberCount throws FormatException, which the catch only logs.
-                    int chatRoomOwner = int.Parse(((string)createRes["MemberCount"]).ToString());
-                    string userNameEncode = ((string)createRes["ChatRoomName"]).ToString();
+                    int memberCount = int.Parse((string)createRes["MemberCount"]);
+                    string userNameEncode = (string)createRes["ChatRoomName"];
 
                     // Existing entries are kept, never overwritten.
                     if (!CommonSysPara.dicMulAccount[name].dicGroupUserName.ContainsKey(chatRoomName)
@@ -127,7 +127,7 @@ namespace LanteNix.NewFrm
                     if (!CommonSysPara.dicMulAccount[name].dicGroupCount.ContainsKey(chatRoomName)
                         )
                     {
-                        CommonSysPara.dicMulAccount[name].dicGroupCount.Add(chatRoomName, chatRoomOwner);
+                        CommonSysPara.dicMulAccount[name].dicGroupCount.Add(chatRoomName, memberCount);
                     }
 
                     List<string> GroupUserName = new List<string>();
@@ -136,15 +136,15 @@ namespace LanteNix.NewFrm
                     // DisplayName goes to RemarkName.
                     foreach (JObject item in createRes["MemberList"])
                     {
-                        if (!GroupUserName.Contains(((string)item["UserName"]).ToString()))
+                        if (!GroupUserName.Contains((string)item["UserName"]))
                         {
                             WXUser user = new WXUser();
-                            user.UserName = ((string)item["UserName"]).ToString();
-                            user.NickName = ((string)item["NickName"]).ToString();
-                            user.RemarkName = ((string)item["DisplayName"]).ToString();
+                            user.UserName = (string)item["UserName"];
+                            user.NickName = (string)item["NickName"];
+                            user.RemarkName = (string)item["DisplayName"];
                             user.WxUserName = name;
                             GroupUser.Add(user);
-                            GroupUserName.Add(((string)item["UserName"]).ToString());
+                            GroupUserName.Add((string)item["UserName"]);
                         }
                     }
                     // Both member dictionaries are written only when dicWxGroupUserName lacks this
@@ -172,7 +172,7 @@ namespace LanteNix.NewFrm
                 else
                 {
                     CommonHelper.ShowErrorInfo("创建群失败。错误原因 : " +
-                        ((string)createRes["BaseResponse"]["ErrMsg"]).ToString());
+                        (string)createRes["BaseResponse"]["ErrMsg"]);
                 }
             }
             catch (Exception ex)

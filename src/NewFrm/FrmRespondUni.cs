@@ -384,8 +384,7 @@ namespace LanteNix.NewFrm
                 // 25.png, is placed at Left 96, Top 64, and gets Tag "[25]".
                 for (int j = 0; j < 11; j++)
                 {
-                    int k = 0;
-                    k = i * 11 + j;
+                    int k = i * 11 + j;
                     if (k > 121)
                     {
                         break;
