@@ -262,14 +262,14 @@ namespace LanteNix
 						// comma-separated field of that. For a body ending in "base64,AAA,BBB" the
 						// result is "BBB". With fewer fields the indexer throws out of this
 						// handler.
-						string text = respondBody.Split(new string[]
+						string imageBase64 = respondBody.Split(new string[]
 						{
 							"base64,"
 						}, StringSplitOptions.None)[1].Split(new char[]
 						{
 							','
 						})[1];
-						byte[] buffer = Convert.FromBase64String(text);
+						byte[] buffer = Convert.FromBase64String(imageBase64);
 						// The stream wraps the decoded bytes; Write then moves the position to the
 						// end before Image.FromStream reads it.
 						MemoryStream memoryStream = new MemoryStream(buffer, 0, buffer.Length);
@@ -278,7 +278,7 @@ namespace LanteNix
 						// Both the Image and the raw base64 text are stored; the duplicate-login
 						// check below compares the text.
 						this.mulAccount.SessionInfo.UserImg = this.userImg;
-						this.mulAccount.SessionInfo.Base64Img = text;
+						this.mulAccount.SessionInfo.Base64Img = imageBase64;
 						// If an already registered account has identical avatar text, the same
 						// account is taken to be logged in twice. A warning is shown, the page
 						// reloads, and the rest of this request is not processed.
@@ -286,7 +286,7 @@ namespace LanteNix
 						{
 							foreach (string current in CommonSysPara.dicMulAccount.Keys)
 							{
-								if (CommonSysPara.dicMulAccount[current].SessionInfo.Base64Img == text)
+								if (CommonSysPara.dicMulAccount[current].SessionInfo.Base64Img == imageBase64)
 								{
 									CommonHelper.ShowWarnInfo("请用其他账号登录");
 									this.browser.Reload();
@@ -308,38 +308,37 @@ namespace LanteNix
 					// InitCookie is a comma-separated list of cookie entries. Each entry is split
 					// on ';' into name=value, a domain part and a path part, so "a=1; domain=x;
 					// path=/" gives name a, value 1, domain x and path /.
-					string[] array = CommonHelper.SplitStr(initCookie, ',');
+					string[] cookieEntries = CommonHelper.SplitStr(initCookie, ',');
 					CookieContainer cookieContainer = new CookieContainer();
-					string[] array2 = array;
-					for (int i = 0; i < array2.Length; i++)
+					for (int i = 0; i < cookieEntries.Length; i++)
 					{
-						string text2 = array2[i];
-						string[] array3 = CommonHelper.SplitStr(text2, ';');
+						string cookieEntry = cookieEntries[i];
+						string[] cookieParts = CommonHelper.SplitStr(cookieEntry, ';');
 						// Any entry that fails to parse is dropped by the empty catch, and the
 						// loop moves on to the next cookie.
-						if (array3.Length >= 2)
+						if (cookieParts.Length >= 2)
 						{
 							try
 							{
 								// TrimStart with an empty array removes leading white space, so
 								// the space after each comma does not become part of the name.
-								string name = array3[0].Split(new char[]
+								string name = cookieParts[0].Split(new char[]
 								{
 									'='
 								})[0].TrimStart(new char[0]);
-								string value = array3[0].Split(new char[]
+								string value = cookieParts[0].Split(new char[]
 								{
 									'='
 								})[1];
-								string value2 = array3[2].Split(new char[]
+								string path = cookieParts[2].Split(new char[]
 								{
 									'='
 								})[1];
-								string domain = array3[1].Split(new char[]
+								string domain = cookieParts[1].Split(new char[]
 								{
 									'='
 								})[1];
-								Cookie cookie = new Cookie(name, value, value2, domain);
+								Cookie cookie = new Cookie(name, value, path, domain);
 								// The data-ticket cookie is also kept on its own in SessionInfo,
 								// besides being added to the container.
 								if (name == "webwx_data_ticket")
@@ -408,7 +407,7 @@ namespace LanteNix
 					}
 				}
 			}
-			JObject jObject = null;
+			JObject responseJson = null;
 			// Only these API calls are examined further; all other captured traffic ends here.
 			if (epv.ReuestUrl.Contains(CefSharpUrl.webwxinit) || epv.ReuestUrl.Contains(CefSharpUrl.webwxgetcontact) || epv.ReuestUrl.Contains(CefSharpUrl.webwxbatchgetcontact) || epv.ReuestUrl.Contains(CefSharpUrl.webwxsendmsg) || epv.ReuestUrl.Contains(CefSharpUrl.webwxsendappmsg) || epv.ReuestUrl.Contains(CefSharpUrl.webwxuploadmedia) || epv.ReuestUrl.Contains(CefSharpUrl.webwxsync))
 			{
@@ -453,10 +452,10 @@ namespace LanteNix
 						}
 					}
 				}
-				// A body that is not JSON leaves jObject null, and every branch below then skips.
+				// A body that is not JSON leaves responseJson null, and every branch below then skips.
 				try
 				{
-					jObject = JObject.Parse(epv.RespondBody);
+					responseJson = JObject.Parse(epv.RespondBody);
 				}
 				catch (Exception)
 				{
@@ -467,15 +466,15 @@ namespace LanteNix
 				if (epv.ReuestUrl.Contains(CefSharpUrl.webwxsendmsg))
 				{
 					string respondBody = epv.RequestBody;
-					if (jObject != null && jObject["BaseResponse"]["Ret"].ToString() == "0")
+					if (responseJson != null && responseJson["BaseResponse"]["Ret"].ToString() == "0")
 					{
 						WXMsg wXMsg = new WXMsg();
-						JObject jObject2 = JObject.Parse(respondBody);
+						JObject requestJson = JObject.Parse(respondBody);
 						wXMsg.Time = DateTime.Now;
-						wXMsg.Msg = jObject2["Msg"]["Content"].ToString();
-						wXMsg.To = jObject2["Msg"]["ToUserName"].ToString();
+						wXMsg.Msg = requestJson["Msg"]["Content"].ToString();
+						wXMsg.To = requestJson["Msg"]["ToUserName"].ToString();
 						wXMsg.Type = 0;
-						wXMsg.From = jObject2["Msg"]["FromUserName"].ToString();
+						wXMsg.From = requestJson["Msg"]["FromUserName"].ToString();
 						if (this._meself != null && !string.IsNullOrEmpty(this._meself.NickName))
 						{
 							SqliteBll.InsertWxMsg(this._meself.NickName, wXMsg);
@@ -487,30 +486,30 @@ namespace LanteNix
 				if (epv.ReuestUrl.Contains(CefSharpUrl.webwxsendappmsg))
 				{
 					string respondBody = epv.RequestBody;
-					if (jObject != null && jObject["BaseResponse"]["Ret"].ToString() == "0")
+					if (responseJson != null && responseJson["BaseResponse"]["Ret"].ToString() == "0")
 					{
 						WXMsg wXMsg = new WXMsg();
-						JObject jObject2 = JObject.Parse(respondBody);
+						JObject requestJson = JObject.Parse(respondBody);
 						wXMsg.Time = DateTime.Now;
 						wXMsg.Msg = ConstantUtil.PATH_AF;
 						wXMsg.Type = 1;
-						wXMsg.From = jObject2["Msg"]["FromUserName"].ToString();
-						wXMsg.To = jObject2["Msg"]["ToUserName"].ToString();
+						wXMsg.From = requestJson["Msg"]["FromUserName"].ToString();
+						wXMsg.To = requestJson["Msg"]["ToUserName"].ToString();
 						SqliteBll.InsertWxMsg(this._meself.NickName, wXMsg);
 					}
 				}
 				if (epv.ReuestUrl.Contains(CefSharpUrl.webwxuploadmedia))
 				{
 					string respondBody = epv.RequestBody;
-					if (jObject != null && jObject["BaseResponse"]["Ret"].ToString() == "0")
+					if (responseJson != null && responseJson["BaseResponse"]["Ret"].ToString() == "0")
 					{
 						WXMsg wXMsg = new WXMsg();
-						JObject jObject2 = JObject.Parse(respondBody);
+						JObject requestJson = JObject.Parse(respondBody);
 						wXMsg.Time = DateTime.Now;
 						wXMsg.Msg = "发送文件消息。";
 						wXMsg.Type = 2;
-						wXMsg.From = jObject2["Msg"]["FromUserName"].ToString();
-						wXMsg.To = jObject2["Msg"]["ToUserName"].ToString();
+						wXMsg.From = requestJson["Msg"]["FromUserName"].ToString();
+						wXMsg.To = requestJson["Msg"]["ToUserName"].ToString();
 						SqliteBll.InsertWxMsg(this._meself.NickName, wXMsg);
 					}
 				}
@@ -519,29 +518,29 @@ namespace LanteNix
 					// Each new message with non-empty Content becomes a WXMsg. Messages from
 					// senders in ghList are dropped here entirely; GetFriend fills ghList with
 					// contacts whose VerifyFlag is not 0.
-					if (jObject != null && jObject["AddMsgList"] != null && jObject["AddMsgList"].ToString() != "0")
+					if (responseJson != null && responseJson["AddMsgList"] != null && responseJson["AddMsgList"].ToString() != "0")
 					{
-						foreach (JToken current in jObject["AddMsgList"])
+						foreach (JToken current in responseJson["AddMsgList"])
 						{
-							JObject jObject3 = (JObject)current;
-							string text3 = jObject3["Content"].ToString();
-							if (!string.IsNullOrEmpty(text3))
+							JObject addedMsg = (JObject)current;
+							string content = addedMsg["Content"].ToString();
+							if (!string.IsNullOrEmpty(content))
 							{
 								WXMsg msg = new WXMsg();
-								msg.From = jObject3["FromUserName"].ToString();
-								WXUser wXUser = (WXUser)this.mulAccount.ghList.Find((object w) => (w as WXUser).UserName == msg.From);
-								if (wXUser == null)
+								msg.From = addedMsg["FromUserName"].ToString();
+								WXUser ghSender = (WXUser)this.mulAccount.ghList.Find((object w) => (w as WXUser).UserName == msg.From);
+								if (ghSender == null)
 								{
-									msg.To = jObject3["ToUserName"].ToString();
-									msg.Msg = text3;
-									msg.Type = int.Parse(jObject3["MsgType"].ToString());
+									msg.To = addedMsg["ToUserName"].ToString();
+									msg.Msg = content;
+									msg.Type = int.Parse(addedMsg["MsgType"].ToString());
 									msg.Time = DateTime.Now;
 									// Friend requests arrive as type 37 from the fmessage sender.
 									// Their RecommendInfo JSON is kept so DealMsg can accept the
 									// request.
 									if (msg.Type == 37 && msg.From == CefSharpUrl.fmessage)
 									{
-										msg.RecommendInfo = jObject3["RecommendInfo"].ToString();
+										msg.RecommendInfo = addedMsg["RecommendInfo"].ToString();
 									}
 									// Messages whose MMActualContent mentions VerifyFlag are never
 									// queued. A missing MMActualContent field throws, the error is
@@ -549,8 +548,8 @@ namespace LanteNix
 									bool flag = false;
 									try
 									{
-										string text4 = jObject3["MMActualContent"].ToString();
-										if (!string.IsNullOrEmpty(text4) && text4.Contains("VerifyFlag"))
+										string actualContent = addedMsg["MMActualContent"].ToString();
+										if (!string.IsNullOrEmpty(actualContent) && actualContent.Contains("VerifyFlag"))
 										{
 											flag = true;
 										}
@@ -584,10 +583,10 @@ namespace LanteNix
 									{
 										if (msg.From.Contains(CefSharpUrl.g_PATH))
 										{
-											WXUser wXUser2 = (WXUser)this.mulAccount.groupList.Find((object w) => (w as WXUser).UserName == msg.From);
-											if (wXUser2 != null)
+											WXUser sourceGroup = (WXUser)this.mulAccount.groupList.Find((object w) => (w as WXUser).UserName == msg.From);
+											if (sourceGroup != null)
 											{
-												if (wXUser2.Statues == ConstantUtil.OPEN)
+												if (sourceGroup.Statues == ConstantUtil.OPEN)
 												{
 													this.eventMsgCount(this, new WebReportUnReadMsgCount(this._meself.NickName, this._meself.UserName, 1));
 												}
@@ -712,29 +711,29 @@ namespace LanteNix
 				if (array != null)
 				{
 					string json = Encoding.UTF8.GetString(array);
-					JObject jObject = JObject.Parse(json);
+					JObject response = JObject.Parse(json);
 					if (wxHelp.Url.Contains(CefSharpUrl.webwxbatchgetcontact))
 					{
 						string request = wxHelp.Request;
-						if ((this.mulAccount.SessionInfo.Sid != null || this.mulAccount.SessionInfo.Skey != null) && request.Contains(this.mulAccount.SessionInfo.Sid) && request.Contains(this.mulAccount.SessionInfo.Skey) && jObject != null && jObject["BaseResponse"]["Ret"].ToString() == "0")
+						if ((this.mulAccount.SessionInfo.Sid != null || this.mulAccount.SessionInfo.Skey != null) && request.Contains(this.mulAccount.SessionInfo.Sid) && request.Contains(this.mulAccount.SessionInfo.Skey) && response != null && response["BaseResponse"]["Ret"].ToString() == "0")
 						{
 							lock (this.mulAccount)
-							foreach (JToken current in jObject["ContactList"])
+							foreach (JToken contactToken in response["ContactList"])
 							{
-								JObject jObject2 = (JObject)current;
+								JObject contactJson = (JObject)contactToken;
 								// Each contact has its own try, so one bad entry is logged and the
 								// rest continue. A missing field leaves that user's later
 								// properties unset.
 								try
 								{
-									WXUser wXUser = new WXUser();
+									WXUser contact = new WXUser();
 									try
 									{
-										wXUser.UserName = jObject2["UserName"].ToString();
-										wXUser.NickName = jObject2["NickName"].ToString();
-										wXUser.RemarkName = jObject2["RemarkName"].ToString();
-										wXUser.IsOwer = int.Parse(jObject2["OwnerUin"].ToString());
-										wXUser.MemberCount = jObject2["MemberCount"].ToString();
+										contact.UserName = contactJson["UserName"].ToString();
+										contact.NickName = contactJson["NickName"].ToString();
+										contact.RemarkName = contactJson["RemarkName"].ToString();
+										contact.IsOwer = int.Parse(contactJson["OwnerUin"].ToString());
+										contact.MemberCount = contactJson["MemberCount"].ToString();
 									}
 									catch (Exception exception)
 									{
@@ -742,67 +741,67 @@ namespace LanteNix
 									}
 									// dicNameUser maps a UserName to its display name; here the
 									// first name seen is kept.
-									if (!this.mulAccount.dicNameUser.ContainsKey(wXUser.UserName))
+									if (!this.mulAccount.dicNameUser.ContainsKey(contact.UserName))
 									{
-										this.mulAccount.dicNameUser.Add(wXUser.UserName, wXUser.ShowName);
+										this.mulAccount.dicNameUser.Add(contact.UserName, contact.ShowName);
 									}
 									bool flag = false;
 									// A group with no display name is named after its members.
 									// Each member's ShowName is appended to NickName with a comma,
 									// and the trailing comma is cut after the loop, so members A
 									// and B add "A,B".
-									if (string.IsNullOrEmpty(wXUser.ShowName))
+									if (string.IsNullOrEmpty(contact.ShowName))
 									{
 										flag = true;
 									}
-									List<WXUser> list = new List<WXUser>();
-									List<string> list2 = new List<string>();
-									if (wXUser.UserName.Contains(CefSharpUrl.g_PATH))
+									List<WXUser> members = new List<WXUser>();
+									List<string> memberNames = new List<string>();
+									if (contact.UserName.Contains(CefSharpUrl.g_PATH))
 									{
-										foreach (JToken current2 in jObject2["MemberList"])
+										foreach (JToken memberToken in contactJson["MemberList"])
 										{
-											JObject jObject3 = (JObject)current2;
-											WXUser wXUser2 = new WXUser();
+											JObject memberJson = (JObject)memberToken;
+											WXUser member = new WXUser();
 											try
 											{
-												wXUser2.UserName = jObject3["UserName"].ToString();
-												wXUser2.NickName = jObject3["NickName"].ToString();
-												wXUser2.RemarkName = jObject3["RemarkName"].ToString();
-												wXUser2.Province = "";
-												wXUser2.City = "";
+												member.UserName = memberJson["UserName"].ToString();
+												member.NickName = memberJson["NickName"].ToString();
+												member.RemarkName = memberJson["RemarkName"].ToString();
+												member.Province = "";
+												member.City = "";
 												// Member records reuse KeyWord for the group's
 												// display name and HeadImgUrl for the group's
 												// UserName, tying each member back to its group.
-												wXUser2.KeyWord = wXUser.ShowName;
-												wXUser2.HeadImgUrl = wXUser.UserName;
+												member.KeyWord = contact.ShowName;
+												member.HeadImgUrl = contact.UserName;
 											}
-											catch (Exception exception2)
+											catch (Exception memberException)
 											{
-												LogUtil.WriteException(exception2);
+												LogUtil.WriteException(memberException);
 											}
 											if (flag)
 											{
-												wXUser.NickName = wXUser.NickName + wXUser2.ShowName + ",";
+												contact.NickName = contact.NickName + member.ShowName + ",";
 											}
-											// list.Contains relies on WXUser equality. list2
+											// members.Contains relies on WXUser equality. memberNames
 											// removes duplicate display names, so two members with
 											// the same name appear there once.
-											if (!list.Contains(wXUser2))
+											if (!members.Contains(member))
 											{
-												list.Add(wXUser2);
+												members.Add(member);
 											}
-											if (!list2.Contains(wXUser2.ShowName))
+											if (!memberNames.Contains(member.ShowName))
 											{
-												list2.Add(wXUser2.ShowName);
+												memberNames.Add(member.ShowName);
 											}
-											if (!this.mulAccount.dicNameUser.ContainsKey(wXUser2.UserName))
+											if (!this.mulAccount.dicNameUser.ContainsKey(member.UserName))
 											{
-												this.mulAccount.dicNameUser.Add(wXUser2.UserName, wXUser2.ShowName);
+												this.mulAccount.dicNameUser.Add(member.UserName, member.ShowName);
 											}
 										}
 										if (flag)
 										{
-											wXUser.NickName = wXUser.NickName.TrimEnd(new char[]
+											contact.NickName = contact.NickName.TrimEnd(new char[]
 											{
 												','
 											});
@@ -811,45 +810,45 @@ namespace LanteNix
 										// the group's display name and overwritten on every
 										// refresh. The count comes from MemberCount, not from the
 										// length of the list.
-										if (!this.mulAccount.dicWxGroupDetial.ContainsKey(wXUser.ShowName))
+										if (!this.mulAccount.dicWxGroupDetial.ContainsKey(contact.ShowName))
 										{
-											this.mulAccount.dicWxGroupDetial.Add(wXUser.ShowName, list);
+											this.mulAccount.dicWxGroupDetial.Add(contact.ShowName, members);
 										}
 										else
 										{
-											this.mulAccount.dicWxGroupDetial[wXUser.ShowName] = list;
+											this.mulAccount.dicWxGroupDetial[contact.ShowName] = members;
 										}
-										if (!this.mulAccount.dicWxGroupUserName.ContainsKey(wXUser.ShowName))
+										if (!this.mulAccount.dicWxGroupUserName.ContainsKey(contact.ShowName))
 										{
-											this.mulAccount.dicWxGroupUserName.Add(wXUser.ShowName, list2);
-										}
-										else
-										{
-											this.mulAccount.dicWxGroupUserName[wXUser.ShowName] = list2;
-										}
-										if (!this.mulAccount.dicGroupCount.ContainsKey(wXUser.ShowName))
-										{
-											this.mulAccount.dicGroupCount.Add(wXUser.ShowName, int.Parse(jObject2["MemberCount"].ToString()));
+											this.mulAccount.dicWxGroupUserName.Add(contact.ShowName, memberNames);
 										}
 										else
 										{
-											this.mulAccount.dicGroupCount[wXUser.ShowName] = int.Parse(jObject2["MemberCount"].ToString());
+											this.mulAccount.dicWxGroupUserName[contact.ShowName] = memberNames;
+										}
+										if (!this.mulAccount.dicGroupCount.ContainsKey(contact.ShowName))
+										{
+											this.mulAccount.dicGroupCount.Add(contact.ShowName, int.Parse(contactJson["MemberCount"].ToString()));
+										}
+										else
+										{
+											this.mulAccount.dicGroupCount[contact.ShowName] = int.Parse(contactJson["MemberCount"].ToString());
 										}
 										// The group joins groupList only if its UserName is not
 										// already a value in dicGroupUserName. If its display name
 										// is already a key, Add throws before Statues is read, but
 										// the group is still appended.
-										if (!this.mulAccount.dicGroupUserName.Values.Contains(wXUser.UserName))
+										if (!this.mulAccount.dicGroupUserName.Values.Contains(contact.UserName))
 										{
 											try
 											{
-												this.mulAccount.dicGroupUserName.Add(wXUser.ShowName, wXUser.UserName);
-												wXUser.Statues = jObject2["Statues"].ToString();
+												this.mulAccount.dicGroupUserName.Add(contact.ShowName, contact.UserName);
+												contact.Statues = contactJson["Statues"].ToString();
 											}
 											catch (Exception)
 											{
 											}
-											this.mulAccount.groupList.Add(wXUser);
+											this.mulAccount.groupList.Add(contact);
 										}
 									}
 								}
@@ -881,33 +880,33 @@ namespace LanteNix
 			{
 				WxHelp wxHelp = obj as WxHelp;
 				WXService wXService = new WXService("");
-				JObject jObject = wXService.GetContact(wxHelp.Url, this._meself.UserName);
-				if (jObject != null)
+				JObject response = wXService.GetContact(wxHelp.Url, this._meself.UserName);
+				if (response != null)
 				{
 					try
 					{
-						if (jObject["BaseResponse"]["Ret"].ToString() == "0")
+						if (response["BaseResponse"]["Ret"].ToString() == "0")
 						{
 							lock (this.mulAccount)
-							foreach (JToken current in jObject["MemberList"])
+							foreach (JToken current in response["MemberList"])
 							{
-								JObject jObject2 = (JObject)current;
+								JObject contactJson = (JObject)current;
 								WXUser user = new WXUser();
 								// An entry missing any of these fields, or with a non-numeric
 								// OwnerUin or VerifyFlag, is skipped entirely.
 								try
 								{
-									user.UserName = jObject2["UserName"].ToString();
-									user.City = jObject2["City"].ToString();
-									user.NickName = jObject2["NickName"].ToString();
-									user.Province = jObject2["Province"].ToString();
-									user.RemarkName = jObject2["RemarkName"].ToString();
-									user.Sex = jObject2["Sex"].ToString();
-									user.Signature = jObject2["Signature"].ToString();
-									user.KeyWord = jObject2["Alias"].ToString();
-									user.IsOwer = int.Parse(jObject2["OwnerUin"].ToString());
+									user.UserName = contactJson["UserName"].ToString();
+									user.City = contactJson["City"].ToString();
+									user.NickName = contactJson["NickName"].ToString();
+									user.Province = contactJson["Province"].ToString();
+									user.RemarkName = contactJson["RemarkName"].ToString();
+									user.Sex = contactJson["Sex"].ToString();
+									user.Signature = contactJson["Signature"].ToString();
+									user.KeyWord = contactJson["Alias"].ToString();
+									user.IsOwer = int.Parse(contactJson["OwnerUin"].ToString());
 									user.WxUserName = this._meself.UserName;
-									user.VerifyFlag = int.Parse(jObject2["VerifyFlag"].ToString());
+									user.VerifyFlag = int.Parse(contactJson["VerifyFlag"].ToString());
 								}
 								catch (Exception)
 								{
@@ -934,16 +933,16 @@ namespace LanteNix
 								{
 									if (user.VerifyFlag == 0)
 									{
-										WXUser wXUser = (WXUser)this.mulAccount.friendList.Find((object s) => (s as WXUser).UserName == user.UserName);
-										if (wXUser == null)
+										WXUser existingFriend = (WXUser)this.mulAccount.friendList.Find((object s) => (s as WXUser).UserName == user.UserName);
+										if (existingFriend == null)
 										{
 											this.mulAccount.friendList.Add(user);
 										}
 									}
 									else
 									{
-										WXUser wXUser2 = (WXUser)this.mulAccount.ghList.Find((object s) => (s as WXUser).UserName == user.UserName);
-										if (wXUser2 == null)
+										WXUser existingGh = (WXUser)this.mulAccount.ghList.Find((object s) => (s as WXUser).UserName == user.UserName);
+										if (existingGh == null)
 										{
 											this.mulAccount.ghList.Add(user);
 										}
@@ -953,7 +952,7 @@ namespace LanteNix
 								{
 									try
 									{
-										user.Statues = jObject2["Statues"].ToString();
+										user.Statues = contactJson["Statues"].ToString();
 									}
 									catch (Exception)
 									{
@@ -1316,19 +1315,19 @@ namespace LanteNix
 			// of these settings change. The three switches are read only while resIsLoad is false,
 			// but the welcome text and target group are read on every call. The keys are those
 			// FrmRespondNewFri writes, and "(hhh)" in the stored text stands for a line break.
-			string text = CommonSysPara.iniApFilePath + this._meself.NickName + ConstantUtil.INI_SUFFIX;
-			if (File.Exists(text))
+			string iniPath = CommonSysPara.iniApFilePath + this._meself.NickName + ConstantUtil.INI_SUFFIX;
+			if (File.Exists(iniPath))
 			{
 				if (!this.mulAccount.resIsLoad)
 				{
-					this.mulAccount.isAPFlg = (IniFileHelper.INIGetStringValue(text, "HuiFu", "启用匹配规则管理", "") == ConstantUtil.OPEN);
-					this.mulAccount.isResFlg = (IniFileHelper.INIGetStringValue(text, "HuiFu", "监控无匹配规则收到的消息", "") == ConstantUtil.OPEN);
-					this.mulAccount.isInGroupFlg = (IniFileHelper.INIGetStringValue(text, "HuiFu", "监控指定群", "") == ConstantUtil.OPEN);
+					this.mulAccount.isAPFlg = (IniFileHelper.INIGetStringValue(iniPath, "HuiFu", "启用匹配规则管理", "") == ConstantUtil.OPEN);
+					this.mulAccount.isResFlg = (IniFileHelper.INIGetStringValue(iniPath, "HuiFu", "监控无匹配规则收到的消息", "") == ConstantUtil.OPEN);
+					this.mulAccount.isInGroupFlg = (IniFileHelper.INIGetStringValue(iniPath, "HuiFu", "监控指定群", "") == ConstantUtil.OPEN);
 				}
-				string text2 = IniFileHelper.INIGetStringValue(text, "HuiFu", "回复内容", "");
-				text2 = text2.Replace("(hhh)", Environment.NewLine);
-				this.mulAccount.ResContent = text2;
-				this.mulAccount.InGroupName = IniFileHelper.INIGetStringValue(text, "HuiFu", "指定群名称", "");
+				string replyContent = IniFileHelper.INIGetStringValue(iniPath, "HuiFu", "回复内容", "");
+				replyContent = replyContent.Replace("(hhh)", Environment.NewLine);
+				this.mulAccount.ResContent = replyContent;
+				this.mulAccount.InGroupName = IniFileHelper.INIGetStringValue(iniPath, "HuiFu", "指定群名称", "");
 			}
 		}
 		/// <summary>
@@ -1473,7 +1472,7 @@ namespace LanteNix
 		/// Endless consumer of queueMsg. Each message is stored in SQLite first. Then, while
 		/// hosting is on and the message was not sent by this account, five features run in order:
 		/// keyword replies with a universal fallback, join and exit greetings, auto-invite to
-		/// groups, banned-word removal and friend-request acceptance. flag records whether any of
+		/// groups, banned-word removal and friend-request acceptance. actionTaken records whether any of
 		/// them acted, which sets the pause before the next message.
 		/// </summary>
 		private void DealMsg()
@@ -1506,7 +1505,7 @@ namespace LanteNix
 				}
 				if (this.mulAccount.isTuoGuan && msg.From != this._meself.UserName)
 				{
-					bool flag = false;
+					bool actionTaken = false;
 					try
 					{
 						try
@@ -1523,11 +1522,11 @@ namespace LanteNix
 								{
 									if (this.mulAccount.listResFriRule.Count > 0)
 									{
-										bool flag2 = false;
-										foreach (string current in this.mulAccount.listResFriRule)
+										bool ruleMatched = false;
+										foreach (string rule in this.mulAccount.listResFriRule)
 										{
-											keyValue = this.GetRespondTxt(msg.Msg, current);
-											WXUser wXUser = new WXUser();
+											keyValue = this.GetRespondTxt(msg.Msg, rule);
+											WXUser replier = new WXUser();
 											WXMsg wXMsg = new WXMsg();
 											wXMsg.From = msg.To;
 											wXMsg.Readed = false;
@@ -1535,8 +1534,8 @@ namespace LanteNix
 											wXMsg.To = msg.From;
 											if (!string.IsNullOrEmpty(keyValue.Value))
 											{
-												flag = true;
-												flag2 = true;
+												actionTaken = true;
+												ruleMatched = true;
 												// A reply containing ConstantUtil.PATH_AF is split
 												// on '#'. With three or more parts, part 2 is sent
 												// as a media id with type 3. With fewer, the whole
@@ -1544,20 +1543,20 @@ namespace LanteNix
 												// passed to SendMediaMsg as type 1.
 												if (keyValue.Value.Contains(ConstantUtil.PATH_AF))
 												{
-													string[] array = keyValue.Value.Split(new char[]
+													string[] replyParts = keyValue.Value.Split(new char[]
 													{
 														'#'
 													});
-													if (array.Length >= 3)
+													if (replyParts.Length >= 3)
 													{
 														wXMsg.Type = 3;
-														wXMsg.Msg = array[2];
+														wXMsg.Msg = replyParts[2];
 													}
 													else
 													{
 														wXMsg.Type = 1;
 														wXMsg.Msg = keyValue.Value;
-														wXUser.SendMsg(wXMsg, false);
+														replier.SendMsg(wXMsg, false);
 													}
 													WXService wXService = new WXService(wXMsg.From);
 													wXService.SendMediaMsg(wXMsg.Msg, wXMsg.From, wXMsg.To, wXMsg.Type);
@@ -1566,11 +1565,11 @@ namespace LanteNix
 												{
 													wXMsg.Type = 1;
 													wXMsg.Msg = keyValue.Value;
-													wXUser.SendMsg(wXMsg, false);
+													replier.SendMsg(wXMsg, false);
 												}
 											}
 										}
-										if (!flag2)
+										if (!ruleMatched)
 										{
 											this.SendUniMsg(msg);
 										}
@@ -1586,13 +1585,13 @@ namespace LanteNix
 								{
 									if (this.mulAccount.listResGrouRule.Count > 0)
 									{
-										foreach (string current in this.mulAccount.listResGrouRule)
+										foreach (string rule in this.mulAccount.listResGrouRule)
 										{
-											keyValue = this.GetRespondTxt(msg.Msg, current);
+											keyValue = this.GetRespondTxt(msg.Msg, rule);
 											if (!string.IsNullOrEmpty(keyValue.Value))
 											{
-												flag = true;
-												WXUser wXUser = new WXUser();
+												actionTaken = true;
+												WXUser replier = new WXUser();
 												WXMsg wXMsg = new WXMsg();
 												wXMsg.From = msg.To;
 												wXMsg.Readed = false;
@@ -1600,20 +1599,20 @@ namespace LanteNix
 												wXMsg.To = msg.From;
 												if (keyValue.Value.Contains(ConstantUtil.PATH_AF))
 												{
-													string[] array = keyValue.Value.Split(new char[]
+													string[] replyParts = keyValue.Value.Split(new char[]
 													{
 														'#'
 													});
-													if (array.Length >= 3)
+													if (replyParts.Length >= 3)
 													{
 														wXMsg.Type = 3;
-														wXMsg.Msg = array[2];
+														wXMsg.Msg = replyParts[2];
 													}
 													else
 													{
 														wXMsg.Type = 1;
 														wXMsg.Msg = keyValue.Value;
-														wXUser.SendMsg(wXMsg, false);
+														replier.SendMsg(wXMsg, false);
 													}
 													WXService wXService = new WXService(wXMsg.From);
 													wXService.SendMediaMsg(wXMsg.Msg, wXMsg.From, wXMsg.To, wXMsg.Type);
@@ -1622,7 +1621,7 @@ namespace LanteNix
 												{
 													wXMsg.Type = 1;
 													wXMsg.Msg = keyValue.Value;
-													wXUser.SendMsg(wXMsg, false);
+													replier.SendMsg(wXMsg, false);
 												}
 											}
 										}
@@ -1655,21 +1654,21 @@ namespace LanteNix
 										{
 											// For a join, the text before ConstantUtil.JOIN is the
 											// inviter and the quoted name after it is the
-											// newcomer. For A + JOIN + "\"B\" rest", array[0] is A
-											// and array[1] becomes B. An inviter equal to
+											// newcomer. For A + JOIN + "\"B\" rest", joinParts[0] is A
+											// and joinParts[1] becomes B. An inviter equal to
 											// ConstantUtil.RES_ME is replaced by this account's
 											// ShowName.
-											string[] array = msg.Msg.Split(new string[]
+											string[] joinParts = msg.Msg.Split(new string[]
 											{
 												ConstantUtil.JOIN
 											}, StringSplitOptions.None);
-											if (array.Length >= 2)
+											if (joinParts.Length >= 2)
 											{
-												array[1] = array[1].TrimStart(new char[]
+												joinParts[1] = joinParts[1].TrimStart(new char[]
 												{
 													'"'
 												});
-												array[1] = array[1].Split(new char[]
+												joinParts[1] = joinParts[1].Split(new char[]
 												{
 													'"'
 												})[0];
@@ -1679,49 +1678,49 @@ namespace LanteNix
 												// becomes the newcomer and AM the newcomer prefixed
 												// with gears. The result is sent to the group as
 												// text.
-												string text3 = strateEntry.StrateKey;
-												if (text3.Contains(ConstantUtil.PATH_AJ))
+												string greeting = strateEntry.StrateKey;
+												if (greeting.Contains(ConstantUtil.PATH_AJ))
 												{
-													if (array[0] == ConstantUtil.RES_ME)
+													if (joinParts[0] == ConstantUtil.RES_ME)
 													{
-														array[0] = this._meself.ShowName;
-														text3 = text3.Replace(ConstantUtil.PATH_AJ, array[0]);
+														joinParts[0] = this._meself.ShowName;
+														greeting = greeting.Replace(ConstantUtil.PATH_AJ, joinParts[0]);
 													}
 													else
 													{
-														text3 = text3.Replace(ConstantUtil.PATH_AJ, array[0]);
+														greeting = greeting.Replace(ConstantUtil.PATH_AJ, joinParts[0]);
 													}
 												}
-												if (text3.Contains(ConstantUtil.PATH_AD))
+												if (greeting.Contains(ConstantUtil.PATH_AD))
 												{
-													if (array[0] == ConstantUtil.RES_ME)
+													if (joinParts[0] == ConstantUtil.RES_ME)
 													{
-														array[0] = this._meself.ShowName;
-														text3 = text3.Replace(ConstantUtil.PATH_AD, CefSharpUrl.gears + array[0]);
+														joinParts[0] = this._meself.ShowName;
+														greeting = greeting.Replace(ConstantUtil.PATH_AD, CefSharpUrl.gears + joinParts[0]);
 													}
 													else
 													{
-														text3 = text3.Replace(ConstantUtil.PATH_AD, CefSharpUrl.gears + array[0]);
+														greeting = greeting.Replace(ConstantUtil.PATH_AD, CefSharpUrl.gears + joinParts[0]);
 													}
 												}
-												if (text3.Contains(ConstantUtil.PATH_AK))
+												if (greeting.Contains(ConstantUtil.PATH_AK))
 												{
-													text3 = text3.Replace(ConstantUtil.PATH_AK, array[1]);
+													greeting = greeting.Replace(ConstantUtil.PATH_AK, joinParts[1]);
 												}
-												if (text3.Contains(ConstantUtil.AM))
+												if (greeting.Contains(ConstantUtil.AM))
 												{
-													text3 = text3.Replace(ConstantUtil.AM, CefSharpUrl.gears + array[1]);
+													greeting = greeting.Replace(ConstantUtil.AM, CefSharpUrl.gears + joinParts[1]);
 												}
-												flag = true;
-												WXUser wXUser = new WXUser();
+												actionTaken = true;
+												WXUser replier = new WXUser();
 												WXMsg wXMsg = new WXMsg();
 												wXMsg.To = msg.From;
 												wXMsg.From = this._meself.UserName;
 												wXMsg.Time = DateTime.Now;
 												wXMsg.Readed = false;
 												wXMsg.Type = 1;
-												wXMsg.Msg = text3;
-												wXUser.SendMsg(wXMsg, false);
+												wXMsg.Msg = greeting;
+												replier.SendMsg(wXMsg, false);
 											}
 											else
 											{
@@ -1729,47 +1728,47 @@ namespace LanteNix
 												// exit. The quoted text before ConstantUtil.EXIT is
 												// the member who left, and the inviter placeholders
 												// use this account's ShowName.
-												string[] array6 = msg.Msg.Split(new string[]
+												string[] exitParts = msg.Msg.Split(new string[]
 												{
 													ConstantUtil.EXIT
 												}, StringSplitOptions.None);
-												if (array6.Length >= 2)
+												if (exitParts.Length >= 2)
 												{
-													array6[0] = array6[0].TrimStart(new char[]
+													exitParts[0] = exitParts[0].TrimStart(new char[]
 													{
 														'"'
 													});
-													array6[0] = array6[0].TrimEnd(new char[]
+													exitParts[0] = exitParts[0].TrimEnd(new char[]
 													{
 														'"'
 													});
-													string text3 = strateEntry.StrateKey;
-													if (text3.Contains(ConstantUtil.PATH_AJ))
+													string greeting = strateEntry.StrateKey;
+													if (greeting.Contains(ConstantUtil.PATH_AJ))
 													{
-														text3 = text3.Replace(ConstantUtil.PATH_AJ, this._meself.ShowName);
+														greeting = greeting.Replace(ConstantUtil.PATH_AJ, this._meself.ShowName);
 													}
-													if (text3.Contains(ConstantUtil.PATH_AD))
+													if (greeting.Contains(ConstantUtil.PATH_AD))
 													{
-														text3 = text3.Replace(ConstantUtil.PATH_AD, CefSharpUrl.gears + this._meself.ShowName);
+														greeting = greeting.Replace(ConstantUtil.PATH_AD, CefSharpUrl.gears + this._meself.ShowName);
 													}
-													if (text3.Contains(ConstantUtil.PATH_AK))
+													if (greeting.Contains(ConstantUtil.PATH_AK))
 													{
-														text3 = text3.Replace(ConstantUtil.PATH_AK, array6[0]);
+														greeting = greeting.Replace(ConstantUtil.PATH_AK, exitParts[0]);
 													}
-													if (text3.Contains(ConstantUtil.AM))
+													if (greeting.Contains(ConstantUtil.AM))
 													{
-														text3 = text3.Replace(ConstantUtil.AM, CefSharpUrl.gears + array6[0]);
+														greeting = greeting.Replace(ConstantUtil.AM, CefSharpUrl.gears + exitParts[0]);
 													}
-													flag = true;
-													WXUser wXUser = new WXUser();
+													actionTaken = true;
+													WXUser replier = new WXUser();
 													WXMsg wXMsg = new WXMsg();
 													wXMsg.To = msg.From;
 													wXMsg.From = this._meself.UserName;
 													wXMsg.Time = DateTime.Now;
 													wXMsg.Readed = false;
 													wXMsg.Type = 1;
-													wXMsg.Msg = text3;
-													wXUser.SendMsg(wXMsg, false);
+													wXMsg.Msg = greeting;
+													replier.SendMsg(wXMsg, false);
 												}
 											}
 										}
@@ -1792,54 +1791,54 @@ namespace LanteNix
 								if (this.mulAccount.dicAtuoStrate.Count > 0)
 								{
 									string showName = this.mulAccount.dicNameUser[msg.From];
-									foreach (string current2 in this.mulAccount.dicAtuoStrate.Keys)
+									foreach (string strateId in this.mulAccount.dicAtuoStrate.Keys)
 									{
-										if (this.mulAccount.dicAtuoStrate[current2].IsStart)
+										if (this.mulAccount.dicAtuoStrate[strateId].IsStart)
 										{
-											StrateEntry strateEntry = this.mulAccount.dicAtuoStrate[current2];
+											StrateEntry strateEntry = this.mulAccount.dicAtuoStrate[strateId];
 											if (!string.IsNullOrEmpty(strateEntry.StrateKey))
 											{
-												List<string> list = new List<string>();
-												list.AddRange(strateEntry.StrateKey.Split(new char[]
+												List<string> entries = new List<string>();
+												entries.AddRange(strateEntry.StrateKey.Split(new char[]
 												{
 													'|'
 												}));
 												if (strateEntry.MatchType == 1)
 												{
-													list = list.FindAll((string s) => s == msg.Msg);
-													if (list.Count > 0)
+													entries = entries.FindAll((string s) => s == msg.Msg);
+													if (entries.Count > 0)
 													{
-														list.Clear();
-														list.AddRange(strateEntry.Groups.Split(new char[]
+														entries.Clear();
+														entries.AddRange(strateEntry.Groups.Split(new char[]
 														{
 															'|'
 														}));
-														foreach (string current3 in list)
+														foreach (string groupName in entries)
 														{
-															flag = true;
+															actionTaken = true;
 															// On a match the sender is invited to each
 															// '|'-separated group name in Groups, one second
 															// apart. A name missing from dicGroupUserName
 															// throws, and the catch stops the remaining invites.
-															this.AutoInGroup(this._meself.UserName, msg.From, this.mulAccount.dicGroupUserName[current3]);
+															this.AutoInGroup(this._meself.UserName, msg.From, this.mulAccount.dicGroupUserName[groupName]);
 															Thread.Sleep(1000);
 														}
 													}
 												}
 												else
 												{
-													list = list.FindAll((string s) => msg.Msg.Contains(s));
-													if (list.Count > 0)
+													entries = entries.FindAll((string s) => msg.Msg.Contains(s));
+													if (entries.Count > 0)
 													{
-														list.Clear();
-														list.AddRange(strateEntry.Groups.Split(new char[]
+														entries.Clear();
+														entries.AddRange(strateEntry.Groups.Split(new char[]
 														{
 															'|'
 														}));
-														foreach (string current3 in list)
+														foreach (string groupName in entries)
 														{
-															flag = true;
-															this.AutoInGroup(this._meself.UserName, msg.From, this.mulAccount.dicGroupUserName[current3]);
+															actionTaken = true;
+															this.AutoInGroup(this._meself.UserName, msg.From, this.mulAccount.dicGroupUserName[groupName]);
 															Thread.Sleep(1000);
 														}
 													}
@@ -1863,30 +1862,30 @@ namespace LanteNix
 						{
 							try
 							{
-								WXUser wXUser2 = (WXUser)this.mulAccount.groupList.Find((object w) => (w as WXUser).UserName == msg.From);
-								if (wXUser2 != null)
+								WXUser sourceGroup = (WXUser)this.mulAccount.groupList.Find((object w) => (w as WXUser).UserName == msg.From);
+								if (sourceGroup != null)
 								{
-									foreach (string current4 in this.mulAccount.dicDel.Keys)
+									foreach (string delId in this.mulAccount.dicDel.Keys)
 									{
-										if (this.mulAccount.dicDel[current4].Groups.Contains(wXUser2.NickName) && this.mulAccount.dicDel[current4].Start)
+										if (this.mulAccount.dicDel[delId].Groups.Contains(sourceGroup.NickName) && this.mulAccount.dicDel[delId].Start)
 										{
-											List<string> list2 = new List<string>();
-											if (this.mulAccount.dicDel[current4].DelSensiKey != null)
+											List<string> bannedWords = new List<string>();
+											if (this.mulAccount.dicDel[delId].DelSensiKey != null)
 											{
-												list2.AddRange(this.mulAccount.dicDel[current4].DelSensiKey.Split(new char[]
+												bannedWords.AddRange(this.mulAccount.dicDel[delId].DelSensiKey.Split(new char[]
 												{
 													'|'
 												}));
-												if (list2.FindAll((string s) => msg.Msg.Contains(s)).Count > 0)
+												if (bannedWords.FindAll((string s) => msg.Msg.Contains(s)).Count > 0)
 												{
-													string[] array = msg.Msg.Split(new string[]
+													string[] msgParts = msg.Msg.Split(new string[]
 													{
 														ConstantUtil.JOIN
 													}, StringSplitOptions.None);
-													if (array.Length >= 2 && !this.mulAccount.whiteList.Contains(array[0]))
+													if (msgParts.Length >= 2 && !this.mulAccount.whiteList.Contains(msgParts[0]))
 													{
-														flag = true;
-														CommonHelper.DeleteFriendFromGroup(this._meself.UserName, array[0], msg.From);
+														actionTaken = true;
+														CommonHelper.DeleteFriendFromGroup(this._meself.UserName, msgParts[0], msg.From);
 													}
 												}
 											}
@@ -1921,8 +1920,8 @@ namespace LanteNix
 								useAp.Ticket = jObject["Ticket"].ToString();
 								if (this.mulAccount.isAPFlg)
 								{
-									string text4 = this.AcceptUserAp(useAp);
-									if (text4 == "0")
+									string acceptResult = this.AcceptUserAp(useAp);
+									if (acceptResult == "0")
 									{
 										this.mulAccount.friendList.Add(useAp);
 										if (this.mulAccount.listApply.FindAll((ApplyEntry w) => w.Applier == useAp.NickName).Count <= 0)
@@ -1945,12 +1944,12 @@ namespace LanteNix
 										}
 										if (this.mulAccount.isResFlg && !string.IsNullOrEmpty(this.mulAccount.ResContent))
 										{
-											flag = true;
+											actionTaken = true;
 											this.SendResContent(useAp);
 										}
 										if (this.mulAccount.isInGroupFlg && !string.IsNullOrEmpty(this.mulAccount.InGroupName) && Enumerable.Contains<string>(this.mulAccount.dicGroupUserName.Keys, this.mulAccount.InGroupName))
 										{
-											flag = true;
+											actionTaken = true;
 											this.AutoInGroup(this._meself.UserName, useAp.UserName, this.mulAccount.dicGroupUserName[this.mulAccount.InGroupName]);
 										}
 									}
@@ -1971,22 +1970,22 @@ namespace LanteNix
 					// so timeSpan 5 gives 1 to 4 s. timeSpanType OPEN uses timeSpan seconds
 					// exactly. In both cases a timeSpan of 0 gives 1 s, and any other type keeps
 					// the default of 2 s.
-					int num5 = 2;
-					if (flag)
+					int pauseSeconds = 2;
+					if (actionTaken)
 					{
 						if (CommonSysPara.timeSpanType == "0")
 						{
 							if (CommonSysPara.timeSpan != 0)
 							{
-								num5 = random.Next(CommonSysPara.timeSpan);
+								pauseSeconds = random.Next(CommonSysPara.timeSpan);
 							}
 							else
 							{
-								num5 = 1;
+								pauseSeconds = 1;
 							}
-							if (num5 == 0)
+							if (pauseSeconds == 0)
 							{
-								num5 = 2;
+								pauseSeconds = 2;
 							}
 						}
 						else
@@ -1995,15 +1994,15 @@ namespace LanteNix
 							{
 								if (CommonSysPara.timeSpan != 0)
 								{
-									num5 = CommonSysPara.timeSpan;
+									pauseSeconds = CommonSysPara.timeSpan;
 								}
 								else
 								{
-									num5 = 1;
+									pauseSeconds = 1;
 								}
 							}
 						}
-						Thread.Sleep(num5 * 1000);
+						Thread.Sleep(pauseSeconds * 1000);
 					}
 					else
 					{
