@@ -61,8 +61,7 @@ namespace LanteNix
             }
             else
             {
-                string str2 = str;
-                if (str2 != null)
+                if (str != null)
                 {
                     // The table is filled on the first call that reaches this branch and reused
                     // afterwards. Capacity 7 matches its seven entries.
@@ -81,7 +80,7 @@ namespace LanteNix
                     int num;
                     // A Tag that is not in the table falls through here and leaves the image
                     // unchanged.
-                    if (funcTagIndex.TryGetValue(str2, out num))
+                    if (funcTagIndex.TryGetValue(str, out num))
                     {
                         switch (num)
                         {

@@ -635,18 +635,18 @@ namespace LanteNix.NewFrm
 			{
 				if (apList.Count > 0)
 				{
-					List<ApplyEntry> list2 = CommonSysPara.dicMulAccount[this.userName].listApply.FindAll((ApplyEntry w) => w.AgreeTime.Contains(DateTime.Now.ToString("yyyy-MM-dd")));
-					if (list2.Count > 0)
+					List<ApplyEntry> accepted = CommonSysPara.dicMulAccount[this.userName].listApply.FindAll((ApplyEntry w) => w.AgreeTime.Contains(DateTime.Now.ToString("yyyy-MM-dd")));
+					if (accepted.Count > 0)
 					{
 						this.dgvData.Rows.Clear();
-						foreach (ApplyEntry item in list2)
+						foreach (ApplyEntry item in accepted)
 						{
 							// Rows are added in listApply order, not friendList order, and each
 							// apply entry adds at most one row.
-							WXUser wXUser = apList.Find((object w) => ((WXUser)w).UserName == item.ApplierUserName) as WXUser;
-							if (wXUser != null)
+							WXUser friend = apList.Find((object w) => ((WXUser)w).UserName == item.ApplierUserName) as WXUser;
+							if (friend != null)
 							{
-								this.AddUserToDgv(wXUser);
+								this.AddUserToDgv(friend);
 							}
 						}
 						return;
@@ -668,16 +668,16 @@ namespace LanteNix.NewFrm
 					string today = DateTime.Now.ToString("yyyy-MM-dd");
 					string yesToday = DateTime.Now.AddDays(-1.0).ToString("yyyy-MM-dd");
 					string befYestoday = DateTime.Now.AddDays(-2.0).ToString("yyyy-MM-dd");
-					List<ApplyEntry> list3 = CommonSysPara.dicMulAccount[this.userName].listApply.FindAll((ApplyEntry w) => w.AgreeTime.Contains(today) || w.AgreeTime.Contains(yesToday) || w.AgreeTime.Contains(befYestoday));
-					if (list3.Count > 0)
+					List<ApplyEntry> accepted = CommonSysPara.dicMulAccount[this.userName].listApply.FindAll((ApplyEntry w) => w.AgreeTime.Contains(today) || w.AgreeTime.Contains(yesToday) || w.AgreeTime.Contains(befYestoday));
+					if (accepted.Count > 0)
 					{
 						this.dgvData.Rows.Clear();
-						foreach (ApplyEntry item in list3)
+						foreach (ApplyEntry item in accepted)
 						{
-							WXUser wXUser2 = apList.Find((object w) => ((WXUser)w).UserName == item.ApplierUserName) as WXUser;
-							if (wXUser2 != null)
+							WXUser friend = apList.Find((object w) => ((WXUser)w).UserName == item.ApplierUserName) as WXUser;
+							if (friend != null)
 							{
-								this.AddUserToDgv(wXUser2);
+								this.AddUserToDgv(friend);
 							}
 						}
 						return;
@@ -703,16 +703,16 @@ namespace LanteNix.NewFrm
 					string fiveDay = DateTime.Now.AddDays(-4.0).ToString("yyyy-MM-dd");
 					string sixeDay = DateTime.Now.AddDays(-5.0).ToString("yyyy-MM-dd");
 					string sevenDay = DateTime.Now.AddDays(-6.0).ToString("yyyy-MM-dd");
-					List<ApplyEntry> list4 = CommonSysPara.dicMulAccount[this.userName].listApply.FindAll((ApplyEntry w) => w.AgreeTime.Contains(today) || w.AgreeTime.Contains(yesToday) || w.AgreeTime.Contains(befYestoday) || w.AgreeTime.Contains(forthDay) || w.AgreeTime.Contains(fiveDay) || w.AgreeTime.Contains(sixeDay) || w.AgreeTime.Contains(sevenDay));
-					if (list4.Count > 0)
+					List<ApplyEntry> accepted = CommonSysPara.dicMulAccount[this.userName].listApply.FindAll((ApplyEntry w) => w.AgreeTime.Contains(today) || w.AgreeTime.Contains(yesToday) || w.AgreeTime.Contains(befYestoday) || w.AgreeTime.Contains(forthDay) || w.AgreeTime.Contains(fiveDay) || w.AgreeTime.Contains(sixeDay) || w.AgreeTime.Contains(sevenDay));
+					if (accepted.Count > 0)
 					{
 						this.dgvData.Rows.Clear();
-						foreach (ApplyEntry item in list4)
+						foreach (ApplyEntry item in accepted)
 						{
-							WXUser wXUser3 = apList.Find((object w) => ((WXUser)w).UserName == item.ApplierUserName) as WXUser;
-							if (wXUser3 != null)
+							WXUser friend = apList.Find((object w) => ((WXUser)w).UserName == item.ApplierUserName) as WXUser;
+							if (friend != null)
 							{
-								this.AddUserToDgv(wXUser3);
+								this.AddUserToDgv(friend);
 							}
 						}
 						return;
@@ -731,16 +731,16 @@ namespace LanteNix.NewFrm
 				{
 					// Each agree date is checked against the two picker texts, with both ends
 					// inclusive.
-					List<ApplyEntry> list5 = CommonSysPara.dicMulAccount[this.userName].listApply.FindAll((ApplyEntry w) => this.GetDateCompare(w.AgreeTime, this.dtDateStart.Text, this.dtDateEnd.Text));
-					if (list5.Count > 0)
+					List<ApplyEntry> accepted = CommonSysPara.dicMulAccount[this.userName].listApply.FindAll((ApplyEntry w) => this.GetDateCompare(w.AgreeTime, this.dtDateStart.Text, this.dtDateEnd.Text));
+					if (accepted.Count > 0)
 					{
 						this.dgvData.Rows.Clear();
-						foreach (ApplyEntry item in list5)
+						foreach (ApplyEntry item in accepted)
 						{
-							WXUser wXUser4 = apList.Find((object w) => ((WXUser)w).UserName == item.ApplierUserName) as WXUser;
-							if (wXUser4 != null)
+							WXUser friend = apList.Find((object w) => ((WXUser)w).UserName == item.ApplierUserName) as WXUser;
+							if (friend != null)
 							{
-								this.AddUserToDgv(wXUser4);
+								this.AddUserToDgv(friend);
 							}
 						}
 						return;
@@ -762,9 +762,9 @@ namespace LanteNix.NewFrm
 				{
 					this.lbNoDataFlg.Visible = false;
 				}
-				foreach (var item2 in apList)
+				foreach (var friend in apList)
 				{
-					this.AddUserToDgv(item2 as WXUser);
+					this.AddUserToDgv(friend as WXUser);
 				}
 				return;
 			}

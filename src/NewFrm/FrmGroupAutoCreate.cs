@@ -130,8 +130,8 @@ namespace LanteNix.NewFrm
                 lbNoDataFlg.Visible = false;
                 foreach (object item in friendList)
                 {
-                    var user3 = item as Objects.WXUser;
-                    AddFriToDgv(user3, false);
+                    var user = item as Objects.WXUser;
+                    AddFriToDgv(user, false);
                 }
                 // Clears the default current cell, so no row starts out highlighted.
                 dgvData.CurrentCell = null;
@@ -419,13 +419,13 @@ namespace LanteNix.NewFrm
                 {
                     dgvData.Rows.Clear();
                     lbNoDataFlg.Visible = false;
-                    foreach (object obj2 in CommonSysPara.dicMulAccount[userName].friendList)
+                    foreach (object item in CommonSysPara.dicMulAccount[userName].friendList)
                     {
-                        var user3 = obj2 as Objects.WXUser;
-                        if (selectFris.Contains(user3.UserName))
-                            AddFriToDgv(user3, true);
+                        var user = item as Objects.WXUser;
+                        if (selectFris.Contains(user.UserName))
+                            AddFriToDgv(user, true);
                         else
-                            AddFriToDgv(user3, false);
+                            AddFriToDgv(user, false);
                     }
                 }
             }
@@ -463,9 +463,9 @@ namespace LanteNix.NewFrm
                     dgvData.Rows.Clear();
                     if (lbNoDataFlg.Visible)
                         lbNoDataFlg.Visible = false;
-                    foreach (object obj3 in source)
+                    foreach (object item in source)
                     {
-                        var userTemp = obj3 as Objects.WXUser;
+                        var userTemp = item as Objects.WXUser;
                         if (selectFris.Contains(userTemp.UserName))
                             AddFriToDgv(userTemp, true);
                         else

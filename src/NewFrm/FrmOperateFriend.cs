@@ -286,11 +286,11 @@ namespace LanteNix.NewFrm
                 if (friendList.Count > 0)
                 {
                     this.lbNoDataFlg.Visible = false;
-                    foreach (object obj2 in friendList)
+                    foreach (object item in friendList)
                     {
                         // Entries are cast with as, so the list is expected to hold only WXUser
                         // objects.
-                        WXUser userTemp = obj2 as WXUser; 
+                        WXUser userTemp = item as WXUser; 
                         if (this.selectFris.Contains(userTemp.UserName))
                         {
                             this.AddFriToDgv(userTemp, true);
@@ -616,9 +616,9 @@ namespace LanteNix.NewFrm
                     // Rows are cleared first so a rebuild never duplicates them; ticks come from
                     // selectFris, not from the old rows, so selections survive a rebuild.
                     this.dgvData.Rows.Clear();
-                    foreach (object obj3 in friendList)
+                    foreach (object item in friendList)
                     {
-                        WXUser userTemp = obj3 as WXUser;
+                        WXUser userTemp = item as WXUser;
                         if (this.selectFris.Contains(userTemp.UserName))
                         {
                             this.AddFriToDgv(userTemp, true);
@@ -634,23 +634,23 @@ namespace LanteNix.NewFrm
             {
                 // Criteria narrow the list in a fixed order: gender, then name, then city. FindAll
                 // returns new lists, so the account's friend list itself is never changed.
-                List<object> list2 = CommonSysPara.dicMulAccount[userName].friendList;
+                List<object> friends = CommonSysPara.dicMulAccount[userName].friendList;
                 if (!string.IsNullOrEmpty(sex))
                 {
-                    list2 = list2.FindAll(delegate (object w) {
+                    friends = friends.FindAll(delegate (object w) {
                         return (w as WXUser).Sex == sex;
                     });
                 }
                 // Each stage runs only when the previous one left something. An empty result
                 // clears the grid, shows the no-data label and returns.
-                if (list2.Count > 0)
+                if (friends.Count > 0)
                 {
                     if (!string.IsNullOrEmpty(txt))
                     {
                         // The name match is a case-sensitive substring test on NickName or
                         // RemarkName, e.g. txt "an" keeps a friend nicknamed "Jane" but not
                         // "ANNA".
-                        list2 = list2.FindAll(delegate (object w) {
+                        friends = friends.FindAll(delegate (object w) {
                             return (w as WXUser).NickName.Contains(txt) || (w as WXUser).RemarkName.Contains(txt);
                         });
                     }
@@ -661,13 +661,13 @@ namespace LanteNix.NewFrm
                     this.dgvData.Rows.Clear();
                     return;
                 }
-                if (list2.Count > 0)
+                if (friends.Count > 0)
                 {
                     if (!string.IsNullOrEmpty(provence))
                     {
                         // The city box matches either Province or City by substring, so typing a
                         // province name keeps all its cities.
-                        list2 = list2.FindAll(delegate (object w) {
+                        friends = friends.FindAll(delegate (object w) {
                             return (w as WXUser).Province.Contains(provence) || (w as WXUser).City.Contains(provence);
                         });
                     }
@@ -679,19 +679,19 @@ namespace LanteNix.NewFrm
                     return;
                 }
                 // Worked trace: 10 friends, the male label on (4 have Sex "1"), and a search
-                // matching 2 of them, with no city. list2 goes from 10 to 4 to 2, and the grid
+                // matching 2 of them, with no city. friends goes from 10 to 4 to 2, and the grid
                 // shows 2 rows numbered 1 and 2. With only spaces in a box, flag is true but every
                 // filter is skipped, so all 10 are shown.
-                if (list2.Count > 0)
+                if (friends.Count > 0)
                 {
                     this.dgvData.Rows.Clear();
                     if (this.lbNoDataFlg.Visible)
                     {
                         this.lbNoDataFlg.Visible = false;
                     }
-                    foreach (object obj4 in list2)
+                    foreach (object item in friends)
                     {
-                        WXUser userTemp = obj4 as WXUser; 
+                        WXUser userTemp = item as WXUser; 
                         if (this.selectFris.Contains(userTemp.UserName))
                         {
                             this.AddFriToDgv(userTemp, true);

@@ -378,13 +378,13 @@ namespace LanteNix.NewFrm
                     msEntry.MassReType = "1";
                     try
                     {
-                        foreach (string item2 in selectGrous)
+                        foreach (string groupId in selectGrous)
                         {
                             // Groups are matched by AutoId in groupList. If no match is found,
-                            // wXUser is null, its ShowName access throws, and that ends the loop
+                            // group is null, its ShowName access throws, and that ends the loop
                             // the same way as in the contact branch.
-                            WXUser wXUser = (WXUser)CommonSysPara.dicMulAccount[userName].groupList.Find((object w) => ((WXUser)w).AutoId == item2);
-                            str = str + wXUser.ShowName + "|";
+                            WXUser group = (WXUser)CommonSysPara.dicMulAccount[userName].groupList.Find((object w) => ((WXUser)w).AutoId == groupId);
+                            str = str + group.ShowName + "|";
                         }
                     }
                     catch (Exception)

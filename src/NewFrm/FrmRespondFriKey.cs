@@ -235,10 +235,10 @@ namespace LanteNix.NewFrm
 				// Rows follow friendList order, not the order of the stored selection.
 				foreach (object friend in CommonSysPara.dicMulAccount[userName].friendList)
 				{
-					WXUser wXUser2 = friend as WXUser;
-					if (CommonSysPara.dicMulAccount[userName].listResFris.Contains(wXUser2.UserName))
+					WXUser user = friend as WXUser;
+					if (CommonSysPara.dicMulAccount[userName].listResFris.Contains(user.UserName))
 					{
-						AddGroupToDgv(wXUser2);
+						AddGroupToDgv(user);
 					}
 				}
 			}
@@ -784,11 +784,11 @@ namespace LanteNix.NewFrm
 				}
 				else
 				{
-					string[] array2 = e.AddRule.RuleContent.Split('#');
-					if (array2.Length >= 3)
+					string[] parts = e.AddRule.RuleContent.Split('#');
+					if (parts.Length >= 3)
 					{
-						dgvRuleData.Rows[e.AddOrEdit].Cells["Resp"].Value = array2[0] + "..." + array2[1];
-						dgvRuleData.Rows[e.AddOrEdit].Cells["Resp"].Tag = array2[2];
+						dgvRuleData.Rows[e.AddOrEdit].Cells["Resp"].Value = parts[0] + "..." + parts[1];
+						dgvRuleData.Rows[e.AddOrEdit].Cells["Resp"].Tag = parts[2];
 					}
 				}
 				dgvRuleData.Rows[e.AddOrEdit].Cells["MatchType"].Value = ((e.AddRule.MatchType == 0) ? "精准" : "模糊");
@@ -833,10 +833,10 @@ namespace LanteNix.NewFrm
 					lbNoDataFlg.Visible = false;
 					foreach (object friend in CommonSysPara.dicMulAccount[userName].friendList)
 					{
-						WXUser wXUser2 = friend as WXUser;
-						if (CommonSysPara.dicMulAccount[userName].listResFris.Contains(wXUser2.UserName))
+						WXUser user = friend as WXUser;
+						if (CommonSysPara.dicMulAccount[userName].listResFris.Contains(user.UserName))
 						{
-							AddGroupToDgv(wXUser2);
+							AddGroupToDgv(user);
 						}
 					}
 				}
