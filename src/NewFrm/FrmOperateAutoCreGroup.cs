@@ -118,7 +118,7 @@ namespace LanteNix.NewFrm
 			if (this.ManyGroupFlag)
 			{
 				int groupCount = count / int.Parse(this.groupNum.ToString());
-				if ((count % this.groupNum == new decimal(0) ? false : true))
+				if (count % this.groupNum != 0)
 				{
 					groupCount++;
 				}

@@ -152,9 +152,9 @@ namespace LanteNix.NewFrm
                 if (!CommonSysPara.dicMulAccount[userName].resIsLoad)
                 {
                     //读取是否选中
-                    CommonSysPara.dicMulAccount[userName].isAPFlg = IniFileHelper.INIGetStringValue(iniPath, "HuiFu", "启用匹配规则管理", "") == "1" ? true : false;
-                    CommonSysPara.dicMulAccount[userName].isResFlg = IniFileHelper.INIGetStringValue(iniPath, "HuiFu", "监控无匹配规则收到的消息", "") == "1" ? true : false;
-                    CommonSysPara.dicMulAccount[userName].isInGroupFlg = IniFileHelper.INIGetStringValue(iniPath, "HuiFu", "监控指定群", "") == "1" ? true : false;
+                    CommonSysPara.dicMulAccount[userName].isAPFlg = IniFileHelper.INIGetStringValue(iniPath, "HuiFu", "启用匹配规则管理", "") == "1";
+                    CommonSysPara.dicMulAccount[userName].isResFlg = IniFileHelper.INIGetStringValue(iniPath, "HuiFu", "监控无匹配规则收到的消息", "") == "1";
+                    CommonSysPara.dicMulAccount[userName].isInGroupFlg = IniFileHelper.INIGetStringValue(iniPath, "HuiFu", "监控指定群", "") == "1";
                 }
                 
                 //设置是否选中
@@ -330,11 +330,11 @@ namespace LanteNix.NewFrm
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
-            bool apFlg = picAp.Tag.ToString() == "1" ? true : false;
-            bool resFlg = picRes.Tag.ToString() == "1" ? true : false;
+            bool apFlg = picAp.Tag.ToString() == "1";
+            bool resFlg = picRes.Tag.ToString() == "1";
             // Both an empty box and the untouched placeholder save as an empty reply.
             string resContent = !String.IsNullOrEmpty(this.txtResContent.Text) && this.txtResContent.Text != "请输入要回复的内容" ? this.txtResContent.Text : string.Empty;
-            bool ingroup = picInGroup.Tag.ToString() == "1" ? true : false;
+            bool ingroup = picInGroup.Tag.ToString() == "1";
             // The label placeholder "请选择群" means no group chosen, so it saves as an empty name.
             string ingroupName = !String.IsNullOrEmpty(this.lbSelGroup.Text) && this.lbSelGroup.Text != "请选择群" ? this.lbSelGroup.Text : string.Empty;
 

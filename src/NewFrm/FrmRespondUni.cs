@@ -110,7 +110,7 @@ namespace LanteNix.NewFrm
                 DwmIsCompositionEnabled(ref enabled);
                 // Any value other than exactly 1 from the query counts as disabled, including the
                 // initial 0 if the call does not write it.
-                return (enabled == 1) ? true : false;
+                return enabled == 1;
             }
             return false;
         }
