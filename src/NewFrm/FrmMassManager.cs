@@ -292,12 +292,13 @@ namespace LanteNix.NewFrm
                                                     dayname = ConstantUtil.PLATFORM_WB;
                                                     break;
                                             }
+                                            // An empty TimeWeek means no weekday limit.
+                                            bool onItsDay = string.IsNullOrEmpty(me2.TimeWeek) || me2.TimeWeek.Contains(dayname);
                                             // Time checks use mode 1 with the clock formatted
                                             // "HH:mm", as the editor's time pickers are.
                                             if (CommonHelper.GetCompare(me2.TimeStart, DateTime.Now.ToString("HH:mm"), 1) && CommonHelper.GetCompare(DateTime.Now.ToString("HH:mm"), me2.TimeEnd, 1))
                                             {
-                                                // An empty TimeWeek means no weekday limit.
-                                                if ((string.IsNullOrEmpty(me2.TimeWeek) || me2.TimeWeek.Contains(dayname)))
+                                                if (onItsDay)
                                                 {
                                                     // Inside the window the flag is set to "关闭" so that
                                                     // MassSend skips its wait loop and sends
@@ -318,7 +319,7 @@ namespace LanteNix.NewFrm
                                                 // new thread polls once a second in MassSend until
                                                 // the start time is reached, on a day the task allows
                                                 // as above.
-                                                if ((string.IsNullOrEmpty(me2.TimeWeek) || me2.TimeWeek.Contains(dayname)))
+                                                if (onItsDay)
                                                 {
                                                     me2.SendFlg = "周";
                                                     Thread mThread2 = new Thread(new ParameterizedThreadStart(this.MassSend));
