@@ -875,11 +875,12 @@ namespace LanteNix.NewFrm
                 return;
             }
 
-            // The count is only required in limited mode, where txtNum is visible.
+            // The count is only required in limited mode, where txtNum is visible; an empty box or
+            // one that is no int is refused.
+            int count = 0;
             if (picLimit.Tag.ToString() == "1")
             {
-                int parsedNum;
-                if (string.IsNullOrEmpty(txtNum.Text.Trim()) || !Int32.TryParse(txtNum.Text.Trim(), out parsedNum))
+                if (!Int32.TryParse(txtNum.Text.Trim(), out count))
                 {
                     CommonHelper.ShowErrorInfo("请输入应答次数");
                     return;
@@ -898,7 +899,7 @@ namespace LanteNix.NewFrm
                 // in unlimited mode uniType becomes "0" and uniCount keeps its previous value,
                 // which is still written to Count below.
                 CommonSysPara.dicMulAccount[userName].uniType = "1";
-                CommonSysPara.dicMulAccount[userName].uniCount = Int32.Parse(txtNum.Text.Trim());
+                CommonSysPara.dicMulAccount[userName].uniCount = count;
             }
 
             try
