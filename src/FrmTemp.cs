@@ -2083,7 +2083,7 @@ namespace LanteNix
 		}
 		/// <summary>
 		/// Invites contact p2 into group p3 for account p1. If p3 is a key of that account's
-		/// dicGroupCount and the dictionary holds at least 40 entries, AddFriendInGroup is tried
+		/// dicGroupCount and that group has at least 40 members, AddFriendInGroup is tried
 		/// first. On "0", the count, member list and name list for p3 are updated from the contact
 		/// found in CommonSysPara.allContacts; any other result falls back to
 		/// UpdateChatRoomByAddUser. Every other case calls UpdateChatRoomByAddUser directly, and
@@ -2095,7 +2095,7 @@ namespace LanteNix
 			{
 				if (CommonSysPara.dicMulAccount[p1].dicGroupCount.ContainsKey(p3))
 				{
-					if (CommonSysPara.dicMulAccount[p1].dicGroupCount.Count >= 40)
+					if (CommonSysPara.dicMulAccount[p1].dicGroupCount[p3] >= 40)
 					{
 						string text = CommonHelper.AddFriendInGroup(this._meself.UserName, p2, p3);
 						if (text == "0")

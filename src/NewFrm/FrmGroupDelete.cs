@@ -516,9 +516,9 @@ namespace LanteNix.NewFrm
             DelEntry dh = new DelEntry();
             dh = e.Del;
             // For AddOrEdit -1 the returned rule is started at once, added to dicDel if its Id is
-            // new, and appended to the grid. Any other value is the row index to overwrite. A
-            // matching dicDel entry then takes the new name, words and groups, and its Start stays
-            // unchanged.
+            // new, to BaseDelList, and appended to the grid. Any other value is the row index to
+            // overwrite. The BaseDelList entry and a matching dicDel entry then take the new name
+            // and words, dicDel the groups too, and Start stays unchanged.
             if (e.AddOrEdit == -1)
             {
                 dh.Start = true;
@@ -526,10 +526,14 @@ namespace LanteNix.NewFrm
                 {
                     CommonSysPara.dicMulAccount[userName].dicDel.Add(dh.Id.ToString(), dh);
                 }
+                this.BaseDelList.Add(dh);
                 AddDataToDgv(dh);
             }
             else
             {
+                DelEntry baseDel = this.BaseDelList.Find((w) => w.Id == dh.Id);
+                baseDel.DelRuleName = dh.DelRuleName;
+                baseDel.DelSensiKey = dh.DelSensiKey;
                 this.dgvRuleData.Rows[e.AddOrEdit].Cells["RuleName"].Value = dh.DelRuleName;
                 this.dgvRuleData.Rows[e.AddOrEdit].Cells["Sensi"].Value = dh.DelSensiKey;
                 this.dgvRuleData.Rows[e.AddOrEdit].Cells["Groups"].Value = dh.Groups;
@@ -545,10 +549,10 @@ namespace LanteNix.NewFrm
 
         private void dgvData_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            // Only the operation columns are handled. Positions follow the AddRange order in
-            // InitializeComponent: 4 is Edit, 5 is Del, 6 is Status. index is the rule Id from the
-            // row Tag, not the row position.
-            if (e.ColumnIndex >= 4)
+            // Only the operation columns of rows are handled, not their headers. Positions follow
+            // the AddRange order in InitializeComponent: 4 is Edit, 5 is Del, 6 is Status. index
+            // is the rule Id from the row Tag, not the row position.
+            if (e.ColumnIndex >= 4 && e.RowIndex >= 0)
             {
                 int index = int.Parse(this.dgvRuleData.Rows[e.RowIndex].Tag.ToString());
                 switch (e.ColumnIndex)
@@ -713,10 +717,10 @@ namespace LanteNix.NewFrm
 
         void dgvWhite_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            // Only column 6, the operation column, removes a friend. The row Tag (UserName) is
-            // removed from the whitelist and the remaining whitelist is saved as a nickname string
-            // before the row is removed.
-            if (e.ColumnIndex >= 6)
+            // Only column 6, the operation column, removes a friend; its header does nothing. The
+            // row Tag (UserName) is removed from the whitelist and the remaining whitelist is
+            // saved as a nickname string before the row is removed.
+            if (e.ColumnIndex >= 6 && e.RowIndex >= 0)
             {
                 switch (e.ColumnIndex)
                 {

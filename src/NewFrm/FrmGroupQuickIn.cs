@@ -776,14 +776,15 @@ namespace LanteNix.NewFrm
         /// <summary>
         /// Every ticked contact is paired with every ticked group, so 3 contacts and 2 groups give
         /// 6 attempts. Which CommonHelper call runs, and whether the loop pauses, depends on the
-        /// group's entry in dicGroupCount.
+        /// group's entry in dicGroupCount. The run works on copies of the two lists, so rows
+        /// ticked or unticked meanwhile count from the next run.
         /// </summary>
         private void AddInGroup()
         {
             // 一个粉丝拉群
-            foreach (var itemFri in this.selectFris)
+            foreach (var itemFri in this.selectFris.ToArray())
             {
-                foreach (var item in this.selectGrous)
+                foreach (var item in this.selectGrous.ToArray())
                 {
                     // While quickAddFriendFlag is true, each pair is processed. Otherwise the else
                     // branch ends the thread.
@@ -792,13 +793,12 @@ namespace LanteNix.NewFrm
                         try
                         {
                             // AddFriendInGroup is tried only when the group key is in
-                            // dicGroupCount and that dictionary holds 40 or more entries in total
-                            // (the whole dictionary, not this group). Otherwise
+                            // dicGroupCount and that group has 40 or more members. Otherwise
                             // UpdateChatRoomByAddUser is called and the loop moves on without
                             // pausing.
                             if (CommonSysPara.dicMulAccount[this.userName].dicGroupCount.ContainsKey(item))
                             {
-                                if (CommonSysPara.dicMulAccount[this.userName].dicGroupCount.Count >= 40)
+                                if (CommonSysPara.dicMulAccount[this.userName].dicGroupCount[item] >= 40)
                                 {
                                     string flag = CommonHelper.AddFriendInGroup(this.userName, itemFri, item);
                                     // A result of "0" from AddFriendInGroup leads to the cache

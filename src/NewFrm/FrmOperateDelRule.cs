@@ -493,14 +493,17 @@ namespace LanteNix.NewFrm
         //添加到已选择敏感词
         private void btnAdd_Click(object sender, EventArgs e)
         {
-            // The whole trimmed text becomes one tag and no comma split is applied; the box then
-            // returns to its gray hint.
+            // Each comma-separated part of the trimmed text becomes a tag, as the hint says; the
+            // box then returns to its gray hint.
             if (string.IsNullOrEmpty(txtKey.Text.Trim()) || txtKey.Text == "多个关键词用,分开")
             {
                 CommonHelper.ShowWarnInfo("多个关键词用,分开");
                 return;
             }
-            AddBtnToFlp(txtKey.Text.Trim());
+            foreach (string key in txtKey.Text.Trim().Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                AddBtnToFlp(key);
+            }
             txtKey.Text = "多个关键词用,分开";
             txtKey.ForeColor = Color.FromArgb(153, 153, 153);
         }

@@ -319,6 +319,9 @@ namespace LanteNix.Tests
             using (Dialogs dialogs = new Dialogs("OK"))
             {
                 MainWindow.Click(MainWindow.Field<Button>(page, "btnQuickCreate"));
+                // A friend ticked while the run goes on waits for the next run.
+                GroupPages.WaitForMember(host, account.dicGroupUserName["羽毛球群"], "冯四娘", true);
+                GroupPages.Tick(MainWindow.Field<DataGridView>(page, "dgvFriData"), "NickName", "褚六");
                 PagePlayer.WaitFor(() => dialogs.Texts.Count > 0);
                 Assert.Equal(new[] { "拉人入群完成。" }, dialogs.Texts);
             }
@@ -635,6 +638,12 @@ namespace LanteNix.Tests
             GroupPages.AddBanRule(page, "一" + tag, new[] { "词一" }, "羽毛球群");
             GroupPages.AddBanRule(page, "二" + tag, new[] { "词二" }, "读书角");
             GroupPages.AddBanRule(page, "三" + tag, new[] { "词三" }, "读书角");
+            TextBox search = MainWindow.Field<TextBox>(page, "txtRuleName");
+            search.Text = "二" + tag;
+            MainWindow.Click(MainWindow.Field<PictureBox>(page, "picGroupSeach"));
+            Assert.Equal(new object[] { "二" + tag }, rules.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["RuleName"].Value));
+            search.Text = string.Empty;
+            MainWindow.Click(MainWindow.Field<PictureBox>(page, "picGroupSeach"));
             MainWindow.ClickCell(rules, 6, GroupPages.Row(rules, "RuleName", "二" + tag));
             MainWindow.ClickCell(rules, 5, GroupPages.Row(rules, "RuleName", "三" + tag));
 
@@ -650,16 +659,19 @@ namespace LanteNix.Tests
             GroupPages.WhenOpen<FrmOperateDelRule>(() => true, dialog =>
             {
                 GroupPages.Tick(MainWindow.Field<DataGridView>(dialog, "dgvGroups"), "Status", "读书角");
-                MainWindow.Field<TextBox>(dialog, "txtKey").Text = "词四";
+                MainWindow.Field<TextBox>(dialog, "txtKey").Text = "词四,词五";
                 MainWindow.Field<Button>(dialog, "btnAdd").PerformClick();
                 MainWindow.Field<Button>(dialog, "btnSave").PerformClick();
             });
             MainWindow.ClickCell(rules, 4, GroupPages.Row(rules, "RuleName", "一" + tag));
+            MainWindow.Field<TextBox>(CommonSysPara.frmGrouDel, "txtRuleName").Text = "一" + tag;
+            MainWindow.Click(MainWindow.Field<PictureBox>(CommonSysPara.frmGrouDel, "picGroupSeach"));
+            Assert.Equal(new object[] { "词一|词四|词五" }, rules.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Sensi"].Value));
 
             this.Restart();
             host = this.main.AddAccount("ticket-gt-host", 2);
             account = CommonSysPara.dicMulAccount[host.UserName];
-            Assert.Equal("羽毛球群|读书角", account.dicDel.Values.Single(d => d.DelSensiKey == "词一|词四").Groups);
+            Assert.Equal("羽毛球群|读书角", account.dicDel.Values.Single(d => d.DelSensiKey == "词一|词四|词五").Groups);
         }
 
         [Fact]
