@@ -478,8 +478,9 @@ namespace LanteNix.NewFrm
                 btnExportMsg.Text = "点击保存";
                 SaveFileDialog dialog = new SaveFileDialog();
                 dialog.Filter = "Word 文件(*.doc)|*.doc";
-                // The suggested name carries the current date and time to the minute.
-                dialog.FileName = "VXFriendInfo-" + DateTime.Now.ToString("yyyy-MM-dd HH:mm");
+                // The suggested name carries the current date and time to the minute, with no
+                // colon, which file names cannot hold.
+                dialog.FileName = "VXFriendInfo-" + DateTime.Now.ToString("yyyy-MM-dd HH-mm");
                 if (DialogResult.OK == dialog.ShowDialog())
                 {
                     filePath = dialog.FileName;
@@ -494,6 +495,10 @@ namespace LanteNix.NewFrm
                 if (!exportFlag)
                 {
                     exportFlag = true;
+                    // Tag is compared through ToString, so both the int 1 set in code and a string
+                    // "1" count as ticked; the remark, when present and non-empty, replaces the
+                    // name both in the header and as the key passed to the query.
+                    exportNames = dgvData.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Tag.ToString() == "1" ? GetRowUser(r.Index) : null).ToArray();
                     Thread exportThread = new Thread(new ThreadStart(ExportRecord));
                     exportThread.Start();
                 }
@@ -526,23 +531,13 @@ namespace LanteNix.NewFrm
             }
             try
             {
-                for (int i = 0; i < dgvData.Rows.Count; i++)
+                // The rows were read before the thread started, so a search or refresh that
+                // rebuilds the grid during the export changes nothing here.
+                for (int i = 0; i < exportNames.Length; i++)
                 {
-                    // Tag is compared through ToString, so both the int 1 set in code and a string
-                    // "1" count as ticked.
-                    if (dgvData.Rows[i].Cells[0].Tag.ToString() == "1")
+                    if (exportNames[i] != null)
                     {
-                        string fris = string.Empty;
-                        fris = dgvData.Rows[i].Cells[2].Value.ToString();
-                        // The remark, when present and non-empty, replaces the name both in the
-                        // header and as the key passed to the query.
-                        if (dgvData.Rows[i].Cells[3].Value != null)
-                        {
-                            if (!string.IsNullOrEmpty(dgvData.Rows[i].Cells[3].Value.ToString()))
-                            {
-                                fris = dgvData.Rows[i].Cells[3].Value.ToString();
-                            }
-                        }
+                        string fris = exportNames[i];
                         sw.WriteLine("**********" + fris + "**********");
                         if (!recordFlag)
                         {
@@ -1191,6 +1186,10 @@ namespace LanteNix.NewFrm
         /// Target of the export, set by the save dialog before the thread starts.
         /// </summary>
         private string filePath = string.Empty;
+        /// <summary>
+        /// The stored name of each grid row, null for an unticked one, read as the export starts.
+        /// </summary>
+        private string[] exportNames;
         public ChromiumWebBrowser browser;
         /// <summary>
         /// True once the browser has been created and added to panelRecord.

@@ -243,11 +243,15 @@ static class Update
             Assert.Equal("1", row("李小红").Cells[0].Tag.ToString());
             Assert.Equal("1", row("赵大海").Cells[0].Tag.ToString());
 
+            // A long conversation, and a search typed while the export runs.
+            new WeChat.NET.DAL.SQLliteHelper().ExecteNonQueryText("with recursive n(i) as (select 1 union all select i + 1 from n where i < 5000) insert into tb_message([user],[from],[to],[time],[text],[type]) select '张晓明', '张晓明', '小红', datetime('now', 'localtime'), '长" + mark + "', 1 from n;", null);
             string file = Path.Combine(Path.GetTempPath(), "lantenix-export-" + mark + ".doc");
             using (Dialogs dialogs = new Dialogs("OK"))
             using (new Steps().PickFile(file))
             {
                 MainWindow.Field<Button>(form, "btnExportMsg").PerformClick();
+                search.Text = "赵";
+                search.Text = string.Empty;
                 PagePlayer.WaitFor(() => dialogs.Texts.Count == 1);
                 Assert.Equal("导出聊天记录成功", dialogs.Texts[0]);
             }
@@ -257,6 +261,7 @@ static class Update
             Assert.Contains("】 小红:晚" + mark, export);
             Assert.Contains("**********赵大海**********", export);
             Assert.DoesNotContain("山" + mark, export);
+            new WeChat.NET.DAL.SQLliteHelper().ExecteNonQueryText("delete from tb_message where [text] = '长" + mark + "';", null);
 
             DateTimePicker from = MainWindow.Field<DateTimePicker>(form, "dtStartTime");
             DateTimePicker to = MainWindow.Field<DateTimePicker>(form, "dtEndTime");
