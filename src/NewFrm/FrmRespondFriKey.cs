@@ -469,7 +469,7 @@ namespace LanteNix.NewFrm
 		/// </summary>
 		private void dgvGroupData_CellClick(object sender, DataGridViewCellEventArgs e)
 		{
-			if (e.ColumnIndex >= 4)
+			if (e.ColumnIndex >= 4 && e.RowIndex >= 0)
 			{
 				if (e.ColumnIndex == 4)
 				{
@@ -558,7 +558,7 @@ namespace LanteNix.NewFrm
 		/// </summary>
 		private void dgvGrouRule_CellClick(object sender, DataGridViewCellEventArgs e)
 		{
-			if (e.ColumnIndex >= 5)
+			if (e.ColumnIndex >= 5 && e.RowIndex >= 0)
 			{
 				switch (e.ColumnIndex)
 				{
@@ -728,8 +728,8 @@ namespace LanteNix.NewFrm
 		/// <summary>
 		/// For a new rule (AddOrEdit -1), adds it to ruleList and appends a row that starts
 		/// enabled, adding its id to listResFriRule and storing an enabled type-0 record for it, so
-		/// the rule is still on at the next login. For an edit, only the grid cells of the given
-		/// row are rewritten.
+		/// the rule is still on at the next login. For an edit, the ruleList entry and the grid
+		/// cells of the given row are rewritten.
 		/// </summary>
 		private void fopr_EventRule(object sender, EventRules e)
 		{
@@ -775,6 +775,10 @@ namespace LanteNix.NewFrm
 			}
 			else
 			{
+				// The edited rule, which the dialog returns without its id, takes the place of its
+				// ruleList entry, so the rule search shows the new values.
+				e.AddRule.Id = dgvRuleData.Rows[e.AddOrEdit].Tag.ToString();
+				ruleList[ruleList.FindIndex((Rules w) => w.Id == e.AddRule.Id)] = e.AddRule;
 				dgvRuleData.Rows[e.AddOrEdit].Cells["RuleName"].Value = e.AddRule.RuleName;
 				dgvRuleData.Rows[e.AddOrEdit].Cells["Key"].Value = e.AddRule.RuleKey;
 				dgvRuleData.Rows[e.AddOrEdit].Cells["Resp"].Value = e.AddRule.RuleContent;

@@ -804,6 +804,10 @@ namespace LanteNix.NewFrm
             else
             {
                 //编辑了规则,不需要更新开关
+                // The edited rule, which the dialog returns without its id, takes the place of its
+                // ruleList entry, so the rule search shows the new values.
+                e.AddRule.Id = dgvRuleData.Rows[e.AddOrEdit].Tag.ToString();
+                ruleList[ruleList.FindIndex(w => w.Id == e.AddRule.Id)] = e.AddRule;
                 dgvRuleData.Rows[e.AddOrEdit].Cells["RuleName"].Value = e.AddRule.RuleName;
                 // An edit rewrites only the displayed cells; the Status cell and listResGrouRule
                 // are left alone, so the rule keeps its on/off state.

@@ -320,7 +320,9 @@ namespace LanteNix.Tests
             MainWindow.Click(MainWindow.Find<PictureBox>(page, "picOpAll"));
             MainWindow.Find<TextBox>(page, "txtRuleSearch").Text = "价格" + this.tag;
             Assert.Equal(new[] { "价格" + this.tag }, Column(rules, "RuleName"));
+            Assert.Equal(new[] { "八十八元" + this.tag }, Column(rules, "Resp"));
             MainWindow.Find<TextBox>(page, "txtRuleSearch").Text = string.Empty;
+            Assert.Contains("看图片" + this.tag, Column(rules, "RuleName"));
             Assert.All(rules.Rows.Cast<DataGridViewRow>(), r => Assert.Equal("1", r.Cells["Status"].Tag.ToString()));
 
             Confirm(MainWindow.Find<PictureBox>(page, "picStopFunc"), true);
@@ -393,7 +395,11 @@ namespace LanteNix.Tests
 
             NewRule(page, "群问候" + this.tag, new[] { "早上好" + this.tag }, "大家早" + this.tag, true);
             NewRule(page, "群活动" + this.tag, new[] { "活动" + this.tag, "报名" + this.tag }, "周六下午三点" + this.tag, false);
-            MainWindow.ClickCell(rules, 7, Row(rules, "RuleName", "群活动" + this.tag).Index);
+            EditRule(rules, "群活动" + this.tag, "txtRule", "群报名" + this.tag);
+            MainWindow.Find<TextBox>(page, "txtRuleSearch").Text = "群报名" + this.tag;
+            Assert.Equal(new[] { "群报名" + this.tag }, Column(rules, "RuleName"));
+            MainWindow.Find<TextBox>(page, "txtRuleSearch").Text = string.Empty;
+            MainWindow.ClickCell(rules, 7, Row(rules, "RuleName", "群报名" + this.tag).Index);
             MainWindow.Click(MainWindow.Find<PictureBox>(page, "picOpAll"));
             Confirm(MainWindow.Find<PictureBox>(page, "picStopFunc"), true);
             Assert.False(CommonSysPara.dicMulAccount[sun.UserName].resGrouFlg);
