@@ -457,14 +457,14 @@ namespace LanteNix.NewFrm
 		}
 
 		/// <summary>
-		/// Ignores changes made before the first Load setup and changes that land on today. When
+		/// Ignores changes made before the first Load setup and a quick range's move to today. When
 		/// GetCompare(start, end, 0) passes, the warning hides, and the quick-range boxes are
 		/// cleared if the two texts differ. The grid is then refiltered. When it fails, the warning
 		/// shows and blocks every other handler from filtering.
 		/// </summary>
 		private void dtDateStart_ValueChanged(object sender, EventArgs e)
 		{
-			if (this.loadInitDate && !(this.dtDateStart.Text == DateTime.Now.ToString("yyyy-MM-dd")))
+			if (this.loadInitDate && !(this.dtDateStart.Text == DateTime.Now.ToString("yyyy-MM-dd") && (this.picToday.Tag.ToString() == "1" || this.picThreeDay.Tag.ToString() == "1" || this.picOneWeek.Tag.ToString() == "1")))
 			{
 				if (CommonHelper.GetCompare(this.dtDateStart.Text, this.dtDateEnd.Text, 0))
 				{

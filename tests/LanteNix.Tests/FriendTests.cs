@@ -81,6 +81,14 @@ namespace LanteNix.Tests
             MainWindow.Click(MainWindow.Find(fm, "picOneWeek"));
             Assert.False(MainWindow.Find(fm, "lbDateWarn").Visible);
             Assert.Equal(new[] { "王芳" }, Names(fm));
+
+            // A start moved past the end and back to today: the warning goes and the list is
+            // filtered again.
+            ((DateTimePicker)MainWindow.Find(fm, "dtDateStart")).Value = DateTime.Today.AddDays(1);
+            Assert.True(MainWindow.Find(fm, "lbDateWarn").Visible);
+            ((DateTimePicker)MainWindow.Find(fm, "dtDateStart")).Value = DateTime.Today;
+            Assert.False(MainWindow.Find(fm, "lbDateWarn").Visible);
+            Assert.Equal(new[] { "王芳" }, Names(fm));
         }
 
         [Fact]
