@@ -593,9 +593,9 @@ namespace LanteNix.NewFrm
         /// <param name="e"></param>
         private void dgvGroups_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            // Only the checkbox column (0) reacts. Clicking it flips cell 0's Tag and image and
-            // adds or removes the row's column 1 text in selectGrous.
-            if (e.ColumnIndex == 0)
+            // Only the checkbox column (0) of a row reacts. Clicking it flips cell 0's Tag and
+            // image and adds or removes the row's column 1 text in selectGrous.
+            if (e.ColumnIndex == 0 && e.RowIndex >= 0)
             {
                 if (this.dgvGroups.Rows[e.RowIndex].Cells[0].Tag.ToString() == "0")
                 {
@@ -878,7 +878,7 @@ namespace LanteNix.NewFrm
         {
             // dgvData columns are 0 ID, 1 StrateName, 2 Key, 3 selGroup, 4 Edit, 5 Del, 6 operate.
             // Only the last three act on a click.
-            if (e.ColumnIndex >= 4)//点击按钮
+            if (e.ColumnIndex >= 4 && e.RowIndex >= 0)//点击按钮
             {
                 switch (e.ColumnIndex)
                 {

@@ -315,7 +315,7 @@ namespace LanteNix.NewFrm
 		/// </summary>
 		private void dgvData_CellClick(object sender, DataGridViewCellEventArgs e)
 		{
-			if (e.ColumnIndex == 1 && this.dgvData.Rows[e.RowIndex].Tag != null)
+			if (e.ColumnIndex == 1 && e.RowIndex >= 0 && this.dgvData.Rows[e.RowIndex].Tag != null)
 			{
 				string[] array = this.dgvData.Rows[e.RowIndex].Tag.ToString().Split(new char[]
 				{

@@ -378,7 +378,7 @@ namespace LanteNix.NewFrm
 
         private void dgvGroups_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex == 0)
+            if (e.ColumnIndex == 0 && e.RowIndex >= 0)
             {
                 if (dgvGroups.Rows[e.RowIndex].Cells[0].Tag.ToString() == "0")
                 {
