@@ -257,7 +257,7 @@ namespace LanteNix.Http
             // returns null.
             if (multiAccount.SessionInfo.Sid != null && multiAccount.SessionInfo.Uin != null)
             {
-                _synccheck_url = string.Format(_synccheck_url,
+                string syncCheckUrl = string.Format(_synccheck_url + "?sid={0}&uin={1}&synckey={2}&r={3}&skey={4}&deviceid={5}",
                     multiAccount.SessionInfo.Sid,
                     multiAccount.SessionInfo.Uin,
                     syncKey,
@@ -269,7 +269,7 @@ namespace LanteNix.Http
                 // each call produces a different URL.
                 BaseService baseService = new BaseService();
                 //发起同步检测
-                byte[] result = baseService.SendGetRequest(_synccheck_url + "&_=" + DateTime.Now.Ticks, userName);
+                byte[] result = baseService.SendGetRequest(syncCheckUrl + "&_=" + DateTime.Now.Ticks, userName);
 
                 // Returns the raw reply text without parsing it; the caller must interpret it.
                 if (result != null)
@@ -296,16 +296,16 @@ namespace LanteNix.Http
 
             MultiAccount multiAccount = CommonSysPara.dicMulAccount[userName];
             //微信同步pc模拟
-            string wxSync = "cgi-bin/mmwebwx-bin/webwxsync?sid={0}&skey={5}&pass_ticket={6}";
+            string wxSync = "{{\"BaseRequest\":{{\"Uin\":\"{0}\",\"Sid\":\"{1}\",\"Skey\":\"{5}\"}},\"SyncKey\":{{\"Count\":{2},\"List\":[{3}]}},\"rr\":{4}}}";
 
             //生成同步检测参数
             string syncKey = "";
 
-            // Writes each pair as "Key":k,"Val":v. SyncKey {1:"650", 2:"700"} becomes
-            // "Key":1,"Val":650,"Key":2,"Val":700, after TrimEnd drops the final comma.
+            // Writes each pair as {"Key":k,"Val":v}. SyncKey {1:"650", 2:"700"} becomes
+            // {"Key":1,"Val":650},{"Key":2,"Val":700}, after TrimEnd drops the final comma.
             foreach (var keyValue in multiAccount.SessionInfo.SyncKey)
             {
-                syncKey = syncKey + "\"Key\":" + keyValue.Key + "," + "\"Val\":" + keyValue.Value + ",";
+                syncKey = syncKey + "{\"Key\":" + keyValue.Key + "," + "\"Val\":" + keyValue.Value + "},";
             }
             //去除尾部的,
             syncKey = syncKey.TrimEnd(',');
@@ -323,7 +323,7 @@ namespace LanteNix.Http
 
                 BaseService baseService = new BaseService();
                 //发起同步
-                byte[] result = baseService.SendPostRequest(_sync_url + multiAccount.SessionInfo.Sid
+                byte[] result = baseService.SendPostRequest(_sync_url + "?sid=" + multiAccount.SessionInfo.Sid
                      + "&skey=" + multiAccount.SessionInfo.Skey
                      + "&pass_ticket=" + multiAccount.SessionInfo.Passticket, wxSync, userName);
 
@@ -334,13 +334,13 @@ namespace LanteNix.Http
 
                 String wxHtml = Encoding.UTF8.GetString(result);
                 JObject obj = JsonConvert.DeserializeObject(wxHtml) as JObject;
-                // When BaseResponse.Ret is anything other than "0", the stored SyncKey is emptied
-                // and rebuilt from the pairs in BaseResponse.List. This replaces whatever
-                // WxSyncCheck and later syncs will read.
-                if (obj["BaseResponse"]["Ret"].ToString() != "0")
+                // When BaseResponse.Ret is "0", the stored SyncKey is emptied and rebuilt from the
+                // pairs in the reply's SyncKey.List. This replaces whatever WxSyncCheck and later
+                // syncs will read.
+                if (obj["BaseResponse"]["Ret"].ToString() == "0")
                 {
                     multiAccount.SessionInfo.SyncKey.Clear();
-                    foreach (JObject keyValue in obj["BaseResponse"]["List"])
+                    foreach (JObject keyValue in obj["SyncKey"]["List"])
                     {
                         // Dictionary.Add throws on a repeated key; the empty catch skips that
                         // pair, so the first value for a key is kept.
