@@ -151,9 +151,8 @@ namespace LanteNix.NewFrm
         /// </summary>
         private void dgvData_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            // Clicks on columns 0 to 5 and on header cells (RowIndex -1 still passes this test)
-            // fall through with no action.
-            if (e.ColumnIndex >= 6)
+            // Clicks on columns 0 to 5 and on header cells fall through with no action.
+            if (e.ColumnIndex >= 6 && e.RowIndex >= 0)
             {
                 // Case 6 has no body and falls into case 7, so the details link opens the same
                 // edit dialog.
@@ -464,9 +463,18 @@ namespace LanteNix.NewFrm
                     if (!dicThread.ContainsKey(this.dgvData.Rows[i].Tag.ToString()))
                     {
                         this.dicThread.Add(this.dgvData.Rows[i].Tag.ToString(), mThread);
-                        // This thread gets a "row|taskId|receiverType" string, not a MassEntry, as
-                        // its argument.
-                        mThread.Start(i.ToString() + "|" + this.dgvData.Rows[i].Tag.ToString() + "|" + this.dgvData.Rows[i].Cells["Receiver"].Tag.ToString());
+                        // The thread gets the row's task as a MassEntry, built as the switch
+                        // builds it, that waits for its start time.
+                        MassEntry me = new MassEntry();
+                        me.Id = i + 1;
+                        me.Timeing = this.dgvData.Rows[i].Tag.ToString();
+                        me.Massreceivers = this.dgvData.Rows[i].Cells["Receiver"].Value.ToString();
+                        me.Masscontent = this.dgvData.Rows[i].Cells["Content"].Value.ToString();
+                        me.MassReType = this.dgvData.Rows[i].Cells["Receiver"].Tag.ToString();
+                        me.TimeSpan = this.dgvData.Rows[i].Cells["ID"].Tag.ToString();
+                        me.SendFlg = TimeSend;
+                        me.TimeStart = this.dgvData.Rows[i].Cells["Detial"].Tag.ToString();
+                        mThread.Start(me);
                         UpdateDgvValue(this.dgvData, i, "运行中");
                     }
                     else
@@ -728,9 +736,9 @@ namespace LanteNix.NewFrm
                     // CommonHelper.UpdateDgvIndex receives the removal position.
                     SqliteBll.DeleteMassInfoByID(this.dgvData.Rows[i].Tag.ToString());
                     this.dgvData.Rows.RemoveAt(i);
-                    // After RemoveAt(i), the loop's i++ moves past the row that shifted into
-                    // position i.
                     CommonHelper.UpdateDgvIndex(this.dgvData, i, 0);
+                    // The row that shifted into position i is looked at next.
+                    i--;
                 }
             }
             if (!(this.dgvData.Rows.Count > 0))
