@@ -40,6 +40,11 @@ namespace LanteNix.NewFrm
         /// 拉人入群开关
         /// </summary>
         private bool quickAddFriendFlag;
+
+        /// <summary>
+        /// 拉人入群线程
+        /// </summary>
+        private Thread threadNewGroup;
         /// <summary>
         /// 构造函数
         /// </summary>
@@ -531,6 +536,7 @@ namespace LanteNix.NewFrm
 
                 for (int i = 0; i < this.dgvFriData.Rows.Count; i++)
                 {
+                    this.dgvFriData.Rows[i].Cells[0].Tag = 1;
                     this.dgvFriData.Rows[i].Cells[0].Value = Properties.Resources.chk_selected;
 
                     if (!this.selectFris.Contains(this.dgvFriData.Rows[i].Tag.ToString()))
@@ -549,6 +555,7 @@ namespace LanteNix.NewFrm
                 this.selectFris.Clear();
                 for (int i = 0; i < this.dgvFriData.Rows.Count; i++)
                 {
+                    this.dgvFriData.Rows[i].Cells[0].Tag = 0;
                     this.dgvFriData.Rows[i].Cells[0].Value = Properties.Resources.chk_unselect;
                 }
             }
@@ -565,6 +572,7 @@ namespace LanteNix.NewFrm
 
                 for (int i = 0; i < this.dgvGrouData.Rows.Count; i++)
                 {
+                    this.dgvGrouData.Rows[i].Cells[0].Tag = 1;
                     this.dgvGrouData.Rows[i].Cells[0].Value = Properties.Resources.chk_selected;
 
                     if (!this.selectGrous.Contains(this.dgvGrouData.Rows[i].Tag.ToString()))
@@ -583,6 +591,7 @@ namespace LanteNix.NewFrm
                 this.selectGrous.Clear();
                 for (int i = 0; i < this.dgvGrouData.Rows.Count; i++)
                 {
+                    this.dgvGrouData.Rows[i].Cells[0].Tag = 0;
                     this.dgvGrouData.Rows[i].Cells[0].Value = Properties.Resources.chk_unselect;
                 }
             }
@@ -766,11 +775,15 @@ namespace LanteNix.NewFrm
             }
 
             // The pairing loop runs on a new thread so the form stays responsive. A new Thread is
-            // a foreground thread by default. The flag, cleared when a run ends, is set again so
-            // that every click runs its pairs.
+            // a foreground thread by default. A click while a run goes on starts no second run.
+            // The flag, cleared when a run ends, is set again so that every click runs its pairs.
+            if (this.threadNewGroup != null && this.threadNewGroup.IsAlive)
+            {
+                return;
+            }
             this.quickAddFriendFlag = true;
-            Thread threadNewGroup = new Thread(this.AddInGroup);
-            threadNewGroup.Start();
+            this.threadNewGroup = new Thread(this.AddInGroup);
+            this.threadNewGroup.Start();
         }
 
         /// <summary>

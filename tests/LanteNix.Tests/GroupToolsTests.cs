@@ -318,11 +318,15 @@ namespace LanteNix.Tests
 
             using (Dialogs dialogs = new Dialogs("OK"))
             {
+                // A second click while the run goes on starts no second run.
+                MainWindow.Click(MainWindow.Field<Button>(page, "btnQuickCreate"));
                 MainWindow.Click(MainWindow.Field<Button>(page, "btnQuickCreate"));
                 // A friend ticked while the run goes on waits for the next run.
                 GroupPages.WaitForMember(host, account.dicGroupUserName["羽毛球群"], "冯四娘", true);
                 GroupPages.Tick(MainWindow.Field<DataGridView>(page, "dgvFriData"), "NickName", "褚六");
                 PagePlayer.WaitFor(() => dialogs.Texts.Count > 0);
+                DateTime settled = DateTime.Now.AddSeconds(2);
+                PagePlayer.WaitFor(() => DateTime.Now > settled);
                 Assert.Equal(new[] { "拉人入群完成。" }, dialogs.Texts);
             }
 
@@ -492,6 +496,15 @@ namespace LanteNix.Tests
 
             Assert.Equal(6, friends.Rows.Count);
             Assert.Equal(new[] { "冯四娘" }, friends.Rows.Cast<DataGridViewRow>().Where(r => r.Cells[0].Tag.ToString() == "1").Select(r => r.Cells["NickName"].Value));
+
+            // After select-all, a click on a row unticks it, in either grid.
+            DataGridView groups = MainWindow.Field<DataGridView>(page, "dgvGrouData");
+            MainWindow.Click(MainWindow.Field<PictureBox>(page, "picFriSelectMode"));
+            MainWindow.Click(MainWindow.Field<PictureBox>(page, "picGrouSelectMode"));
+            GroupPages.Tick(friends, "NickName", "陈五");
+            GroupPages.Tick(groups, "GroupName", "读书角");
+            Assert.Equal(5, friends.Rows.Cast<DataGridViewRow>().Count(r => r.Cells[0].Tag.ToString() == "1"));
+            Assert.DoesNotContain("读书角", groups.Rows.Cast<DataGridViewRow>().Where(r => r.Cells[0].Tag.ToString() == "1").Select(r => r.Cells["GroupName"].Value));
         }
 
         [Fact]
