@@ -108,8 +108,8 @@ namespace LanteNix.NewFrm
             this.nickName = string.Empty;
             this.userName = string.Empty;
             nickName = nick;
-            // Keeps a reference to the caller's list object, not a copy, so ticks, unticks and the
-            // select-all Clear change the caller's list at once, before confirm is pressed.
+            // Keeps a reference to the list it is given, so ticks, unticks and the select-all Clear
+            // change that list at once, before confirm is pressed; the caller hands in a copy.
             selectFris = list;
             // Wired after InitializeComponent so the grid and its named columns exist before
             // FrmOperateFriend_Load fills them.

@@ -397,12 +397,13 @@ namespace LanteNix.NewFrm
 		}
 
 		/// <summary>
-		/// Opens the contact picker with the current selection; the picker answers through
-		/// EventSeleFri, handled by fopf_EventSeleFri.
+		/// Opens the contact picker with a copy of the current selection, so unticking without
+		/// confirming changes nothing; the picker answers through EventSeleFri, handled by
+		/// fopf_EventSeleFri.
 		/// </summary>
 		private void btnFriSele_Click(object sender, EventArgs e)
 		{
-			FrmOpeFriend frmOpeFriend = new FrmOpeFriend(CommonSysPara.mulCurrentName, CommonSysPara.dicMulAccount[userName].listResFris);
+			FrmOpeFriend frmOpeFriend = new FrmOpeFriend(CommonSysPara.mulCurrentName, new List<string>(CommonSysPara.dicMulAccount[userName].listResFris));
 			frmOpeFriend.StartPosition = FormStartPosition.CenterParent;
 			frmOpeFriend.EventSeleFri += new FrmOpeFriend.DelSeleFri(fopf_EventSeleFri);
 			frmOpeFriend.ShowDialog();

@@ -853,9 +853,9 @@ namespace LanteNix.NewFrm
         /// <param name="e">The <see cref="EventArgs" /> instance containing the event data.</param>
         private void btnGroupSele_Click(object sender, EventArgs e)
         {
-            // The dialog gets the current listResGrous and returns the new selection through
-            // EventSeleFri.
-            FrmOpeGroup fopg = new FrmOpeGroup(CommonSysPara.mulCurrentName, CommonSysPara.dicMulAccount[this.userName].listResGrous);
+            // The dialog gets a copy of listResGrous, so unticking without confirming leaves the
+            // selection as it was, and returns the new selection through EventSeleFri.
+            FrmOpeGroup fopg = new FrmOpeGroup(CommonSysPara.mulCurrentName, new List<string>(CommonSysPara.dicMulAccount[this.userName].listResGrous));
             fopg.StartPosition = FormStartPosition.CenterParent;
             fopg.EventSeleFri += new FrmOpeGroup.DelSeleFri(fopg_EventSeleFri);
             fopg.ShowDialog();

@@ -768,7 +768,7 @@ namespace LanteNix.NewFrm
                     {
                         break;
                     }
-                    string emjoy = num.ToString();
+                    string emjoyIndex = num.ToString();
                     pbArr[i, j] = new PictureBox();
                     pbArr[i, j].Height = pbArr[i, j].Width = 32;
                     pbArr[i, j].Image = Image.FromFile("Images/Expression_" + num + ".png");
@@ -778,6 +778,8 @@ namespace LanteNix.NewFrm
                     pbArr[i, j].Parent = panEmo;
                     pbArr[i, j].Click += (object sender, EventArgs e) =>
                     {
+                        // Each click maps its icon's own index afresh.
+                        string emjoy = emjoyIndex;
                         switch (emjoy)
                         {
                             
@@ -1033,7 +1035,8 @@ namespace LanteNix.NewFrm
                         }
 
                         string str = txtResp.Text;
-                        string face = "/:" + emjoy + "}";
+                        // A mapped code that already starts with "/:" is inserted as it is.
+                        string face = emjoy.StartsWith("/:") ? emjoy : "/:" + emjoy + "}";
                         int cursor = this.txtResp.SelectionStart;
                         str = str.Insert(txtResp.SelectionStart, face);
                         this.txtResp.Text = str;

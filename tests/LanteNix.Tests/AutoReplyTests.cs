@@ -286,6 +286,15 @@ namespace LanteNix.Tests
             {
                 MainWindow.Click(MainWindow.Find<Button>(page, "btnFriSele"));
             }
+            using (new Steps().On<FrmOpeFriend>(f =>
+            {
+                Tick(f, "Nick", "吴兰", "陈红");
+                f.Close();
+            }))
+            {
+                MainWindow.Click(MainWindow.Find<Button>(page, "btnFriSele"));
+            }
+            Assert.Equal(2, CommonSysPara.dicMulAccount[sun.UserName].listResFris.Count);
             MainWindow.Find<TextBox>(page, "txtName").Text = "兰";
             Assert.Equal(new[] { "兰兰" }, Column(friends, "NickName"));
             MainWindow.Find<TextBox>(page, "txtName").Text = string.Empty;
@@ -388,6 +397,16 @@ namespace LanteNix.Tests
             {
                 MainWindow.Click(MainWindow.Find<Button>(page, "btnGroupSele"));
             }
+            // Unticked in the picker and closed without confirming, the selection stays.
+            using (new Steps().On<FrmOpeGroup>(f =>
+            {
+                Tick(f, "GroupName", "读书角", "同学会");
+                f.Close();
+            }))
+            {
+                MainWindow.Click(MainWindow.Find<Button>(page, "btnGroupSele"));
+            }
+            Assert.Equal(2, CommonSysPara.dicMulAccount[sun.UserName].listResGrous.Count);
             MainWindow.Find<TextBox>(page, "txtName").Text = "读书";
             Assert.Equal(new[] { "读书角" }, Column(groups, "NickName"));
             MainWindow.Find<TextBox>(page, "txtName").Text = string.Empty;
@@ -466,9 +485,14 @@ namespace LanteNix.Tests
             Assert.Equal(new[] { "0", "1", "1" }, new[] { "羽毛球群", "读书角", "同学会" }.Select(n => Row(groups, "Status", n).Cells[0].Tag.ToString()));
             reply.Text = "欢迎[成员]来到本群，感谢[邀请人]" + this.tag;
             reply.SelectionStart = 2;
-            MainWindow.Click(MainWindow.Find<PictureBox>(page, "picEmotion"));
-            MainWindow.Click(MainWindow.Find<Panel>(page, "panEmo").Controls[0]);
-            Assert.StartsWith("欢迎/:", reply.Text);
+            // A code that has its prefix goes in as it is, and an icon picked twice gives its
+            // code twice.
+            foreach (int icon in new[] { 0, 10, 10 })
+            {
+                MainWindow.Click(MainWindow.Find<PictureBox>(page, "picEmotion"));
+                MainWindow.Click(MainWindow.Find<Panel>(page, "panEmo").Controls[icon]);
+            }
+            Assert.StartsWith("欢迎/::)/:15}/:15}[成员]来到", reply.Text);
             Assert.False(MainWindow.Find<Panel>(page, "panEmo").Visible);
             string greeting = reply.Text;
             save();
