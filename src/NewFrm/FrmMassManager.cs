@@ -76,8 +76,7 @@ namespace LanteNix.NewFrm
                 lbTaskFlg.Visible = false;
             }
             int currentIndex = rowIndex;
-            // Appending gives the row a 1-based display number, e.g. the third row gets ID 3,
-            // which MassSend later turns back into a row index by subtracting 1.
+            // Appending gives the row a 1-based display number, e.g. the third row gets ID 3.
             if (currentIndex == -1)
             {
                 currentIndex = dgvData.Rows.Add();
@@ -228,11 +227,11 @@ namespace LanteNix.NewFrm
                                 this.dgvData.Rows[e.RowIndex].Cells[e.ColumnIndex].Tag = 1;
                                 this.dgvData.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = LanteNix.Properties.Resources.iconS_S_on;
                                 MassEntry me2 = new MassEntry();
-                                // Id here is the 1-based row position, not the task Id; MassSend
-                                // uses Id - 1 to find this row again for the media id and the
-                                // status update.
+                                // Id here is the 1-based row position, not the task Id, and shows
+                                // in the send log.
                                 me2.Id = e.RowIndex + 1;
-                                // Timeing carries the task Id so that MassSend can remove its own
+                                // Timeing carries the task Id so that MassSend can find its row
+                                // for the media id and the status update, and remove its own
                                 // dicThread entry when it finishes.
                                 me2.Timeing = this.dgvData.Rows[e.RowIndex].Tag.ToString();
                                 me2.Massreceivers = this.dgvData.Rows[e.RowIndex].Cells["Receiver"].Value.ToString();
@@ -543,8 +542,13 @@ namespace LanteNix.NewFrm
                     if (massList.Count > 0)
                     {
                         // Recipients are matched by ShowName; Find returns the first match, so
-                        // duplicate show names always resolve to the same user.
+                        // duplicate show names always resolve to the same user. A name no longer
+                        // in the list is skipped, and the rest are still sent.
                         Objects.WXUser wu = (Objects.WXUser)massList.Find(w => (w as Objects.WXUser).ShowName == massUser[i]);
+                        if (wu == null)
+                        {
+                            continue;
+                        }
                         Objects.WXMsg vm = new Objects.WXMsg();
                         vm.From = CommonSysPara.dicMulAccount[wxID].LoginUser.UserName;
                         vm.Readed = false;
@@ -575,9 +579,9 @@ namespace LanteNix.NewFrm
                             }
                             if (vm.Type > 1)
                             {
-                                // The media id comes from the Content cell Tag of row Id - 1, not
-                                // from me.Massmediaid, so the row must still be at that position.
-                                vm.Msg = this.dgvData.Rows[me.Id - 1].Cells["Content"].Tag.ToString();
+                                // The media id comes from the Content cell Tag of the task's row,
+                                // found by its task Id, not from me.Massmediaid.
+                                vm.Msg = this.dgvData.Rows[this.TaskRow(me.Timeing)].Cells["Content"].Tag.ToString();
                                 //图片，视频等
                                 Http.WXService wxservice = new Http.WXService(vm.From);
                                 wxservice.SendMediaMsg(vm.Msg, vm.From, vm.To, vm.Type);
@@ -586,9 +590,9 @@ namespace LanteNix.NewFrm
                         }
                     }
                 }
-                // On completion the row goes back to "未执行", which also resets its Operate switch
-                // through UpdateDgvValue.
-                UpdateDgvValue(this.dgvData, me.Id - 1, "未执行");
+                // On completion the task's row goes back to "未执行", which also resets its Operate
+                // switch through UpdateDgvValue.
+                UpdateDgvValue(this.dgvData, this.TaskRow(me.Timeing), "未执行");
                 UpdateListBoxValue(this.listSendInfo, "[" + DateTime.Now.ToString() + "]完成自动发送第" + me.Id + "条信息");
                 //Finish Mass
                 if (dicThread.ContainsKey(me.Timeing))
@@ -605,6 +609,15 @@ namespace LanteNix.NewFrm
                 LogUtil.WriteException(e);
             }
 
+        }
+
+        /// <summary>
+        /// The current position of the row whose Tag is the task Id, as rows above it may have
+        /// been deleted since the task started.
+        /// </summary>
+        private int TaskRow(string taskId)
+        {
+            return this.dgvData.Rows.Cast<DataGridViewRow>().First(r => r.Tag.ToString() == taskId).Index;
         }
 
         //委托方法

@@ -54,6 +54,8 @@ namespace LanteNix.Tests
             li.Sync();
             zhao.Sync();
             MainWindow.Click(this.main.Find("picFristS"));
+            // Stored in an earlier session, for a friend who has gone since.
+            SqliteBll.InsertMassInfo(new MassEntry { User = "张晓明", Massreceivers = "旧友|赵大海", Masscontent = "还在吗", MassReType = "0", TimeSpan = "0", SendFlg = "0" });
             FrmMassManager manager = this.OpenManager();
             string picture = Path.Combine(Environment.CurrentDirectory, "mass.png");
             using (Bitmap bitmap = new Bitmap(8, 8))
@@ -83,23 +85,28 @@ namespace LanteNix.Tests
             });
 
             DataGridView grid = (DataGridView)MainWindow.Find(manager, "dgvData");
-            Assert.Equal(new[] { "小红|赵大海", "周末爬山群|读书会" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Receiver"].Value));
+            Assert.Equal(new[] { "旧友|赵大海", "小红|赵大海", "周末爬山群|读书会" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Receiver"].Value));
             DataTable stored = SqliteBll.GetMassInfo("张晓明");
-            Assert.Equal(2, stored.Rows.Count);
-            int textRow = 0;
+            Assert.Equal(3, stored.Rows.Count);
+            CellClick(grid, 9, 0);
+            PagePlayer.WaitFor(() => (string)grid.Rows[0].Cells["Status"].Value == "未执行");
+            int textRow = 1;
             Stopwatch watch = Stopwatch.StartNew();
             CellClick(grid, 9, textRow);
             Assert.Equal("运行中", grid.Rows[textRow].Cells["Status"].Value);
             PagePlayer.WaitFor(() => (string)grid.Rows[textRow].Cells["Status"].Value == "未执行");
             Assert.True(watch.ElapsedMilliseconds >= 1000);
+            // A row above a running task is deleted: the task still finds its own row.
+            CellClick(grid, 9, 2);
+            CellClick(grid, 8, 0);
+            textRow = 0;
             int pictureRow = 1;
-            CellClick(grid, 9, pictureRow);
             PagePlayer.WaitFor(() => (string)grid.Rows[pictureRow].Cells["Status"].Value == "未执行");
 
             JToken[] toLi = li.Sync()["AddMsgList"].ToArray();
             JToken[] toZhao = zhao.Sync()["AddMsgList"].ToArray();
             Assert.Equal("周末一起\"爬山\"\\", (string)toLi.Single(m => (int)m["MsgType"] == 1)["Content"]);
-            Assert.Equal("周末一起\"爬山\"\\", (string)toZhao.Single(m => (int)m["MsgType"] == 1)["Content"]);
+            Assert.Equal(new[] { "还在吗", "周末一起\"爬山\"\\" }, toZhao.Where(m => (int)m["MsgType"] == 1).Select(m => (string)m["Content"]));
             Assert.Equal(2, toLi.Count(m => (int)m["MsgType"] == 3 && ((string)m["Content"]).StartsWith(zhang.UserName + ":")));
             Assert.Single(toZhao, m => (int)m["MsgType"] == 3);
             ListBox log = (ListBox)MainWindow.Find(manager, "listSendInfo");
