@@ -1,8 +1,9 @@
 /*
- * Keeps the endpoint addresses of the web chat service for the current account, and wraps the
+ * Keeps the endpoint addresses of the web chat service for one account, and wraps the
  * calls for session start, icons and avatars, contacts, sync checking, syncing and sending
  * messages. The constructor looks up the account in CommonSysPara.dicMulAccount, copies its host
- * into the static _url and calls InitUrl, which rebuilds every host-based endpoint field from it.
+ * into this instance's _url and calls InitUrl, which builds every host-based endpoint field from
+ * it, so services of accounts on different hosts do not share addresses.
  * Each request method creates a new BaseService and passes it a URL and a body. The byte result is
  * decoded as UTF-8 and, for JSON replies, parsed with Newtonsoft into a JObject. The sync and send
  * methods read Sid, Uin, Skey, Passticket, DeviceID and SyncKey from the account's SessionInfo.
@@ -24,50 +25,50 @@ namespace LanteNix.Http
     class WXService
     {
         //住程url
-        private static string _url = string.Empty;
+        private string _url = string.Empty;
         //同步字典
         private static Dictionary<string, string> _syncKey = new Dictionary<string, string>();
         //初始化接口
-        private static string _init_url = "https://" + _url + "/cgi-bin/mmwebwx-bin/webwxinit";
+        private string _init_url;
         //获取群头像或者联系人的头像
-        private static string _geticon_url = "https://" + _url + "/cgi-bin/mmwebwx-bin/webwxgeticon?username=";
+        private string _geticon_url;
         //获取联系人头像接口
-        private static string _getheadimg_url = "https://" + _url + "/cgi-bin/mmwebwx-bin/webwxgetheadimg?username=";
+        private string _getheadimg_url;
         //获取联系人接口
-        private static string _getcontact_url = "https://" + _url + "/cgi-bin/mmwebwx-bin/webwxgetcontact";
+        private string _getcontact_url;
         //同步接口
         private static string _synccheck_url = "https://webpush.weixin.qq.com/cgi-bin/mmwebwx-bin/synccheck";
 
         //同步接口
-        private static string _sync_url = "https://" + _url + "/cgi-bin/mmwebwx-bin/webwxsync";
+        private string _sync_url;
 
         //发送消息接口
-        private static string _sendmsg_url = "https://" + _url + "/cgi-bin/mmwebwx-bin/webwxsendmsg";
+        private string _sendmsg_url;
 
         //上传媒体文件url
-        private static string _upload_media = "https://file." + _url + "/cgi-bin/mmwebwx-bin/webwxuploadmedia?f=json";
+        private string _upload_media;
 
         //发送图片类别消息
-        private static string _sendmsgimg_url = "https://" + _url + "/cgi-bin/mmwebwx-bin/webwxsendmsgimg";
+        private string _sendmsgimg_url;
 
         //发送视频消息
-        private static string _sendvideo_url = "https://" + _url + "/cgi-bin/mmwebwx-bin/webwxsendvideomsg";
+        private string _sendvideo_url;
 
         //创建微信群接口
-        private static string _createchatroom_url = "https://" + _url + "/cgi-bin/mmwebwx-bin/webwxcreatechatroom";
+        private string _createchatroom_url;
 
         //邀请进入微信群接口
-        private static string _chatroomAdd_url = "https://" + _url + "/cgi-bin/mmwebwx-bin/webwxupdatechatroom?fun=addmember";
+        private string _chatroomAdd_url;
 
-        private static string _chatroomDelete_url = "https://" + _url + "/cgi-bin/mmwebwx-bin/webwxupdatechatroom?fun=delmember";
+        private string _chatroomDelete_url;
 
         /// <summary>
         /// These two addresses end in a query key with no value ("r=" and "pass_ticket="), so any
         /// text appended to them becomes that parameter's value.
         /// </summary>
-        private static string _getgroupmember_url = "https://" + _url + "/cgi-bin/mmwebwx-bin/webwxbatchgetcontact?type=ex&r=";
+        private string _getgroupmember_url;
 
-        private static string _addgroupfriend_url = "https://" + _url + "/cgi-bin/mmwebwx-bin/webwxverifyuser?lang=zh_CN&pass_ticket=";
+        private string _addgroupfriend_url;
 
         /// <summary>
         /// Holds the account name passed to the constructor; the request methods below take the
@@ -81,8 +82,7 @@ namespace LanteNix.Http
             this.userName = string.Empty;
             this.userName = username;
             // For an unknown account name the constructor returns before touching _url, so the
-            // shared endpoint fields keep the host set by the last known account, or the
-            // empty-host values from the initializers.
+            // host-based endpoint fields stay unset.
             if (!CommonSysPara.dicMulAccount.ContainsKey(username))
             {
                 return;
@@ -172,8 +172,8 @@ namespace LanteNix.Http
             // already be done by the caller.
             byte[] result = bs.SendGetRequest((_geticon_url + username), wxUserName);
 
-            // An empty body returns null instead of an image.
-            if (result.Length <= 0)
+            // A failed request or an empty body returns null instead of an image.
+            if (result == null || result.Length <= 0)
             {
                 return null;
             }
@@ -193,8 +193,12 @@ namespace LanteNix.Http
         {
             BaseService bs = new BaseService();
             byte[] result = bs.SendGetRequest(_getheadimg_url + usename, wxUserName);
-            // Same stream rule as in GetIcon; here an empty body is passed directly to
-            // Image.FromStream, with no check for length.
+            // Same rules as in GetIcon: no image for a failed request or an empty body, and the
+            // stream stays open.
+            if (result == null || result.Length <= 0)
+            {
+                return null;
+            }
             return Image.FromStream(new MemoryStream(result));
         }
 
